@@ -1,0 +1,116 @@
+using System;
+using System.Collections;
+using Welririx.Core;
+using Welririx.Data;
+
+namespace Welririx.Core.Business
+{
+	/// <summary>Marks the property that holds a component's stored key.</summary>
+	[AttributeUsage(AttributeTargets.Property)]
+	public class KeyAttribute : Attribute {}
+
+	/// <summary>Marks a public property that is not stored.</summary>
+	[AttributeUsage(AttributeTargets.Property)]
+	public class NotStoredAttribute : Attribute {}
+
+	public interface IBusinessComponent
+	{
+		bool AutoLoad { get; set; }
+		bool ProcessCollectionsRecursively { get; set; }
+		Result Load();
+		Result LoadByKey();
+		Result LoadByID();
+		Result Save();
+		Result Delete();
+	}
+
+	/// <summary>
+	/// Base of every stored component: the one mapper (<see cref="ComponentStore"/>) keeps it in a
+	/// table named after its class, a column per stored property.
+	/// </summary>
+	public abstract class BusinessComponent : IBusinessComponent
+	{
+		[NotStored] public bool AutoLoad { get; set; }
+		[NotStored] public bool ProcessCollectionsRecursively { get; set; }
+		[NotStored] public object CurrentUser { get; set; }
+
+		/// <summary>Loads the row whose stored values equal this component's non-empty values.</summary>
+		public virtual Result Load()
+		{ return ComponentStore.LoadByExample(this); }
+
+		public virtual Result LoadByKey()
+		{ return ComponentStore.LoadByKey(this); }
+
+		/// <summary>Loads by the component's ID property.</summary>
+		public virtual Result LoadByID()
+		{ return ComponentStore.LoadWhere(this, "ID", ComponentStore.GetValue(this, "ID")); }
+
+		public virtual Result Save()
+		{ return ComponentStore.Save(this); }
+
+		public virtual Result Delete()
+		{ return ComponentStore.Delete(this); }
+	}
+
+	/// <summary>Creates components by moniker, their full class name.</summary>
+	public static class ComponentFactory
+	{
+		private static readonly Hashtable m_types = new Hashtable();
+
+		public static Type FindType(string moniker)
+		{
+			lock (m_types)
+			{
+				Type type = (Type)m_types[moniker];
+				if (type == null)
+				{
+					foreach (System.Reflection.Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+					{
+						type = assembly.GetType(moniker, false);
+						if (type != null) break;
+					}
+					if (type == null)
+						throw new TypeLoadException("No class for moniker " + moniker);
+					m_types[moniker] = type;
+				}
+				return type;
+			}
+		}
+
+		public static object NewComponent(string moniker, object currentUser)
+		{
+			object component = Activator.CreateInstance(FindType(moniker));
+			BusinessComponent business = component as BusinessComponent;
+			if (business != null)
+			{
+				business.AutoLoad = true;
+				business.CurrentUser = currentUser;
+			}
+			return component;
+		}
+	}
+
+	/// <summary>The components an applet works on, each under an id that bindings start with.</summary>
+	public class ComponentList
+	{
+		private readonly Hashtable m_items = new Hashtable();
+
+		public Result Add(object component, string id)
+		{
+			m_items[id] = component;
+			return Result.Success;
+		}
+
+		public Result Add(string moniker, string id)
+		{ return Add(ComponentFactory.NewComponent(moniker, null), id); }
+
+		public object GetByID(string id)
+		{ return id == null ? null : m_items[id]; }
+
+		public Result RemoveByID(string id)
+		{
+			m_items.Remove(id);
+			return Result.Success;
+		}
+	}
+}

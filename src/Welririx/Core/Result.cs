@@ -1,0 +1,67 @@
+using System;
+
+namespace Welririx.Core
+{
+	/// <summary>How serious a result is; the worst severity wins when results are added.</summary>
+	public enum ResultSeverity
+	{
+		None = 0,
+		Verbose = 1,
+		Information = 2,
+		Success = 3,
+		Warning = 4,
+		Error = 5,
+		Failure = 6
+	}
+
+	/// <summary>
+	/// The outcome of an operation: a code, a severity and a message. Adding two results keeps the
+	/// worse severity, its code and both messages.
+	/// </summary>
+	public class Result
+	{
+		public const int NoDataFoundCode = 100;
+
+		public int Code;
+		public ResultSeverity Severity;
+		public string Message;
+
+		public Result() : this(0, ResultSeverity.Information, "") {}
+
+		public Result(int code, ResultSeverity severity, string message)
+		{
+			Code = code;
+			Severity = severity;
+			Message = message ?? "";
+		}
+
+		public Result(object source, int code, ResultSeverity severity, string message) : this(code, severity, message) {}
+
+		public static Result Success
+		{ get { return new Result(); } }
+
+		public static Result NoDataFound
+		{ get { return new Result(NoDataFoundCode, ResultSeverity.Information, "No data found."); } }
+
+		public static Result Error(string message)
+		{ return new Result(-1, ResultSeverity.Error, message); }
+
+		public bool IsSuccess
+		{ get { return Severity < ResultSeverity.Error; } }
+
+		public bool IsNoDataFound
+		{ get { return Code == NoDataFoundCode; } }
+
+		public static Result operator +(Result a, Result b)
+		{
+			if (a == null) return b;
+			if (b == null) return a;
+			Result worse = b.Severity > a.Severity ? b : a;
+			string message = a.Message.Length == 0 ? b.Message : (b.Message.Length == 0 ? a.Message : a.Message + " " + b.Message);
+			return new Result(worse.Code != 0 ? worse.Code : (a.Code != 0 ? a.Code : b.Code), worse.Severity, message);
+		}
+
+		public override string ToString()
+		{ return Message; }
+	}
+}

@@ -1,0 +1,301 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using Mono.Data.Sqlite;
+using Welririx.Common;
+using Welririx.Core;
+using Welririx.Core.Business;
+
+namespace Welririx.Data
+{
+	/// <summary>
+	/// The one mapper that stores every component in SQLite: a table per component class, a column
+	/// per stored property, a referenced component stored by its key. Tables and columns are made
+	/// on first use; every value goes in as a parameter.
+	/// </summary>
+	public static class ComponentStore
+	{
+		private static readonly Hashtable m_ready = new Hashtable();
+		private static string m_path;
+
+		/// <summary>The database file; by default App_Data/Welririx.db under the site.</summary>
+		public static string DatabasePath
+		{
+			get
+			{
+				if (m_path == null)
+					m_path = Path.Combine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "App_Data"), "Welririx.db");
+				return m_path;
+			}
+			set { m_path = value; lock (m_ready) m_ready.Clear(); }
+		}
+
+		private static SqliteConnection Open()
+		{
+			Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(DatabasePath)));
+			SqliteConnection connection = new SqliteConnection("Data Source=" + DatabasePath + ";Version=3;");
+			connection.Open();
+			return connection;
+		}
+
+		#region Shape of a component
+		public static PropertyInfo KeyProperty(Type type)
+		{
+			foreach (PropertyInfo p in type.GetProperties())
+				if (p.IsDefined(typeof(KeyAttribute), true)) return p;
+			throw new InvalidOperationException(type.FullName + " has no key property");
+		}
+
+		private static bool IsSimple(Type type)
+		{
+			Type t = Nullable.GetUnderlyingType(type) ?? type;
+			return t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(decimal) || t == typeof(DateTime);
+		}
+
+		/// <summary>Stored properties besides the key: simple read/write values and referenced components.</summary>
+		public static List<PropertyInfo> StoredProperties(Type type)
+		{
+			List<PropertyInfo> list = new List<PropertyInfo>();
+			foreach (PropertyInfo p in type.GetProperties())
+			{
+				if (p.GetIndexParameters().Length > 0 || p.IsDefined(typeof(NotStoredAttribute), true) || p.IsDefined(typeof(KeyAttribute), true) || !p.CanRead) continue;
+				if ((IsSimple(p.PropertyType) && p.CanWrite) || typeof(BusinessComponent).IsAssignableFrom(p.PropertyType))
+					list.Add(p);
+			}
+			return list;
+		}
+
+		public static object GetValue(object component, string name)
+		{
+			PropertyInfo p = component.GetType().GetProperty(name);
+			return p == null ? null : p.GetValue(component, null);
+		}
+
+		private static int KeyOf(object component)
+		{ return Converter.CastToInt(KeyProperty(component.GetType()).GetValue(component, null)); }
+
+		/// <summary>A referenced component is stored only when it holds something.</summary>
+		private static bool HasData(BusinessComponent component)
+		{
+			if (KeyOf(component) > 0) return true;
+			foreach (PropertyInfo p in StoredProperties(component.GetType()))
+			{
+				object value = p.GetValue(component, null);
+				if (value is BusinessComponent ? HasData((BusinessComponent)value) : !IsEmpty(value)) return true;
+			}
+			return false;
+		}
+
+		private static bool IsEmpty(object value)
+		{
+			if (value == null) return true;
+			if (value is string) return ((string)value).Length == 0;
+			if (value is bool) return !(bool)value;
+			if (value is DateTime) return (DateTime)value == DateTime.MinValue;
+			if (value.GetType().IsEnum || value is IConvertible)
+				return Convert.ToDouble(value) == 0.0;
+			return false;
+		}
+
+		private static object ToColumn(PropertyInfo p, object value)
+		{
+			if (value is BusinessComponent) return KeyOf(value);
+			if (value is DateTime) return ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss");
+			if (value != null && value.GetType().IsEnum) return Convert.ToInt32(value);
+			return value ?? DBNull.Value;
+		}
+		#endregion
+
+		#region Schema
+		private static void EnsureTable(SqliteConnection connection, Type type)
+		{
+			string table = type.Name;
+			lock (m_ready)
+			{
+				if (m_ready.Contains(table)) return;
+				string key = KeyProperty(type).Name;
+				Execute(connection, "CREATE TABLE IF NOT EXISTS \"" + table + "\" (\"" + key + "\" INTEGER PRIMARY KEY AUTOINCREMENT)", null);
+				List<string> columns = new List<string>();
+				using (SqliteCommand command = new SqliteCommand("PRAGMA table_info(\"" + table + "\")", connection))
+				using (SqliteDataReader reader = command.ExecuteReader())
+					while (reader.Read()) columns.Add(reader.GetString(1));
+				foreach (PropertyInfo p in StoredProperties(type))
+					if (!columns.Contains(p.Name))
+						Execute(connection, "ALTER TABLE \"" + table + "\" ADD COLUMN \"" + p.Name + "\"", null);
+				m_ready[table] = true;
+			}
+		}
+
+		private static int Execute(SqliteConnection connection, string sql, IList<object> values)
+		{
+			using (SqliteCommand command = Command(connection, sql, values))
+				return command.ExecuteNonQuery();
+		}
+
+		private static SqliteCommand Command(SqliteConnection connection, string sql, IList<object> values)
+		{
+			SqliteCommand command = new SqliteCommand(sql, connection);
+			if (values != null)
+				for (int i = 0; i < values.Count; i++)
+					command.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
+			return command;
+		}
+		#endregion
+
+		#region Loading
+		private static void Fill(object component, SqliteDataReader reader)
+		{
+			Type type = component.GetType();
+			PropertyInfo keyProperty = KeyProperty(type);
+			keyProperty.SetValue(component, Converter.ChangeType(reader[keyProperty.Name], keyProperty.PropertyType), null);
+			foreach (PropertyInfo p in StoredProperties(type))
+			{
+				object value = reader[p.Name];
+				if (typeof(BusinessComponent).IsAssignableFrom(p.PropertyType))
+				{
+					BusinessComponent child = (BusinessComponent)(p.GetValue(component, null) ?? Activator.CreateInstance(p.PropertyType));
+					int key = Converter.CastToInt(value);
+					if (key > 0)
+					{
+						KeyProperty(child.GetType()).SetValue(child, key, null);
+						child.LoadByKey();
+					}
+					if (p.CanWrite) p.SetValue(component, child, null);
+				}
+				else
+					p.SetValue(component, Converter.ChangeType(value, p.PropertyType), null);
+			}
+		}
+
+		/// <summary>Reads the rows of a component class that meet every condition (property name, value), all rows when none; each returns false to stop.</summary>
+		private static void Read(Type type, IList<KeyValuePair<string, object>> conditions, Func<SqliteDataReader, bool> each)
+		{
+			using (SqliteConnection connection = Open())
+			{
+				EnsureTable(connection, type);
+				List<object> values = new List<object>();
+				string where = "";
+				if (conditions != null)
+					foreach (KeyValuePair<string, object> condition in conditions)
+					{
+						where += (where.Length == 0 ? " WHERE " : " AND ") + "\"" + condition.Key + "\" = @p" + values.Count;
+						values.Add(condition.Value);
+					}
+				using (SqliteCommand command = Command(connection, "SELECT * FROM \"" + type.Name + "\"" + where + " ORDER BY 1", values))
+				using (SqliteDataReader reader = command.ExecuteReader())
+					while (reader.Read() && each(reader)) {}
+			}
+		}
+
+		public static List<T> Find<T>(Type type, IList<KeyValuePair<string, object>> conditions) where T : class
+		{
+			List<T> found = new List<T>();
+			Read(type, conditions, delegate(SqliteDataReader reader)
+			{
+				object component = Activator.CreateInstance(type);
+				Fill(component, reader);
+				found.Add((T)component);
+				return true;
+			});
+			return found;
+		}
+
+		/// <summary>Loads the first row that meets the conditions into the component.</summary>
+		private static Result LoadFirst(object component, IList<KeyValuePair<string, object>> conditions)
+		{
+			bool found = false;
+			Read(component.GetType(), conditions, delegate(SqliteDataReader reader)
+			{
+				Fill(component, reader);
+				found = true;
+				return false;
+			});
+			return found ? Result.Success : Result.NoDataFound;
+		}
+
+		public static Result LoadWhere(object component, string property, object value)
+		{
+			return LoadFirst(component, new[] { new KeyValuePair<string, object>(property, value ?? "") });
+		}
+
+		public static Result LoadByKey(object component)
+		{
+			return LoadWhere(component, KeyProperty(component.GetType()).Name, KeyOf(component));
+		}
+
+		/// <summary>Loads by the stored values the component already holds (its non-empty ones).</summary>
+		public static Result LoadByExample(object component)
+		{
+			List<KeyValuePair<string, object>> conditions = new List<KeyValuePair<string, object>>();
+			if (KeyOf(component) > 0) return LoadByKey(component);
+			foreach (PropertyInfo p in StoredProperties(component.GetType()))
+			{
+				object value = p.GetValue(component, null);
+				if (value is BusinessComponent ? KeyOf(value) > 0 : !IsEmpty(value))
+					conditions.Add(new KeyValuePair<string, object>(p.Name, ToColumn(p, value)));
+			}
+			return LoadFirst(component, conditions);
+		}
+		#endregion
+
+		#region Saving
+		/// <summary>Inserts a component without a key and updates one with a key; referenced components first.</summary>
+		public static Result Save(object component)
+		{
+			Type type = component.GetType();
+			PropertyInfo keyProperty = KeyProperty(type);
+			List<string> names = new List<string>();
+			List<object> values = new List<object>();
+			foreach (PropertyInfo p in StoredProperties(type))
+			{
+				object value = p.GetValue(component, null);
+				BusinessComponent child = value as BusinessComponent;
+				if (child != null && HasData(child))
+				{
+					Result rc = child.Save();
+					if (!rc.IsSuccess) return rc;
+				}
+				names.Add("\"" + p.Name + "\"");
+				values.Add(ToColumn(p, value));
+			}
+			using (SqliteConnection connection = Open())
+			{
+				EnsureTable(connection, type);
+				int key = KeyOf(component);
+				if (key > 0)
+				{
+					string sets = "";
+					for (int i = 0; i < names.Count; i++)
+						sets += (i == 0 ? "" : ", ") + names[i] + " = @p" + i;
+					values.Add(key);
+					if (names.Count > 0)
+						Execute(connection, "UPDATE \"" + type.Name + "\" SET " + sets + " WHERE \"" + keyProperty.Name + "\" = @p" + (values.Count - 1), values);
+				}
+				else
+				{
+					string marks = "";
+					for (int i = 0; i < names.Count; i++)
+						marks += (i == 0 ? "" : ", ") + "@p" + i;
+					Execute(connection, names.Count == 0 ? "INSERT INTO \"" + type.Name + "\" DEFAULT VALUES"
+						: "INSERT INTO \"" + type.Name + "\" (" + string.Join(", ", names.ToArray()) + ") VALUES (" + marks + ")", values);
+					using (SqliteCommand command = new SqliteCommand("SELECT last_insert_rowid()", connection))
+						keyProperty.SetValue(component, Convert.ToInt32(command.ExecuteScalar()), null);
+				}
+			}
+			return Result.Success;
+		}
+
+		public static Result Delete(object component)
+		{
+			using (SqliteConnection connection = Open())
+			{
+				EnsureTable(connection, component.GetType());
+				int count = Execute(connection, "DELETE FROM \"" + component.GetType().Name + "\" WHERE \"" + KeyProperty(component.GetType()).Name + "\" = @p0", new object[] { KeyOf(component) });
+				return count == 0 ? Result.NoDataFound : Result.Success;
+			}
+		}
+		#endregion
+	}
+}

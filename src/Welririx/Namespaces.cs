@@ -1,0 +1,2 @@
+// Namespaces that the first commit's files name in using lines and that hold no type they use.
+namespace Welririx.UI.Web.Events {}

@@ -1,0 +1,250 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Web;
+using System.Web.UI;
+using Welririx.Common;
+using Welririx.Core;
+using Welririx.Core.Business;
+
+namespace Welririx.UI.Web.Controls
+{
+	/// <summary>A control whose value is bound to a component property by a path: the CompList id, then the properties.</summary>
+	public interface IBoundControl
+	{
+		string ID { get; }
+		string Bind { get; }
+		string Value { get; set; }
+	}
+
+	/// <summary>Moves values between bound controls and the components their paths name.</summary>
+	public static class Binder
+	{
+		/// <summary>The object that holds the path's last property, and that property; null when the path does not resolve.</summary>
+		private static object Owner(ComponentList list, string path, bool create, out PropertyInfo property)
+		{
+			property = null;
+			string[] parts = path.Split('.');
+			object target = list.GetByID(parts[0]);
+			for (int i = 1; target != null && i < parts.Length; i++)
+			{
+				property = target.GetType().GetProperty(parts[i]);
+				if (property == null) return null;
+				if (i == parts.Length - 1) return target;
+				object next = property.GetValue(target, null);
+				if (next == null && create && property.CanWrite && !property.PropertyType.IsAbstract)
+					property.SetValue(target, next = Activator.CreateInstance(property.PropertyType), null);
+				target = next;
+			}
+			return null;
+		}
+
+		public static object GetValue(ComponentList list, string path)
+		{
+			int dot = path.IndexOf('.');
+			return dot < 0 ? list.GetByID(path) : PathValue(list.GetByID(path.Substring(0, dot)), path.Substring(dot + 1));
+		}
+
+		/// <summary>The value of a property path ("Address.StreetName") of an object.</summary>
+		public static object PathValue(object item, string path)
+		{
+			foreach (string name in path.Split('.'))
+			{
+				if (item == null) return null;
+				PropertyInfo property = item.GetType().GetProperty(name);
+				item = property == null ? null : property.GetValue(item, null);
+			}
+			return item;
+		}
+
+		public static void SetValue(ComponentList list, string path, string value)
+		{
+			PropertyInfo property;
+			object owner = Owner(list, path, true, out property);
+			if (owner != null && property.CanWrite)
+				property.SetValue(owner, Converter.ChangeType(value, property.PropertyType), null);
+		}
+
+		public static void Read(ComponentList list, IEnumerable<IBoundControl> controls)
+		{
+			foreach (IBoundControl control in controls)
+				if (!string.IsNullOrEmpty(control.Bind))
+					control.Value = Converter.ToText(GetValue(list, control.Bind));
+		}
+
+		public static void Write(ComponentList list, IEnumerable<IBoundControl> controls)
+		{
+			foreach (IBoundControl control in controls)
+				if (!string.IsNullOrEmpty(control.Bind))
+					SetValue(list, control.Bind, control.Value);
+		}
+	}
+
+	/// <summary>A change a rule asks of the page, carried out when the page renders.</summary>
+	public abstract class Command
+	{
+		public abstract void Apply(Page page);
+	}
+
+	/// <summary>Makes a tab of a tab pane current; names may carry the old "_ctl0_" prefix.</summary>
+	public class CmdSetCurrentTab : Command
+	{
+		private readonly string m_pane, m_tab;
+
+		public CmdSetCurrentTab(string tabPane, string tab)
+		{
+			m_pane = tabPane;
+			m_tab = tab;
+		}
+
+		public override void Apply(Page page)
+		{
+			TabPane pane = page.FindBoundControl(m_pane.Replace("_ctl0_", "")) as TabPane;
+			if (pane != null) pane.SetCurrent(m_tab);
+		}
+	}
+
+	/// <summary>
+	/// A page of an applet. It finds its applet by the instance id in the query string, runs the
+	/// applet's InitialLoad when it first shows, writes control values back into the components on
+	/// a post back and runs the rule that the clicked button names, then shows the components again.
+	/// </summary>
+	public class Page : System.Web.UI.Page
+	{
+		private ChildVisualApplet m_applet;
+		private bool m_leaving;
+		private readonly List<Command> m_commands = new List<Command>();
+		private readonly LiteralControl m_header = new LiteralControl();
+
+		public ChildVisualApplet Applet { get { return m_applet; } }
+
+		public void AddCommand(Command command)
+		{ m_commands.Add(command); }
+
+		#region Finding controls
+		public List<T> FindAll<T>() where T : class
+		{
+			List<T> found = new List<T>();
+			Collect(this, found);
+			return found;
+		}
+
+		private static void Collect<T>(Control parent, List<T> found) where T : class
+		{
+			foreach (Control control in parent.Controls)
+			{
+				T match = control as T;
+				if (match != null) found.Add(match);
+				Collect(control, found);
+			}
+		}
+
+		/// <summary>A control by its id anywhere on the page, user controls and tabs included.</summary>
+		public Control FindBoundControl(string id)
+		{
+			foreach (Control control in FindAll<Control>())
+				if (control.ID == id) return control;
+			return null;
+		}
+
+		public object FindValueContaining(string name)
+		{
+			foreach (IBoundControl control in FindAll<IBoundControl>())
+				if (control.ID != null && control.ID.Contains(name)) return control.Value;
+			return null;
+		}
+		#endregion
+
+		/// <summary>The title and message box go first in the form, added on every request so the control tree keeps its shape.</summary>
+		protected override void OnInit(EventArgs e)
+		{
+			base.OnInit(e);
+			if (Form != null) Form.Controls.AddAt(0, m_header);
+		}
+
+		protected override void OnLoad(EventArgs e)
+		{
+			AppletHost host = AppletHost.Current;
+			m_applet = host.Find(Request.QueryString["iid"]);
+			if (m_applet == null)
+			{
+				Leave("~/Default.aspx");
+				return;
+			}
+			m_applet.VContext.Page = this;
+			base.OnLoad(e);
+
+			Result rc;
+			if (!IsPostBack)
+				rc = m_applet.RunInitialLoad();
+			else
+			{
+				Binder.Write(m_applet.CompList, FindAll<IBoundControl>());
+				rc = RunClickedRule();
+			}
+			if (!rc.IsSuccess && m_applet.MessageBoxText == null)
+				m_applet.OpenMessageBox(rc.Message);
+			string url = host.TakePendingUrl();
+			if (url != null) Leave(url);
+		}
+
+		/// <summary>The clicked button posts "__rule" as "Rule|SourceID|argument..."; a tab posts "__tab|pane|index".</summary>
+		private Result RunClickedRule()
+		{
+			string posted = Request.Form["__rule"];
+			if (string.IsNullOrEmpty(posted)) return Result.Success;
+			string[] parts = posted.Split('|');
+			if (parts[0] == "__tab")
+			{
+				TabPane pane = FindControl(parts[1]) as TabPane;
+				if (pane == null) return Result.Success;
+				TabPage tab = pane.SetCurrent(Converter.CastToInt(parts[2]));
+				return tab == null || string.IsNullOrEmpty(tab.Method) ? Result.Success : m_applet.RunRule(tab.Method, pane.ID, tab.ID);
+			}
+			object[] args = new object[Math.Max(0, parts.Length - 2)];
+			Array.Copy(parts, 2, args, 0, args.Length);
+			return m_applet.RunRule(parts[0], parts.Length > 1 ? parts[1] : "", args);
+		}
+
+		private void Leave(string url)
+		{
+			m_leaving = true;
+			Response.Redirect(url, false);
+			Context.ApplicationInstance.CompleteRequest();
+		}
+
+		protected override void OnPreRender(EventArgs e)
+		{
+			base.OnPreRender(e);
+			if (m_applet == null || m_leaving) return;
+			List<IBoundControl> controls = FindAll<IBoundControl>();
+			Binder.Read(m_applet.CompList, controls);
+			foreach (IBoundControl control in controls)
+				if (control.ID != null && m_applet.PendingControlValues.Contains(control.ID))
+				{
+					control.Value = (string)m_applet.PendingControlValues[control.ID];
+					m_applet.PendingControlValues.Remove(control.ID);
+				}
+			Binder.Write(m_applet.CompList, controls);
+			foreach (EditBox box in FindAll<EditBox>())
+			{
+				box.ValidationMessage = (string)m_applet.ValidationMessages[box.ID];
+				if (box.ValidationMessage == null && box.ClientID != null)
+					box.ValidationMessage = (string)m_applet.ValidationMessages[box.ClientID];
+			}
+			m_applet.ValidationMessages.Clear();
+			foreach (Command command in m_commands) command.Apply(this);
+			m_header.Text = "<h2 class=\"title\">" + HttpUtility.HtmlEncode(m_applet.ViewTabTitle) + "</h2>";
+			if (m_applet.MessageBoxText != null)
+				m_header.Text += "<div class=\"message\" id=\"MessageBox\">" + HttpUtility.HtmlEncode(m_applet.MessageBoxText) + "</div>";
+			m_applet.MessageBoxText = null;
+		}
+
+		protected override void OnUnload(EventArgs e)
+		{
+			if (m_applet != null && m_applet.VContext.Page == this)
+				m_applet.VContext.Page = null;
+			base.OnUnload(e);
+		}
+	}
+}
