@@ -22,7 +22,14 @@ namespace Enterprise.Tests
 		}
 
 		public ChildVisualApplet Start(string moniker, params object[] args)
-		{ return Host.Start(moniker, null, null, args); }
+		{ return Show(Host.Start(moniker, null, null, args)); }
+
+		/// <summary>Gives the applet a page of its own, as the page that shows it does.</summary>
+		public static ChildVisualApplet Show(ChildVisualApplet applet)
+		{
+			applet.VContext.Page = new Page();
+			return applet;
+		}
 
 		/// <summary>What a post back does with a bound control: writes its value through its path.</summary>
 		public static void Enter(ChildVisualApplet applet, string path, string value)

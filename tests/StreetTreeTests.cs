@@ -73,5 +73,69 @@ namespace Enterprise.Tests
 			Assert.Equal("PRUNE", applet.PendingControlValues["EBTrimActivity"]);
 			Assert.EndsWith("/Tree/CreateStreetTreeAsset.aspx?iid=A1", m_site.Host.TakePendingUrl());
 		}
+	
+		private AssetLookupBaseApplet Search(string path, string value)
+		{
+			AssetLookupBaseApplet lookup = (AssetLookupBaseApplet)m_site.Start("Welririx.AssetManagement.Street.LookupStreetTree");
+			Assert.EndsWith("/AppletView.aspx?iid=" + lookup.VContext.InstanceId, m_site.Host.TakePendingUrl());
+			Site.Enter(lookup, path, value);
+			Assert.True(lookup.RunRule("PerformSearch", "BtnSearch").IsSuccess);
+			return lookup;
+		}
+
+		[Fact]
+		public void LookupFindsTreesByTheirFieldsAndAddress()
+		{
+			CreateTree("T-10", "Elm Street");
+			CreateTree("T-11", "Oak Avenue");
+			Assert.Equal(new[] { 2 }, Search("Tree.Address.StreetName", "oak").ResultKeys.ToArray());
+			Assert.Equal(new[] { 1, 2 }, Search("Tree.ID", "T-1").ResultKeys.ToArray());
+			Assert.Equal(new[] { 1, 2 }, Search("Tree.ID", "").ResultKeys.ToArray());
+			Assert.Empty(Search("Tree.ID", "X").ResultKeys);
+		}
+
+		[Fact]
+		public void ViewerSavesEditsStepsThroughResultsAndRefusesATakenID()
+		{
+			CreateTree("T-20", "Elm Street");
+			CreateTree("T-21", "Oak Avenue");
+			AssetLookupBaseApplet lookup = Search("Tree.ID", "T-2");
+			lookup.RunRule("OpenAsset", "gdSearch", "0");
+			ChildVisualApplet viewer = Site.Show(m_site.Host.Find("A" + (int.Parse(lookup.VContext.InstanceId.Substring(1)) + 1)));
+			Assert.EndsWith("/Tree/StreetTreeInfoViewer.aspx?iid=" + viewer.VContext.InstanceId, m_site.Host.TakePendingUrl());
+			Assert.True(viewer.RunInitialLoad().IsSuccess);
+			Assert.Equal("T-20", viewer.ViewTabTitle);
+
+			Site.Enter(viewer, "Tree.Description", "Changed");
+			Assert.True(viewer.RunRule("DefaultUpdateRule", "BtnSave").IsSuccess);
+			Assert.Equal("Changed", TreesWithID("T-20")[0].Description);
+
+			viewer.RunRule("InfoNextButtonClicked", "BtnNext");
+			Assert.Equal("T-21", ((Tree)viewer.CompList.GetByID("Tree")).ID);
+			viewer.RunRule("InfoNextButtonClicked", "BtnNext");
+			Assert.EndsWith("There is no next search result.", viewer.MessageBoxText);
+
+			Site.Enter(viewer, "Tree.ID", "T-20");
+			viewer.RunRule("DefaultUpdateRule", "BtnSave");
+			Assert.Equal("This unit ID already exists.", viewer.ValidationMessages["EBUnitID"]);
+			Assert.Single(TreesWithID("T-21"));
+		}
+
+		[Fact]
+		public void DuplicateCopiesTheTreeUnderANewID()
+		{
+			CreateTree("T-30", "Elm Street");
+			m_site.Host.TakePendingUrl();
+			ChildVisualApplet copy = m_site.Start(Moniker, 1);
+			Assert.EndsWith("/Tree/StreetTreeAdd.aspx?iid=" + copy.VContext.InstanceId, m_site.Host.TakePendingUrl());
+			Assert.Equal("", ((Tree)copy.CompList.GetByID("Tree")).ID);
+			Site.Enter(copy, "Tree.ID", "T-31");
+			copy.RunRule("FinishRule", "BtnFinish");
+
+			Tree stored = TreesWithID("T-31")[0];
+			Assert.Equal("Elm Street", stored.Address.StreetName);
+			Assert.NotEqual(TreesWithID("T-30")[0].Address.AddressKey, stored.Address.AddressKey);
+			Assert.Throws<System.InvalidOperationException>(() => m_site.Start(Moniker, 99));
+		}
 	}
 }

@@ -8,6 +8,7 @@
 <h2>Street trees</h2>
 <ul>
   <li><a id="CreateStreetTree" href="Default.aspx?start=Welririx.AssetManagement.Street.StreetTreeApplet">Create a street tree</a></li>
+  <li><a id="LookupStreetTree" href="Default.aspx?start=Welririx.AssetManagement.Street.LookupStreetTree">Look up street trees</a> (open a found tree to view, update or duplicate it)</li>
 </ul>
 </body>
 </html>

@@ -51,6 +51,9 @@ namespace Welririx.AssetManagement
 		public double XCoordinate { get; set; }
 		public double YCoordinate { get; set; }
 		public double ZCoordinate { get; set; }
+		/// <summary>References to the asset's documents, one a line.</summary>
+		public string Attachments { get; set; }
+		public string Comments { get; set; }
 
 		/// <summary>Stores a new asset; the store gives it its key.</summary>
 		public virtual Result AddAsset()

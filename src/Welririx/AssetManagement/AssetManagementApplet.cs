@@ -1,7 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
-using System.Web.UI.WebControls;
 using Welririx.Core;
+using Welririx.Core.Business;
 using Welririx.UI.Web;
 using Welririx.UI.Web.Controls;
 
@@ -29,6 +30,25 @@ namespace Welririx.AssetManagement
 		public override Result InitView()
 		{ return OpenWindow(CreatePageURL, Width, Height); }
 
+		/// <summary>Duplicates the asset under the key: a copy without keys or unit ID, on the AddPageURL page.</summary>
+		public virtual Result InitView(object sourceKey)
+		{
+			BusinessComponent asset = (BusinessComponent)CompList.GetByID(m_ASSET);
+			BusinessComponent source = (BusinessComponent)NewComponent(asset.GetType().FullName);
+			((IAsset)source).AssetKey = Welririx.Common.Converter.CastToInt(sourceKey);
+			Result rc = source.LoadByKey();
+			if (!rc.IsSuccess || rc.IsNoDataFound)
+				return rc.IsSuccess ? new Result(rc.Code, ResultSeverity.Error, "No asset to duplicate under key " + sourceKey) : rc;
+			rc = asset.CopyFrom(source, false);
+			((IAsset)asset).ID = "";
+			rc += DuplicateCollections(asset, source);
+			return rc.IsSuccess ? OpenWindow(AddPageURL, Width, Height) : rc;
+		}
+
+		/// <summary>Copies the collections of the source asset into the duplicate; plain assets have none.</summary>
+		protected virtual Result DuplicateCollections(object destination, object source)
+		{ return Result.Success; }
+
 		/// <summary>Sets the asset type of the asset being created.</summary>
 		protected virtual Result InitialLoad(int assetType)
 		{
@@ -39,19 +59,18 @@ namespace Welririx.AssetManagement
 		}
 
 		/// <summary>Fills a drop-down with the units of measure of one kind (LENGTH, AREA, ...) from Data/UnitsOfMeasure.txt.</summary>
+		/// <remarks>The items show when the control does, so a drop-down on a tab not yet loaded gets them too.</remarks>
 		protected Result LoadUOMDropDownBox(string controlId, string kind)
 		{
-			DropDownBox box = FindControl(controlId) as DropDownBox;
-			if (box == null)
-				return new Result(-1, ResultSeverity.Warning, "No drop-down " + controlId);
-			box.Items.Clear();
-			box.Items.Add(new ListItem("", ""));
+			List<string[]> items = new List<string[]>();
+			items.Add(new string[] { "", "" });
 			foreach (string line in File.ReadAllLines(ServerApplication.DataFile("UnitsOfMeasure.txt")))
 			{
 				string[] parts = line.Split('|');
 				if (parts.Length == 3 && parts[0] == kind)
-					box.Items.Add(new ListItem(parts[2], parts[1]));
+					items.Add(new string[] { parts[1], parts[2] });
 			}
+			ListItems[controlId] = items;
 			return Result.Success;
 		}
 

@@ -162,6 +162,8 @@ namespace Welririx.Data
 						KeyProperty(child.GetType()).SetValue(child, key, null);
 						child.LoadByKey();
 					}
+					else
+						Copy(Activator.CreateInstance(child.GetType()), child, true);
 					if (p.CanWrite) p.SetValue(component, child, null);
 				}
 				else
@@ -238,9 +240,63 @@ namespace Welririx.Data
 			}
 			return LoadFirst(component, conditions);
 		}
+
+		/// <summary>
+		/// The components of a class that match the example: each of its non-empty values matches, a
+		/// text at the start and regardless of case, a referenced component by its own values.
+		/// </summary>
+		public static List<object> FindByExample(object example)
+		{
+			List<object> found = new List<object>();
+			foreach (object candidate in Find<object>(example.GetType(), null))
+				if (Matches(example, candidate)) found.Add(candidate);
+			return found;
+		}
+
+		private static bool Matches(object example, object candidate)
+		{
+			foreach (PropertyInfo p in StoredProperties(example.GetType()))
+			{
+				object wanted = p.GetValue(example, null), value = p.GetValue(candidate, null);
+				if (wanted is BusinessComponent)
+				{
+					if (!Matches(wanted, value)) return false;
+				}
+				else if (wanted is string)
+				{
+					if (((string)wanted).Length > 0 && !Convert.ToString(value).StartsWith((string)wanted, StringComparison.OrdinalIgnoreCase)) return false;
+				}
+				else if (!IsEmpty(wanted) && !wanted.Equals(value))
+					return false;
+			}
+			return true;
+		}
 		#endregion
 
 		#region Saving
+		/// <summary>Copies the stored values of one component into another of its class, referenced components in depth.</summary>
+		public static Result Copy(object source, object destination, bool withKeys)
+		{
+			Type type = destination.GetType();
+			if (withKeys)
+				KeyProperty(type).SetValue(destination, KeyProperty(type).GetValue(source, null), null);
+			foreach (PropertyInfo p in StoredProperties(type))
+			{
+				object value = p.GetValue(source, null);
+				if (typeof(BusinessComponent).IsAssignableFrom(p.PropertyType))
+				{
+					BusinessComponent child = (BusinessComponent)p.GetValue(destination, null);
+					if (child == null && p.CanWrite)
+						p.SetValue(destination, child = (BusinessComponent)Activator.CreateInstance(p.PropertyType), null);
+					if (child != null)
+						Copy(value ?? Activator.CreateInstance(p.PropertyType), child, withKeys);
+				}
+				else
+					p.SetValue(destination, value, null);
+			}
+			return Result.Success;
+		}
+
 		/// <summary>Inserts a component without a key and updates one with a key; referenced components first.</summary>
 		public static Result Save(object component)
 		{

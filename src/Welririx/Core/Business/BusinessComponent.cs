@@ -50,6 +50,10 @@ namespace Welririx.Core.Business
 
 		public virtual Result Delete()
 		{ return ComponentStore.Delete(this); }
+
+		/// <summary>Copies the stored values of another component of the same class, with or without the keys.</summary>
+		public virtual Result CopyFrom(object source, bool withKeys)
+		{ return ComponentStore.Copy(source, this, withKeys); }
 	}
 
 	/// <summary>Creates components by moniker, their full class name.</summary>

@@ -125,6 +125,7 @@ namespace Welririx.UI.Web
 		private ChildVisualApplet m_parent;
 		private EventDelegate m_onClose;
 		private string m_viewUrl;
+		private string m_viewControl;
 		private ViewContext m_context;
 		public ComponentList CompList = new ComponentList();
 		public int Width = 800;
@@ -136,6 +137,8 @@ namespace Welririx.UI.Web
 		public string MessageBoxText;
 		public readonly Hashtable ValidationMessages = new Hashtable();
 		public readonly Hashtable PendingControlValues = new Hashtable();
+		/// <summary>Items for drop-downs by control id ({value, text} pairs), filled in when the control shows.</summary>
+		public readonly Hashtable ListItems = new Hashtable();
 
 		internal void Attach(AppletHost host, string instanceId, ChildVisualApplet parent, EventDelegate onClose)
 		{
@@ -155,6 +158,8 @@ namespace Welririx.UI.Web
 		public ChildVisualApplet Parent { get { return m_parent; } }
 		public Welririx.UI.Web.Controls.Page Page { get { return m_context.Page; } }
 		public string ViewUrl { get { return m_viewUrl; } }
+		/// <summary>The user control (.ascx) that the generic page hosts for this applet.</summary>
+		public string ViewControl { get { return m_viewControl; } }
 
 		/// <summary>~/ followed by the applet's namespace without "Welririx.", dots made slashes.</summary>
 		public string PagePath
@@ -252,6 +257,13 @@ namespace Welririx.UI.Web
 
 		public Result OpenModalWindow(string url, int width, int height, string title)
 		{ return OpenWindow(url, width, height); }
+
+		/// <summary>Shows a user control view (a lookup .ascx) in the generic page.</summary>
+		public Result OpenUserControlView(string controlUrl)
+		{
+			m_viewControl = controlUrl;
+			return OpenWindow("~/AppletView.aspx");
+		}
 
 		/// <summary>Starts a child applet by moniker; onClose gets the values it hands back.</summary>
 		public Result CallChildApplet(string moniker, EventDelegate onClose, params object[] args)

@@ -166,6 +166,12 @@ namespace Welririx.UI.Web.Controls
 	[ParseChildren(false), PersistChildren(true)]
 	public class TabPane : WebControl, INamingContainer
 	{
+		/// <summary>Only tab pages are kept as children, so the pane's controls are its tabs.</summary>
+		protected override void AddParsedSubObject(object obj)
+		{
+			if (obj is TabPage) base.AddParsedSubObject(obj);
+		}
+
 		public int CurrentIndex
 		{
 			get { return ViewState["Current"] == null ? 0 : (int)ViewState["Current"]; }
@@ -177,8 +183,7 @@ namespace Welririx.UI.Web.Controls
 			get
 			{
 				System.Collections.Generic.List<TabPage> tabs = new System.Collections.Generic.List<TabPage>();
-				foreach (Control control in Controls)
-					if (control is TabPage) tabs.Add((TabPage)control);
+				foreach (TabPage tab in Controls) tabs.Add(tab);
 				return tabs;
 			}
 		}
@@ -217,5 +222,26 @@ namespace Welririx.UI.Web.Controls
 			RenderChildren(writer);
 			writer.Write("</div>");
 		}
+	}
+}
+
+namespace Welririx.UI.Web.Controls
+{
+	/// <summary>Holds a user control or other content inside a form.</summary>
+	[ParseChildren(false), PersistChildren(true)]
+	public class UserControlContainer : Panel {}
+
+	/// <summary>Lays out a lookup's search fields and result grid.</summary>
+	[ParseChildren(false), PersistChildren(true)]
+	public class SearchGridLayout : Panel {}
+
+	/// <summary>Holds the fields of a range search.</summary>
+	[ParseChildren(false), PersistChildren(true)]
+	public class SearchRange : Panel {}
+
+	/// <summary>Ties a result grid to a map; this site has no map, so it shows nothing.</summary>
+	public class GridMapCoordinatorControl : Control
+	{
+		protected override void Render(HtmlTextWriter writer) {}
 	}
 }

@@ -30,12 +30,13 @@ namespace Welririx.UI.Web.Controls
 		{
 			Page page = Page as Page;
 			IList rows = page == null || page.Applet == null ? null : page.Applet.CompList.GetByID(Bind) as IList;
+			if (rows == null) return;
 			writer.Write("<table class=\"grid\" id=\"" + ClientID + "\"><tr>");
 			if (!string.IsNullOrEmpty(SelectRule)) writer.Write("<th></th>");
 			foreach (Control control in Controls)
 				if (control is GridColumn) writer.Write("<th>" + HttpUtility.HtmlEncode(((GridColumn)control).Caption ?? ((GridColumn)control).Bind) + "</th>");
 			writer.Write("</tr>");
-			for (int i = 0; rows != null && i < rows.Count; i++)
+			for (int i = 0; i < rows.Count; i++)
 			{
 				writer.Write("<tr>");
 				if (!string.IsNullOrEmpty(SelectRule))

@@ -159,19 +159,19 @@ namespace Welririx.UI.Web.Controls
 		protected override void OnInit(EventArgs e)
 		{
 			base.OnInit(e);
+			m_applet = AppletHost.Current.Find(Request.QueryString["iid"]);
+			if (m_applet != null) m_applet.VContext.Page = this;
 			if (Form != null) Form.Controls.AddAt(0, m_header);
 		}
 
 		protected override void OnLoad(EventArgs e)
 		{
 			AppletHost host = AppletHost.Current;
-			m_applet = host.Find(Request.QueryString["iid"]);
 			if (m_applet == null)
 			{
 				Leave("~/Default.aspx");
 				return;
 			}
-			m_applet.VContext.Page = this;
 			base.OnLoad(e);
 
 			Result rc;
@@ -217,6 +217,10 @@ namespace Welririx.UI.Web.Controls
 		{
 			base.OnPreRender(e);
 			if (m_applet == null || m_leaving) return;
+			foreach (DropDownBox box in FindAll<DropDownBox>())
+				if (box.Items.Count == 0 && box.ID != null && m_applet.ListItems.Contains(box.ID))
+					foreach (string[] item in (List<string[]>)m_applet.ListItems[box.ID])
+						box.Items.Add(new System.Web.UI.WebControls.ListItem(item[1], item[0]));
 			List<IBoundControl> controls = FindAll<IBoundControl>();
 			Binder.Read(m_applet.CompList, controls);
 			foreach (IBoundControl control in controls)
@@ -245,6 +249,22 @@ namespace Welririx.UI.Web.Controls
 			if (m_applet != null && m_applet.VContext.Page == this)
 				m_applet.VContext.Page = null;
 			base.OnUnload(e);
+		}
+	}
+
+	/// <summary>A page that shows one asset, its parts in tabs.</summary>
+	public class InfoViewerPage : Page
+	{
+	}
+
+	/// <summary>The one generic page that hosts an applet's user-control view (such as a lookup .ascx).</summary>
+	public class AppletView : Page
+	{
+		protected override void OnInit(EventArgs e)
+		{
+			base.OnInit(e);
+			if (Applet != null && Applet.ViewControl != null && Form != null)
+				Form.Controls.Add(LoadControl(Applet.ViewControl));
 		}
 	}
 }

@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Data;
+using Welririx.UI.Web.Controls;
+
+namespace Welririx.AssetManagement
+{
+	/// <summary>A safety message about an asset, shown with its associated assets.</summary>
+	public class SafetyMessage : BusinessComponent
+	{
+		[Key] public int SafetyMessageKey { get; set; }
+		public int AssetKey { get; set; }
+		public string Message { get; set; }
+	}
+
+	/// <summary>
+	/// Base of the info viewers: one asset on a page with tabs that its Rule_swp methods fill, saved
+	/// by DefaultUpdateRule, with next and previous through the search that opened it.
+	/// </summary>
+	public abstract class AssetInfoViewerApplet : AssetManagementApplet
+	{
+		private string m_assetId;
+
+		protected abstract string m_APP_CREATESERVINSP { get; }
+		protected abstract string m_APP_CREATEASSET { get; }
+		protected abstract string m_PAGE_INFOVIEWER { get; }
+
+		/// <summary>The session key is per instance, so popups from separate viewers keep their sources apart.</summary>
+		protected string SessionPopupSource
+		{ get { return VContext.InstanceId + "_SOURCE"; } }
+
+		private IAsset ShownAsset
+		{ get { return CompList.GetByID(m_assetId) as IAsset; } }
+
+		/// <summary>Records which CompList entry holds the asset the viewer shows.</summary>
+		protected Result InitInfoViewer(object assetKey, string assetId)
+		{
+			m_assetId = assetId;
+			return Result.Success;
+		}
+
+		/// <summary>Sets the asset type, then the load that the viewer may extend by the asset's ID.</summary>
+		protected virtual Result InitialLoad(int assetKey, int assetType)
+		{
+			m_AssetType = assetType;
+			IAsset asset = ShownAsset;
+			return InitialLoad(asset == null ? "" : asset.ID);
+		}
+
+		protected virtual Result InitialLoad(string id)
+		{
+			SetViewTabTitle(id);
+			return Result.Success;
+		}
+
+		/// <summary>Shows a user control in a tab of a tab pane and makes that tab current.</summary>
+		protected Result FillTab(string tabPaneId, string tabKey, string controlUrl)
+		{
+			TabPane pane = FindControl(tabPaneId) as TabPane;
+			if (pane == null)
+				return new Result(-1, ResultSeverity.Error, "Could not find tab pane " + tabPaneId);
+			return pane.SetCurrent(tabKey).LoadContent(controlUrl);
+		}
+
+		/// <summary>The safety messages of the shown asset, for the grid bound to "SafetyMessages".</summary>
+		protected Result LoadSafetyMessageCollection()
+		{
+			List<KeyValuePair<string, object>> condition = new List<KeyValuePair<string, object>>();
+			condition.Add(new KeyValuePair<string, object>("AssetKey", ShownAsset.AssetKey));
+			return CompList.Add(ComponentStore.Find<SafetyMessage>(typeof(SafetyMessage), condition), "SafetyMessages");
+		}
+
+		/// <summary>True when another asset of the same class already has this asset's unit ID.</summary>
+		protected bool IsDuplicateID(IAsset asset)
+		{
+			IAsset other = (IAsset)NewComponent(asset.GetType().FullName);
+			other.ID = asset.ID;
+			Result rc = other.LoadByID();
+			return rc.IsSuccess && !rc.IsNoDataFound && other.AssetKey != asset.AssetKey;
+		}
+
+		/// <summary>Saves the shown asset.</summary>
+		public virtual Result DefaultUpdateRule()
+		{
+			if (!ValidatePageControls()) return Result.Success;
+			Result rc = ShownAsset.Save();
+			if (rc.IsSuccess)
+			{
+				OpenMessageBox(GetLocalString("SuccessUpdated"));
+				IsClean = true;
+			}
+			return rc;
+		}
+
+		/// <summary>Opens the create applet on a duplicate of the shown asset.</summary>
+		public Result DuplicateAsset()
+		{ return CallChildApplet(m_APP_CREATEASSET, null, ShownAsset.AssetKey); }
+
+		public virtual Result InfoNextButtonClicked()
+		{ return ShowSearchResult(1); }
+
+		public virtual Result InfoPreviousButtonClicked()
+		{ return ShowSearchResult(-1); }
+
+		/// <summary>Loads the asset before or after the shown one in the results of the lookup that opened the viewer.</summary>
+		private Result ShowSearchResult(int step)
+		{
+			AssetLookupBaseApplet lookup = Parent as AssetLookupBaseApplet;
+			List<int> keys = lookup == null ? new List<int>() : lookup.ResultKeys;
+			IAsset asset = ShownAsset;
+			int at = keys.IndexOf(asset.AssetKey) + step;
+			if (at < 0 || at >= keys.Count)
+			{
+				OpenMessageBox(GetLocalString(step > 0 ? "NoNextResult" : "NoPreviousResult"));
+				return Result.Success;
+			}
+			asset.AssetKey = keys[at];
+			Result rc = asset.LoadByKey();
+			SetViewTabTitle(asset.ID);
+			return rc;
+		}
+	}
+}
