@@ -41,12 +41,12 @@ namespace Welririx.AssetManagement
 				return rc.IsSuccess ? new Result(rc.Code, ResultSeverity.Error, "No asset to duplicate under key " + sourceKey) : rc;
 			rc = asset.CopyFrom(source, false);
 			((IAsset)asset).ID = "";
-			rc += DuplicateCollections(asset, source);
+			rc += DuplicateCollections((IAsset)asset, (IAsset)source);
 			return rc.IsSuccess ? OpenWindow(AddPageURL, Width, Height) : rc;
 		}
 
 		/// <summary>Copies the collections of the source asset into the duplicate; plain assets have none.</summary>
-		protected virtual Result DuplicateCollections(object destination, object source)
+		protected virtual Result DuplicateCollections(IAsset oDestAsset, IAsset oSrcAsset)
 		{ return Result.Success; }
 
 		/// <summary>Sets the asset type of the asset being created.</summary>

@@ -35,16 +35,11 @@ namespace Welririx.Core
 			Message = message ?? "";
 		}
 
-		public Result(object source, int code, ResultSeverity severity, string message) : this(code, severity, message) {}
-
 		public static Result Success
 		{ get { return new Result(); } }
 
 		public static Result NoDataFound
 		{ get { return new Result(NoDataFoundCode, ResultSeverity.Information, "No data found."); } }
-
-		public static Result Error(string message)
-		{ return new Result(-1, ResultSeverity.Error, message); }
 
 		public bool IsSuccess
 		{ get { return Severity < ResultSeverity.Error; } }

@@ -227,20 +227,6 @@ namespace Welririx.Data
 			return LoadWhere(component, KeyProperty(component.GetType()).Name, KeyOf(component));
 		}
 
-		/// <summary>Loads by the stored values the component already holds (its non-empty ones).</summary>
-		public static Result LoadByExample(object component)
-		{
-			List<KeyValuePair<string, object>> conditions = new List<KeyValuePair<string, object>>();
-			if (KeyOf(component) > 0) return LoadByKey(component);
-			foreach (PropertyInfo p in StoredProperties(component.GetType()))
-			{
-				object value = p.GetValue(component, null);
-				if (value is BusinessComponent ? KeyOf(value) > 0 : !IsEmpty(value))
-					conditions.Add(new KeyValuePair<string, object>(p.Name, ToColumn(p, value)));
-			}
-			return LoadFirst(component, conditions);
-		}
-
 		/// <summary>
 		/// The components of a class that match the example: each of its non-empty values matches, a
 		/// text at the start and regardless of case, a referenced component by its own values.
@@ -341,16 +327,6 @@ namespace Welririx.Data
 				}
 			}
 			return Result.Success;
-		}
-
-		public static Result Delete(object component)
-		{
-			using (SqliteConnection connection = Open())
-			{
-				EnsureTable(connection, component.GetType());
-				int count = Execute(connection, "DELETE FROM \"" + component.GetType().Name + "\" WHERE \"" + KeyProperty(component.GetType()).Name + "\" = @p0", new object[] { KeyOf(component) });
-				return count == 0 ? Result.NoDataFound : Result.Success;
-			}
 		}
 		#endregion
 	}

@@ -6,13 +6,8 @@ using Welririx.UI.Web.Controls;
 
 namespace Welririx.Property
 {
-	public interface IAddress : IBusinessComponent
-	{
-		int AddressKey { get; set; }
-	}
-
 	/// <summary>A street address, stored in its own table and referenced by its key.</summary>
-	public class Address : BusinessComponent, IAddress
+	public class Address : BusinessComponent
 	{
 		[Key] public int AddressKey { get; set; }
 		public string StreetNumber { get; set; }

@@ -17,11 +17,9 @@ namespace Welririx.Core.Business
 	{
 		bool AutoLoad { get; set; }
 		bool ProcessCollectionsRecursively { get; set; }
-		Result Load();
 		Result LoadByKey();
 		Result LoadByID();
 		Result Save();
-		Result Delete();
 	}
 
 	/// <summary>
@@ -34,10 +32,6 @@ namespace Welririx.Core.Business
 		[NotStored] public bool ProcessCollectionsRecursively { get; set; }
 		[NotStored] public object CurrentUser { get; set; }
 
-		/// <summary>Loads the row whose stored values equal this component's non-empty values.</summary>
-		public virtual Result Load()
-		{ return ComponentStore.LoadByExample(this); }
-
 		public virtual Result LoadByKey()
 		{ return ComponentStore.LoadByKey(this); }
 
@@ -47,9 +41,6 @@ namespace Welririx.Core.Business
 
 		public virtual Result Save()
 		{ return ComponentStore.Save(this); }
-
-		public virtual Result Delete()
-		{ return ComponentStore.Delete(this); }
 
 		/// <summary>Copies the stored values of another component of the same class, with or without the keys.</summary>
 		public virtual Result CopyFrom(object source, bool withKeys)
@@ -104,9 +95,6 @@ namespace Welririx.Core.Business
 			m_items[id] = component;
 			return Result.Success;
 		}
-
-		public Result Add(string moniker, string id)
-		{ return Add(ComponentFactory.NewComponent(moniker, null), id); }
 
 		public object GetByID(string id)
 		{ return id == null ? null : m_items[id]; }

@@ -22,7 +22,7 @@ namespace Welririx.UI.Web
 		public Welririx.UI.Web.Controls.Page Page;
 	}
 
-	/// <summary>The site's shared services: components by moniker and the local strings file.</summary>
+	/// <summary>The site's shared services: the site folder and the local strings file.</summary>
 	public static class ServerApplication
 	{
 		private static Hashtable m_strings;
@@ -56,9 +56,6 @@ namespace Welririx.UI.Web
 				return m_strings;
 			}
 		}
-
-		public static object NewComponent(string moniker, object currentUser)
-		{ return ComponentFactory.NewComponent(moniker, currentUser); }
 	}
 
 	/// <summary>
@@ -255,9 +252,6 @@ namespace Welririx.UI.Web
 		public Result OpenWindow(string url)
 		{ return OpenWindow(url, Width, Height); }
 
-		public Result OpenModalWindow(string url, int width, int height, string title)
-		{ return OpenWindow(url, width, height); }
-
 		/// <summary>Shows a user control view (a lookup .ascx) in the generic page.</summary>
 		public Result OpenUserControlView(string controlUrl)
 		{
@@ -337,13 +331,6 @@ namespace Welririx.UI.Web
 		public System.Web.UI.Control FindControl(string id)
 		{ return Page == null ? null : Page.FindBoundControl(id); }
 
-		/// <summary>The control's full name on the page.</summary>
-		public string GetDecoratedName(string id)
-		{
-			System.Web.UI.Control control = FindControl(id);
-			return control == null ? id : control.ClientID;
-		}
-
 		/// <summary>Sets a control's value now, or when its page next shows.</summary>
 		public Result SetControlValue(string id, object value)
 		{
@@ -353,12 +340,6 @@ namespace Welririx.UI.Web
 			else
 				PendingControlValues[id] = Converter.ToText(value);
 			return Result.Success;
-		}
-
-		public object GetControlValue(string id)
-		{
-			Welririx.UI.Web.Controls.IBoundControl control = FindControl(id) as Welririx.UI.Web.Controls.IBoundControl;
-			return control == null ? null : control.Value;
 		}
 
 		/// <summary>The value of the first control whose id contains the name.</summary>

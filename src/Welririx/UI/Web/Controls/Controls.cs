@@ -106,15 +106,14 @@ namespace Welririx.UI.Web.Controls
 		}
 	}
 
-	/// <summary>A button that runs a rule of the page's applet; Args go to the rule.</summary>
+	/// <summary>A button that runs a rule of the page's applet.</summary>
 	public class Button : WebControl
 	{
 		public string Text { get; set; }
 		public string Rule { get; set; }
-		public string Args { get; set; }
 
 		protected override void Render(HtmlTextWriter writer)
-		{ RuleButton.Render(writer, Rule, ID, Args, Text ?? Rule, "button"); }
+		{ RuleButton.Render(writer, Rule, ID, null, Text ?? Rule, "button"); }
 	}
 
 	/// <summary>Where a page would override bindings; this site binds through each control's Bind path, so it shows nothing.</summary>
