@@ -223,13 +223,15 @@ namespace Welririx.UI.Web.Controls
 						box.Items.Add(new System.Web.UI.WebControls.ListItem(item[1], item[0]));
 			List<IBoundControl> controls = FindAll<IBoundControl>();
 			Binder.Read(m_applet.CompList, controls);
+			List<IBoundControl> pending = new List<IBoundControl>();
 			foreach (IBoundControl control in controls)
 				if (control.ID != null && m_applet.PendingControlValues.Contains(control.ID))
 				{
 					control.Value = (string)m_applet.PendingControlValues[control.ID];
 					m_applet.PendingControlValues.Remove(control.ID);
+					pending.Add(control);
 				}
-			Binder.Write(m_applet.CompList, controls);
+			Binder.Write(m_applet.CompList, pending);
 			foreach (EditBox box in FindAll<EditBox>())
 			{
 				box.ValidationMessage = (string)m_applet.ValidationMessages[box.ID];
