@@ -139,9 +139,9 @@ namespace Welririx.AssetManagement.Street
 				{
 					// Validate Child Applets
 					res = ValidateChildApplets();
-					// Proceeds only on success with no warnings, since any severity stops the
-					// save.
-					if ((res.IsSuccess) && (res.Severity == ResultSeverity.None))
+					// Proceeds only on a success whose severity is Information; any other
+					// severity stops the save.
+					if ((res.IsSuccess) && (res.Severity == ResultSeverity.Information))
 					{
 						IStreetAppurtenance appurtenance = (IStreetAppurtenance)CompList.GetByID(m_ASSET);
 						if (appurtenance != null)

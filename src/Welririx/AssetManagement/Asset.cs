@@ -26,6 +26,9 @@ namespace Welririx.AssetManagement
 		string Description { get; set; }
 		Address Address { get; }
 		AssetTypeInfo AssetType { get; }
+		ComponentCollection LandscapeVegitations { get; }
+		ComponentCollection LandscapeIrrigationComponents { get; }
+		ComponentCollection LandscapeChemicalApplications { get; }
 		Result AddAsset();
 	}
 
@@ -54,6 +57,52 @@ namespace Welririx.AssetManagement
 		/// <summary>References to the asset's documents, one a line.</summary>
 		public string Attachments { get; set; }
 		public string Comments { get; set; }
+		public DateTime InstalledDate { get; set; }
+		public DateTime ExpireDate { get; set; }
+		public string ExpiredBy { get; set; }
+		public string ServiceStatus { get; set; }
+		public string Ownership { get; set; }
+		public string AsBuilt { get; set; }
+		public string UnitType { get; set; }
+		public string Manufacturer { get; set; }
+		public string SpecialInstructions { get; set; }
+
+		#region Collections
+		private readonly System.Collections.Hashtable m_collections = new System.Collections.Hashtable();
+
+		/// <summary>The components of the class that belong to this asset by its key.</summary>
+		protected ComponentCollection Collection(string moniker)
+		{
+			ComponentCollection collection = (ComponentCollection)m_collections[moniker];
+			if (collection == null)
+				m_collections[moniker] = collection = new ComponentCollection(moniker, "AssetKey", delegate { return AssetKey; });
+			return collection;
+		}
+
+		public ComponentCollection LandscapeVegitations
+		{ get { return Collection("Welririx.AssetManagement.Street.LandscapeVegitation"); } }
+
+		public ComponentCollection LandscapeIrrigationComponents
+		{ get { return Collection("Welririx.AssetManagement.Street.LandscapeIrrigationComponent"); } }
+
+		public ComponentCollection LandscapeChemicalApplications
+		{ get { return Collection("Welririx.AssetManagement.Street.LandscapeChemicalApplication"); } }
+
+		/// <summary>Saves the asset, then its collections under its key.</summary>
+		public override Result Save()
+		{
+			Result rc = base.Save();
+			foreach (ComponentCollection collection in m_collections.Values)
+				if (rc.IsSuccess) rc += collection.Save();
+			return rc;
+		}
+
+		public override Result LoadByKey()
+		{
+			foreach (ComponentCollection collection in m_collections.Values) collection.Reset();
+			return base.LoadByKey();
+		}
+		#endregion
 
 		/// <summary>Stores a new asset; the store gives it its key.</summary>
 		public virtual Result AddAsset()
@@ -61,5 +110,18 @@ namespace Welririx.AssetManagement
 			AssetKey = 0;
 			return Save();
 		}
+	}
+
+	/// <summary>An asset measured by its length, width, height and diameter, each with its unit of measure.</summary>
+	public abstract class MeasuredAsset : Asset
+	{
+		public double Length { get; set; }
+		public string LengthUOM { get; set; }
+		public double Width { get; set; }
+		public string WidthUOM { get; set; }
+		public double Height { get; set; }
+		public string HeightUOM { get; set; }
+		public double Diameter { get; set; }
+		public string DiameterUOM { get; set; }
 	}
 }

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Welririx.Common;
 using Welririx.Core;
+using Welririx.Core.Data;
 using Welririx.Data;
 using Welririx.UI.Web;
 
@@ -53,8 +53,15 @@ namespace Welririx.AssetManagement
 		{ return OpenUserControlView(controlUrl); }
 
 		public virtual Result PerformSearch()
+		{ return PerformSearch(null, false); }
+
+		/// <summary>Lists the assets that match the search fields and meet every condition.</summary>
+		protected virtual Result PerformSearch(DBOperativeCollection wheres, bool substitute)
 		{
-			return CompList.Add(ComponentStore.FindByExample(CompList.GetByID(m_asset)), "SearchResults");
+			List<object> found = ComponentStore.FindByExample(CompList.GetByID(m_asset));
+			if (wheres != null)
+				found.RemoveAll(delegate(object asset) { return !wheres.TrueForAll(delegate(IDOperative where) { return where.Matches(asset); }); });
+			return CompList.Add(found, "SearchResults");
 		}
 
 		/// <summary>Opens the result row in the asset's info viewer.</summary>

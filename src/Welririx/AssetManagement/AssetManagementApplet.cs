@@ -35,7 +35,7 @@ namespace Welririx.AssetManagement
 		{
 			BusinessComponent asset = (BusinessComponent)CompList.GetByID(m_ASSET);
 			BusinessComponent source = (BusinessComponent)NewComponent(asset.GetType().FullName);
-			((IAsset)source).AssetKey = Welririx.Common.Converter.CastToInt(sourceKey);
+			((IAsset)source).AssetKey = Welririx.Core.Converter.CastToInt(sourceKey);
 			Result rc = source.LoadByKey();
 			if (!rc.IsSuccess || rc.IsNoDataFound)
 				return rc.IsSuccess ? new Result(rc.Code, ResultSeverity.Error, "No asset to duplicate under key " + sourceKey) : rc;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using Mono.Data.Sqlite;
-using Welririx.Common;
 using Welririx.Core;
 using Welririx.Core.Business;
 
@@ -325,6 +324,19 @@ namespace Welririx.Data
 					using (SqliteCommand command = new SqliteCommand("SELECT last_insert_rowid()", connection))
 						keyProperty.SetValue(component, Convert.ToInt32(command.ExecuteScalar()), null);
 				}
+			}
+			return Result.Success;
+		}
+
+		/// <summary>Deletes the stored row of a component; one without a key has none.</summary>
+		public static Result Delete(object component)
+		{
+			int key = KeyOf(component);
+			if (key <= 0) return Result.Success;
+			using (SqliteConnection connection = Open())
+			{
+				EnsureTable(connection, component.GetType());
+				Execute(connection, "DELETE FROM \"" + component.GetType().Name + "\" WHERE \"" + KeyProperty(component.GetType()).Name + "\" = @p0", new object[] { key });
 			}
 			return Result.Success;
 		}

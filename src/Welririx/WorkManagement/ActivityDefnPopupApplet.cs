@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using Welririx.Common;
 using Welririx.Core;
 using Welririx.UI.Web;
 

@@ -12,7 +12,6 @@ namespace Welririx.AssetManagement.Street
 	{
 		public string BotanicalName { get; set; }
 		public string TreeType { get; set; }
-		public string Ownership { get; set; }
 		public string TrimActivity { get; set; }
 		public double Diameter { get; set; }
 		public string DiameterUOM { get; set; }

@@ -3,7 +3,6 @@ using System.Collections;
 using System.IO;
 using System.Reflection;
 using System.Web;
-using Welririx.Common;
 using Welririx.Core;
 using Welririx.Core.Business;
 
@@ -13,7 +12,7 @@ namespace Welririx.UI.Web
 	public delegate Result EventDelegate(params object[] values);
 
 	/// <summary>What an applet knows of its view: its instance id, the session, the control that raised the current rule.</summary>
-	public class ViewContext
+	public class Context
 	{
 		public string InstanceId;
 		public Hashtable Session;
@@ -123,7 +122,7 @@ namespace Welririx.UI.Web
 		private EventDelegate m_onClose;
 		private string m_viewUrl;
 		private string m_viewControl;
-		private ViewContext m_context;
+		private Context m_context;
 		public ComponentList CompList = new ComponentList();
 		public int Width = 800;
 		public int Height = 600;
@@ -142,14 +141,14 @@ namespace Welririx.UI.Web
 			m_host = host;
 			m_parent = parent;
 			m_onClose = onClose;
-			m_context = new ViewContext();
+			m_context = new Context();
 			m_context.InstanceId = instanceId;
 			m_context.Session = host.Session;
 		}
 
 		#region Context
-		public ViewContext VContext { get { return m_context; } }
-		public ViewContext Context { get { return m_context; } }
+		public Context VContext { get { return m_context; } }
+		public Context Context { get { return m_context; } }
 		public string CurrentUser { get { return m_context.CurrentUser; } }
 		public AppletHost Host { get { return m_host; } }
 		public ChildVisualApplet Parent { get { return m_parent; } }
@@ -252,6 +251,9 @@ namespace Welririx.UI.Web
 		public Result OpenWindow(string url)
 		{ return OpenWindow(url, Width, Height); }
 
+		public Result SetViewPage(string url)
+		{ return OpenWindow(url); }
+
 		/// <summary>Shows a user control view (a lookup .ascx) in the generic page.</summary>
 		public Result OpenUserControlView(string controlUrl)
 		{
@@ -348,6 +350,9 @@ namespace Welririx.UI.Web
 			object value = Page == null ? null : Page.FindValueContaining(name);
 			return value ?? "";
 		}
+
+		public T GetControlValContaining<T>(string name)
+		{ return (T)Converter.ChangeType(GetControlValueContaining(name), typeof(T)); }
 
 		/// <summary>True when every required control on the page has a value; each empty one gets a message.</summary>
 		public bool ValidatePageControls()

@@ -244,3 +244,35 @@ namespace Welririx.UI.Web.Controls
 		protected override void Render(HtmlTextWriter writer) {}
 	}
 }
+
+namespace Welririx.UI.Web.Controls
+{
+	/// <summary>A captioned check box bound to a true/false property.</summary>
+	public class CheckBox : System.Web.UI.WebControls.CheckBox, IBoundControl
+	{
+		public string Bind { get; set; }
+
+		public string Value
+		{
+			get { return Checked ? "true" : "false"; }
+			set { Checked = (bool)Welririx.Core.Converter.ChangeType(value, typeof(bool)); }
+		}
+	}
+
+	/// <summary>An associated asset, by its unit ID.</summary>
+	public class AssetControl : EditBox {}
+
+	/// <summary>The comments of a component, in a multi-line box.</summary>
+	public class HTMLComments : EditBox
+	{
+		public HTMLComments()
+		{
+			TextMode = TextBoxMode.MultiLine;
+			Rows = 6;
+			Columns = 60;
+		}
+	}
+
+	/// <summary>References to a component's documents, one a line.</summary>
+	public class AttachmentsCtl : HTMLComments {}
+}

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Web;
 using System.Web.UI;
-using Welririx.Common;
 using Welririx.Core;
 using Welririx.Core.Business;
 
@@ -21,12 +20,10 @@ namespace Welririx.UI.Web.Controls
 	public static class Binder
 	{
 		/// <summary>The object that holds the path's last property, and that property; null when the path does not resolve.</summary>
-		private static object Owner(ComponentList list, string path, bool create, out PropertyInfo property)
+		private static object Owner(object target, string[] parts, int first, bool create, out PropertyInfo property)
 		{
 			property = null;
-			string[] parts = path.Split('.');
-			object target = list.GetByID(parts[0]);
-			for (int i = 1; target != null && i < parts.Length; i++)
+			for (int i = first; target != null && i < parts.Length; i++)
 			{
 				property = target.GetType().GetProperty(parts[i]);
 				if (property == null) return null;
@@ -59,8 +56,18 @@ namespace Welririx.UI.Web.Controls
 
 		public static void SetValue(ComponentList list, string path, string value)
 		{
+			string[] parts = path.Split('.');
+			SetValue(list.GetByID(parts[0]), parts, 1, value);
+		}
+
+		/// <summary>Sets the property path ("Address.StreetName") of an object.</summary>
+		public static void SetPathValue(object item, string path, string value)
+		{ SetValue(item, path.Split('.'), 0, value); }
+
+		private static void SetValue(object target, string[] parts, int first, string value)
+		{
 			PropertyInfo property;
-			object owner = Owner(list, path, true, out property);
+			object owner = Owner(target, parts, first, true, out property);
 			if (owner != null && property.CanWrite)
 				property.SetValue(owner, Converter.ChangeType(value, property.PropertyType), null);
 		}
@@ -180,6 +187,7 @@ namespace Welririx.UI.Web.Controls
 			else
 			{
 				Binder.Write(m_applet.CompList, FindAll<IBoundControl>());
+				foreach (Grid grid in FindAll<Grid>()) grid.ReadPostedRows(Request.Form);
 				rc = RunClickedRule();
 			}
 			if (!rc.IsSuccess && m_applet.MessageBoxText == null)
@@ -188,12 +196,17 @@ namespace Welririx.UI.Web.Controls
 			if (url != null) Leave(url);
 		}
 
-		/// <summary>The clicked button posts "__rule" as "Rule|SourceID|argument..."; a tab posts "__tab|pane|index".</summary>
+		/// <summary>The clicked button posts "__rule" as "Rule|SourceID|argument..."; a tab posts "__tab|pane|index", a grid "__grid|grid|command|row".</summary>
 		private Result RunClickedRule()
 		{
 			string posted = Request.Form["__rule"];
 			if (string.IsNullOrEmpty(posted)) return Result.Success;
 			string[] parts = posted.Split('|');
+			if (parts[0] == "__grid")
+			{
+				Grid grid = FindControl(parts[1]) as Grid;
+				return grid == null ? Result.Success : grid.RunCommand(parts[2], parts.Length > 3 ? parts[3] : null, Request.Form);
+			}
 			if (parts[0] == "__tab")
 			{
 				TabPane pane = FindControl(parts[1]) as TabPane;

@@ -1,7 +1,7 @@
 using System;
 using System.Globalization;
 
-namespace Welririx.Common
+namespace Welririx.Core
 {
 	/// <summary>Lenient conversions of values that come from pages, sessions and the store.</summary>
 	public static class Converter

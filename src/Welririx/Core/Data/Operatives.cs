@@ -1,0 +1,61 @@
+using System;
+using System.Collections.Generic;
+
+namespace Welririx.Core.Data
+{
+	public enum ComparisonOperator { Equality, Like }
+
+	/// <summary>One condition of a search: a value and how a component's value compares with it.</summary>
+	public abstract class IDOperative
+	{
+		public ComparisonOperator Operator;
+		public object Value;
+
+		/// <summary>True when the candidate meets the condition: Equality matches the whole text, Like its start, both regardless of case.</summary>
+		public abstract bool Matches(object candidate);
+
+		protected bool Compare(object value)
+		{
+			string have = Converter.ToText(value), wanted = Converter.ToText(Value);
+			return Operator == ComparisonOperator.Like ? have.StartsWith(wanted, StringComparison.OrdinalIgnoreCase)
+				: string.Equals(have, wanted, StringComparison.OrdinalIgnoreCase);
+		}
+	}
+
+	/// <summary>A condition on the property path "Class.Prop.Prop" of a component of a module.</summary>
+	public class IDOperativeByCommonID : IDOperative
+	{
+		public string Module;
+		public string QualifiedCommonID;
+
+		public IDOperativeByCommonID(string module, string qualifiedCommonID, ComparisonOperator comparison, object value)
+		{
+			Module = module;
+			QualifiedCommonID = qualifiedCommonID;
+			Operator = comparison;
+			Value = value;
+		}
+
+		/// <summary>Follows the path after the class name through the candidate's properties.</summary>
+		public override bool Matches(object candidate)
+		{
+			int dot = QualifiedCommonID.IndexOf('.');
+			object value = Welririx.UI.Web.Controls.Binder.PathValue(candidate, QualifiedCommonID.Substring(dot + 1));
+			return Compare(value);
+		}
+	}
+
+	/// <summary>The conditions of a search, all of which a result meets.</summary>
+	public class DBOperativeCollection : List<IDOperative> {}
+
+	// Types that the first commit's files name only in using aliases; no job uses them.
+	public class DBCaseStatementCollection {}
+	public class DBFunctionCollection {}
+	public class DBQueryableOperativeCollection {}
+	public class ColumnValues {}
+	public enum JoinOperator {}
+	public enum LockMode {}
+	public interface IDataConnectionProviderBase {}
+	public interface IFormatProvider {}
+	public interface ILogFormatProvider {}
+}
