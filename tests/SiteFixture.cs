@@ -5,6 +5,9 @@ using Welririx.Data;
 using Welririx.UI.Web;
 using Welririx.UI.Web.Controls;
 
+// Every test points the one store at its own database, so tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Enterprise.Tests
 {
 	/// <summary>Points the framework at the site's data files and a fresh database, and drives applets the way the pages do.</summary>

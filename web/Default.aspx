@@ -10,5 +10,30 @@
   <li><a id="CreateStreetTree" href="Default.aspx?start=Welririx.AssetManagement.Street.StreetTreeApplet">Create a street tree</a></li>
   <li><a id="LookupStreetTree" href="Default.aspx?start=Welririx.AssetManagement.Street.LookupStreetTree">Look up street trees</a> (open a found tree to view, update or duplicate it)</li>
 </ul>
+<h2>Street appurtenances</h2>
+<ul>
+  <li><a id="CreateStreetAppurtenance" href="Default.aspx?start=Welririx.AssetManagement.Street.StreetAppurtenanceApplet">Create a street appurtenance</a></li>
+  <li><a id="LookupStreetAppurtenance" href="Default.aspx?start=Welririx.AssetManagement.Street.LookupStreetAppurtenance">Look up street appurtenances</a> (open a found one to view, update or duplicate it)</li>
+</ul>
+<h2>Street culverts</h2>
+<ul>
+  <li><a id="CreateStreetCulvert" href="Default.aspx?start=Welririx.AssetManagement.Street.StreetCulvertApplet">Create a culvert</a></li>
+  <li><a id="LookupStreetCulvert" href="Default.aspx?start=Welririx.AssetManagement.Street.LookupStreetCulvert">Look up culverts</a> (open a found one to view, update or duplicate it)</li>
+</ul>
+<h2>Street landscapes</h2>
+<ul>
+  <li><a id="CreateStreetLandscape" href="Default.aspx?start=Welririx.AssetManagement.Street.StreetLandscapeApplet">Create a landscape</a></li>
+  <li><a id="LookupStreetLandscape" href="Default.aspx?start=Welririx.AssetManagement.Street.LookupStreetLandscape">Look up landscapes</a> (open a found one to view, update or duplicate it)</li>
+</ul>
+<h2>Street supports</h2>
+<ul>
+  <li><a id="CreateStreetSupport" href="Default.aspx?start=Welririx.AssetManagement.Street.StreetSupportApplet">Create a support</a></li>
+  <li><a id="LookupStreetSupport" href="Default.aspx?start=Welririx.AssetManagement.Street.LookupStreetSupport">Look up supports</a> (open a found one to view, update or duplicate it)</li>
+</ul>
+<h2>Street signs</h2>
+<ul>
+  <li><a id="CreateStreetSign" href="Default.aspx?start=Welririx.AssetManagement.Street.StreetSignApplet">Create a sign</a></li>
+  <li><a id="LookupStreetSign" href="Default.aspx?start=Welririx.AssetManagement.Street.LookupStreetSign">Look up signs</a> (open a found one to view, update or duplicate it)</li>
+</ul>
 </body>
 </html>

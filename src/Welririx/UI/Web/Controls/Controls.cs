@@ -138,10 +138,13 @@ namespace Welririx.UI.Web.Controls
 			return Welririx.Core.Result.Success;
 		}
 
+		/// <summary>The content keeps one id, so its values post back to it however often the tab is chosen.</summary>
 		private void AddContent(string url)
 		{
 			Controls.Clear();
-			Controls.Add(Page.LoadControl(url));
+			Control content = Page.LoadControl(url);
+			content.ID = ID + "Content";
+			Controls.Add(content);
 		}
 
 		protected override void LoadViewState(object savedState)

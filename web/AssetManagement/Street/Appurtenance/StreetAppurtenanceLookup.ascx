@@ -1,0 +1,34 @@
+<%@ Control Language="C#" Inherits="Welririx.AssetManagement.Street.StreetAppurtenanceLookup" %>
+<wx:GroupBox id="GroupBox1" Caption="Look up street appurtenances" runat="server">
+<wx:TabPane id="gdSearchTabPane" runat="server">
+  <wx:TabPage id="Search" Title="Search" runat="server">
+    <wx:EditBox id="EBAppID" Caption="Appurtenance ID" Bind="StreetAppurtenance.ID" runat="server" />
+    <wx:EditBox id="EBAppType" Caption="Type" Bind="StreetAppurtenance.UnitType" runat="server" />
+    <wx:EditBox id="ebDescription" Caption="Description" Bind="StreetAppurtenance.Description" runat="server" /><br />
+    <wx:EditBox id="EBArea" Caption="Area" Bind="StreetAppurtenance.Area.Code" runat="server" />
+    <wx:EditBox id="EBSubArea" Caption="Sub-area" Bind="StreetAppurtenance.SubArea.Code" runat="server" />
+    <wx:EditBox id="EBDistrict" Caption="District" Bind="StreetAppurtenance.District.Code" runat="server" />
+    <wx:EditBox id="EBLocation" Caption="Location" Bind="StreetAppurtenance.Location.Code" runat="server" />
+    <wx:EditBox id="EBMapNo" Caption="Map number" Bind="StreetAppurtenance.MapNumber" runat="server" />
+    <wx:EditBox id="EBOwnership" Caption="Ownership" Bind="StreetAppurtenance.Ownership" runat="server" />
+    <wx:UserControlContainer id="UserControlContainer2" runat="server">
+      <wxp:AddressControl id="uccAddress" Bind="StreetAppurtenance.Address" runat="server" />
+    </wx:UserControlContainer>
+    <wx:NavigationBar id="NavigationBar1" runat="server">
+      <wx:Button id="BtnSearch" Text="Search" Rule="PerformSearch" runat="server" />
+    </wx:NavigationBar>
+  </wx:TabPage>
+  <wx:TabPage id="List" Title="List" runat="server">
+    <wx:Grid id="gdSearch" Bind="SearchResults" SelectRule="OpenAsset" SelectText="Open" runat="server">
+      <wx:GridColumn Bind="ID" Caption="Appurtenance ID" runat="server" />
+      <wx:GridColumn Bind="Description" Caption="Description" runat="server" />
+      <wx:GridColumn Bind="UnitType" Caption="Type" runat="server" />
+      <wx:GridColumn Bind="Address" Caption="Address" runat="server" />
+      <wx:GridColumn Bind="Area.Code" Caption="Area" runat="server" />
+      <wx:GridColumn Bind="District.Code" Caption="District" runat="server" />
+      <wx:GridColumn Bind="MapNumber" Caption="Map number" runat="server" />
+      <wx:GridColumn Bind="Ownership" Caption="Ownership" runat="server" />
+    </wx:Grid>
+  </wx:TabPage>
+</wx:TabPane>
+</wx:GroupBox>

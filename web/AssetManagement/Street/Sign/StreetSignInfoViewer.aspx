@@ -1,0 +1,31 @@
+<%@ Page Language="C#" Inherits="Welririx.UI.Web.Controls.InfoViewerPage" %>
+<!DOCTYPE html>
+<html>
+<head><title>Street sign</title><link rel="stylesheet" href="../../../Site.css" /></head>
+<body>
+<form id="Form1" runat="server">
+<wx:UCCBindOverride id="uccBindOverride1" runat="server" />
+<wx:GroupBox id="GroupBox1" Caption="Street sign" runat="server">
+  <wx:EditBox id="EBUnitID" Caption="Unit ID" Bind="StreetSign.ID" Required="true" runat="server" />
+  <wx:EditBox id="EBAssetDescription" Caption="Description" Bind="StreetSign.Description" runat="server" />
+  <wxp:AddressControl id="uccAddress" Bind="StreetSign.Address" runat="server" />
+</wx:GroupBox>
+<wx:TabPane id="TPViewer" runat="server">
+  <wx:TabPage id="Location" Title="Location" Method="Rule_swpLocation" runat="server" />
+  <wx:TabPage id="Structural" Title="Structural" Method="Rule_swpStructural" runat="server" />
+  <wx:TabPage id="Associated" Title="Associated" Method="Rule_swpAssociated" runat="server" />
+  <wx:TabPage id="Information" Title="Information" Method="Rule_swpInformation" runat="server" />
+  <wx:TabPage id="Attach" Title="Attachments" Method="Rule_swpAttach" runat="server" />
+  <wx:TabPage id="Comments" Title="Comments" Method="Rule_swpComments" runat="server" />
+  <wx:TabPage id="SecondarySigns" Title="Secondary signs" Method="Rule_swpSecondarySigns" runat="server" />
+</wx:TabPane>
+<wx:NavigationBar id="NavigationBar1" runat="server">
+  <wx:Button id="BtnPrevious" Text="Previous" Rule="InfoPreviousButtonClicked" runat="server" />
+  <wx:Button id="BtnNext" Text="Next" Rule="InfoNextButtonClicked" runat="server" />
+  <wx:Button id="BtnSave" Text="Save" Rule="DefaultUpdateRule" runat="server" />
+  <wx:Button id="BtnDuplicate" Text="Duplicate" Rule="DuplicateAsset" runat="server" />
+</wx:NavigationBar>
+<p><a href="../../../Default.aspx">Home</a></p>
+</form>
+</body>
+</html>
