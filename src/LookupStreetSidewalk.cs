@@ -2,6 +2,7 @@ using Welririx.Core.Business;
 using Welririx.Core.Workflow;
 using Welririx.Core;
 using Welririx.UI.Web;
+using Welririx.UI.Web.Controls;
 using Welririx.Property.Business;
 
 using Welririx.AssetManagement;

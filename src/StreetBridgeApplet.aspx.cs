@@ -172,7 +172,7 @@ namespace Welririx.AssetManagement.Street
 
                     // Both conditions are required, so warnings returned by child applets also
                     // stop the add.
-                    if (oResult.IsSuccess && oResult.Severity == ResultSeverity.Success)
+                    if (oResult.IsSuccess && oResult.Severity == ResultSeverity.Information)
                     {
                         IBridge oBridge = (IBridge)CompList.GetByID(m_ASSET);
                         if (oBridge != null)

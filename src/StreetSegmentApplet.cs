@@ -164,9 +164,9 @@ namespace Welririx.AssetManagement.Street
 				{
 					result = ValidateChildApplets();
 
-					// Saving goes ahead only when child validation succeeded with Verbose
+					// Saving goes ahead only when child validation succeeded with Information
 					// severity; any other severity stops here without a message.
-					if (result.IsSuccess && result.Severity == ResultSeverity.Verbose)
+					if (result.IsSuccess && result.Severity == ResultSeverity.Information)
 					{
 						IStreetSegment oStreetSegment = (IStreetSegment) CompList.GetByID(this.m_ASSET);
 						if (oStreetSegment != null)

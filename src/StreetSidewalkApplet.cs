@@ -129,7 +129,7 @@ namespace Welririx.AssetManagement.Street
 					
 					if (retObj.IsSuccess)
 					{
-						if (retObj.Severity == ResultSeverity.Success)
+						if (retObj.Severity == ResultSeverity.Information)
 						{
 							ISidewalk s = (ISidewalk)CompList.GetByID(m_ASSET);
 							if(s != null)

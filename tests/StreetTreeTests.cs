@@ -88,9 +88,9 @@ namespace Enterprise.Tests
 		{
 			CreateTree("T-10", "Elm Street");
 			CreateTree("T-11", "Oak Avenue");
-			Assert.Equal(new[] { 2 }, Search("Tree.Address.StreetName", "oak").ResultKeys.ToArray());
-			Assert.Equal(new[] { 1, 2 }, Search("Tree.ID", "T-1").ResultKeys.ToArray());
-			Assert.Equal(new[] { 1, 2 }, Search("Tree.ID", "").ResultKeys.ToArray());
+			Assert.Equal(new[] { 3 }, Search("Tree.Address.StreetName", "oak").ResultKeys.ToArray());
+			Assert.Equal(new[] { 2, 3 }, Search("Tree.ID", "T-1").ResultKeys.ToArray());
+			Assert.Equal(new[] { 2, 3 }, Search("Tree.ID", "").ResultKeys.ToArray());
 			Assert.Empty(Search("Tree.ID", "X").ResultKeys);
 		}
 
@@ -126,7 +126,7 @@ namespace Enterprise.Tests
 		{
 			CreateTree("T-30", "Elm Street");
 			m_site.Host.TakePendingUrl();
-			ChildVisualApplet copy = m_site.Start(Moniker, 1);
+			ChildVisualApplet copy = m_site.Start(Moniker, 2);
 			Assert.EndsWith("/Tree/StreetTreeAdd.aspx?iid=" + copy.VContext.InstanceId, m_site.Host.TakePendingUrl());
 			Assert.Equal("", ((Tree)copy.CompList.GetByID("Tree")).ID);
 			Site.Enter(copy, "Tree.ID", "T-31");

@@ -19,17 +19,41 @@ namespace Welririx.AssetManagement
 		public int AssetType { get; set; }
 	}
 
-	public interface IAsset : IBusinessComponent
+	/// <summary>The asset types the code names by name.</summary>
+	public enum AssetTypeValue
+	{
+		/// <summary>The number this site gives street sidewalks (the other kinds' numbers stand in their applets).</summary>
+		STREET_SIDEWALK = 69
+	}
+
+	/// <summary>An asset by its key, with the collections of its parts.</summary>
+	public interface IAssetBase : IComponent
 	{
 		int AssetKey { get; set; }
+		ComponentCollection LandscapeVegitations { get; }
+		ComponentCollection LandscapeIrrigationComponents { get; }
+		ComponentCollection LandscapeChemicalApplications { get; }
+		ComponentCollection BRLinkComponents { get; }
+		ComponentCollection SEGLinkComponents { get; }
+		ComponentCollection SegmentLegends { get; }
+		ComponentCollection SegmentLaneMarkings { get; }
+		ComponentCollection SidewalkElements { get; }
+	}
+
+	public interface IBaseAsset : IAssetBase
+	{
+		/// <summary>The asset itself, as the holder of its parts.</summary>
+		IAssetBase Asset { get; }
+	}
+
+	public interface IAsset : IBaseAsset
+	{
 		string ID { get; set; }
 		string Description { get; set; }
 		Address Address { get; }
 		AssetTypeInfo AssetType { get; }
-		ComponentCollection LandscapeVegitations { get; }
-		ComponentCollection LandscapeIrrigationComponents { get; }
-		ComponentCollection LandscapeChemicalApplications { get; }
 		Result AddAsset();
+		Result LoadAssetByIDandType();
 	}
 
 	/// <summary>What every asset holds: its key, unit ID, description, address and location.</summary>
@@ -70,14 +94,16 @@ namespace Welririx.AssetManagement
 		#region Collections
 		private readonly System.Collections.Hashtable m_collections = new System.Collections.Hashtable();
 
-		/// <summary>The components of the class that belong to this asset by its key.</summary>
-		protected ComponentCollection Collection(string moniker)
+		/// <summary>The components of the class that belong to this asset: their owner property (AssetKey by default) holds its key.</summary>
+		protected ComponentCollection Collection(string moniker, string owner = "AssetKey")
 		{
 			ComponentCollection collection = (ComponentCollection)m_collections[moniker];
 			if (collection == null)
-				m_collections[moniker] = collection = new ComponentCollection(moniker, "AssetKey", delegate { return AssetKey; });
+				m_collections[moniker] = collection = new ComponentCollection(moniker, owner, delegate { return AssetKey; });
 			return collection;
 		}
+
+		IAssetBase IBaseAsset.Asset { get { return this; } }
 
 		public ComponentCollection LandscapeVegitations
 		{ get { return Collection("Welririx.AssetManagement.Street.LandscapeVegitation"); } }
@@ -87,6 +113,21 @@ namespace Welririx.AssetManagement
 
 		public ComponentCollection LandscapeChemicalApplications
 		{ get { return Collection("Welririx.AssetManagement.Street.LandscapeChemicalApplication"); } }
+
+		public ComponentCollection BRLinkComponents
+		{ get { return Collection("Welririx.AssetManagement.Street.BRLinkComponent"); } }
+
+		public ComponentCollection SEGLinkComponents
+		{ get { return Collection("Welririx.AssetManagement.Street.SEGLinkComponent"); } }
+
+		public ComponentCollection SegmentLegends
+		{ get { return Collection("Welririx.AssetManagement.Street.SegmentLegend", "StreetSegment"); } }
+
+		public ComponentCollection SegmentLaneMarkings
+		{ get { return Collection("Welririx.AssetManagement.Street.SegmentLaneMarking", "StreetSegment"); } }
+
+		public ComponentCollection SidewalkElements
+		{ get { return Collection("Welririx.AssetManagement.Street.SidewalkElement", "Sidewalk"); } }
 
 		/// <summary>Saves the asset, then its collections under its key.</summary>
 		public override Result Save()
@@ -103,6 +144,14 @@ namespace Welririx.AssetManagement
 			return base.LoadByKey();
 		}
 		#endregion
+
+		/// <summary>Loads the asset with this ID; one of another asset type than the one set here is not found.</summary>
+		public Result LoadAssetByIDandType()
+		{
+			int assetType = AssetType.AssetType;
+			Result rc = LoadByID();
+			return rc.IsSuccess && !rc.IsNoDataFound && AssetType.AssetType != assetType ? Result.NoDataFound : rc;
+		}
 
 		/// <summary>Stores a new asset; the store gives it its key.</summary>
 		public virtual Result AddAsset()
@@ -123,5 +172,38 @@ namespace Welririx.AssetManagement
 		public string HeightUOM { get; set; }
 		public double Diameter { get; set; }
 		public string DiameterUOM { get; set; }
+	}
+
+	/// <summary>A type of component that an asset of one kind is made of (deck, pier, curb, ...).</summary>
+	public abstract class AssetComponentType : BusinessComponent
+	{
+		[Key] public int ComponentTypeKey { get; set; }
+		public string Code { get; set; }
+		public string Description { get; set; }
+	}
+
+	/// <summary>A component of an asset: the asset's key and the component's type.</summary>
+	public abstract class AssetLinkComponent<TComponentType> : BusinessComponent where TComponentType : AssetComponentType, new()
+	{
+		private readonly TComponentType m_componentType = new TComponentType();
+		private IAssetBase m_asset;
+
+		[Key] public int LinkComponentKey { get; set; }
+		public int AssetKey { get; set; }
+		public TComponentType ComponentType { get { return m_componentType; } }
+
+		/// <summary>The asset the component belongs to; setting it sets the asset's key.</summary>
+		[NotStored] public IAssetBase Asset
+		{
+			get { return m_asset; }
+			set
+			{
+				m_asset = value;
+				AssetKey = value == null ? 0 : value.AssetKey;
+			}
+		}
+
+		public Result DeleteLinkComponent()
+		{ return Delete(); }
 	}
 }

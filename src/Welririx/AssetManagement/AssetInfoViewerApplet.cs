@@ -22,8 +22,13 @@ namespace Welririx.AssetManagement
 	public abstract class AssetInfoViewerApplet : AssetManagementApplet
 	{
 		private string m_assetId;
+		/// <summary>The key of the asset shown.</summary>
+		protected int m_AssetKey;
 
 		protected abstract string m_APP_CREATESERVINSP { get; }
+		/// <summary>The component and condition inspections that some viewers name; no job opens them.</summary>
+		protected virtual string m_APP_CREATECOMPINSP { get { return null; } }
+		protected virtual string m_APP_CREATECONDINSP { get { return null; } }
 		protected abstract string m_APP_CREATEASSET { get; }
 		protected abstract string m_PAGE_INFOVIEWER { get; }
 
@@ -45,6 +50,7 @@ namespace Welririx.AssetManagement
 		protected virtual Result InitialLoad(int assetKey, int assetType)
 		{
 			m_AssetType = assetType;
+			m_AssetKey = assetKey;
 			IAsset asset = ShownAsset;
 			return InitialLoad(asset == null ? "" : asset.ID);
 		}
@@ -98,10 +104,10 @@ namespace Welririx.AssetManagement
 		public Result DuplicateAsset()
 		{ return CallChildApplet(m_APP_CREATEASSET, null, ShownAsset.AssetKey); }
 
-		public virtual Result InfoNextButtonClicked()
+		public virtual Result InfoNextButtonClicked(object assetviewerparam, bool windowClosed)
 		{ return ShowSearchResult(1); }
 
-		public virtual Result InfoPreviousButtonClicked()
+		public virtual Result InfoPreviousButtonClicked(object assetviewerparam, bool windowClosed)
 		{ return ShowSearchResult(-1); }
 
 		/// <summary>Loads the asset before or after the shown one in the results of the lookup that opened the viewer.</summary>
@@ -116,7 +122,7 @@ namespace Welririx.AssetManagement
 				OpenMessageBox(GetLocalString(step > 0 ? "NoNextResult" : "NoPreviousResult"));
 				return Result.Success;
 			}
-			asset.AssetKey = keys[at];
+			m_AssetKey = asset.AssetKey = keys[at];
 			Result rc = asset.LoadByKey();
 			SetViewTabTitle(asset.ID);
 			return rc;

@@ -31,7 +31,7 @@ namespace Welririx.AssetManagement
 		{ return OpenWindow(CreatePageURL, Width, Height); }
 
 		/// <summary>Duplicates the asset under the key: a copy without keys or unit ID, on the AddPageURL page.</summary>
-		public virtual Result InitView(object sourceKey)
+		public override Result InitView(object sourceKey)
 		{
 			BusinessComponent asset = (BusinessComponent)CompList.GetByID(m_ASSET);
 			BusinessComponent source = (BusinessComponent)NewComponent(asset.GetType().FullName);

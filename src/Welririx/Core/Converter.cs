@@ -42,6 +42,9 @@ namespace Welririx.Core
 			}
 		}
 
+		public static string CastToString(object value)
+		{ return ToText(value); }
+
 		public static string ToText(object value)
 		{
 			if (value == null || value is DBNull) return "";

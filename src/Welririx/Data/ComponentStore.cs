@@ -31,6 +31,58 @@ namespace Welririx.Data
 			set { m_path = value; lock (m_ready) m_ready.Clear(); }
 		}
 
+		[ThreadStatic] private static SqliteConnection m_shared;
+		[ThreadStatic] private static SqliteTransaction m_transaction;
+		[ThreadStatic] private static int m_depth;
+
+		/// <summary>The open connection of a transaction, or one of its own that closes with it.</summary>
+		private sealed class Lease : IDisposable
+		{
+			public readonly SqliteConnection Connection;
+			private readonly bool m_own;
+
+			public Lease()
+			{
+				m_own = m_shared == null;
+				Connection = m_own ? Open() : m_shared;
+			}
+
+			public void Dispose()
+			{
+				if (m_own) Connection.Dispose();
+			}
+		}
+
+		/// <summary>Starts a transaction that every store operation of this thread joins until it ends; transactions nest.</summary>
+		public static Result BeginTransaction()
+		{
+			if (m_depth++ == 0)
+			{
+				m_shared = Open();
+				m_transaction = m_shared.BeginTransaction();
+			}
+			return Result.Success;
+		}
+
+		/// <summary>Ends the transaction: the outermost commit stores its work, a rollback at any depth undoes all of it.</summary>
+		public static Result EndTransaction(bool commit)
+		{
+			if (m_depth == 0) return Result.Success;
+			if (!commit && m_transaction != null)
+			{
+				m_transaction.Rollback();
+				m_transaction = null;
+			}
+			if (--m_depth == 0)
+			{
+				if (m_transaction != null) m_transaction.Commit();
+				m_transaction = null;
+				m_shared.Dispose();
+				m_shared = null;
+			}
+			return Result.Success;
+		}
+
 		private static SqliteConnection Open()
 		{
 			Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(DatabasePath)));
@@ -115,7 +167,15 @@ namespace Welririx.Data
 			{
 				if (m_ready.Contains(table)) return;
 				string key = KeyProperty(type).Name;
-				Execute(connection, "CREATE TABLE IF NOT EXISTS \"" + table + "\" (\"" + key + "\" INTEGER PRIMARY KEY AUTOINCREMENT)", null);
+				bool exists;
+				using (SqliteCommand command = Command(connection, "SELECT COUNT(*) FROM sqlite_master WHERE type = 'table' AND name = @p0", new object[] { table }))
+					exists = Convert.ToInt32(command.ExecuteScalar()) > 0;
+				if (!exists)
+				{
+					Execute(connection, "CREATE TABLE \"" + table + "\" (\"" + key + "\" INTEGER PRIMARY KEY AUTOINCREMENT)", null);
+					// Key 1 stands for "none" in references, so a table's keys start at 2.
+					Execute(connection, "INSERT INTO sqlite_sequence (name, seq) VALUES (@p0, 1)", new object[] { table });
+				}
 				List<string> columns = new List<string>();
 				using (SqliteCommand command = new SqliteCommand("PRAGMA table_info(\"" + table + "\")", connection))
 				using (SqliteDataReader reader = command.ExecuteReader())
@@ -144,14 +204,14 @@ namespace Welririx.Data
 		#endregion
 
 		#region Loading
-		private static void Fill(object component, SqliteDataReader reader)
+		private static void Fill(object component, IDictionary<string, object> row)
 		{
 			Type type = component.GetType();
 			PropertyInfo keyProperty = KeyProperty(type);
-			keyProperty.SetValue(component, Converter.ChangeType(reader[keyProperty.Name], keyProperty.PropertyType), null);
+			keyProperty.SetValue(component, Converter.ChangeType(row[keyProperty.Name], keyProperty.PropertyType), null);
 			foreach (PropertyInfo p in StoredProperties(type))
 			{
-				object value = reader[p.Name];
+				object value = row[p.Name];
 				if (typeof(BusinessComponent).IsAssignableFrom(p.PropertyType))
 				{
 					BusinessComponent child = (BusinessComponent)(p.GetValue(component, null) ?? Activator.CreateInstance(p.PropertyType));
@@ -170,11 +230,13 @@ namespace Welririx.Data
 			}
 		}
 
-		/// <summary>Reads the rows of a component class that meet every condition (property name, value), all rows when none; each returns false to stop.</summary>
-		private static void Read(Type type, IList<KeyValuePair<string, object>> conditions, Func<SqliteDataReader, bool> each)
+		/// <summary>The rows of a component class that meet every condition (property name, value), all rows when none, read before any is filled in.</summary>
+		private static List<Dictionary<string, object>> Read(Type type, IList<KeyValuePair<string, object>> conditions, bool firstOnly)
 		{
-			using (SqliteConnection connection = Open())
+			List<Dictionary<string, object>> rows = new List<Dictionary<string, object>>();
+			using (Lease lease = new Lease())
 			{
+				SqliteConnection connection = lease.Connection;
 				EnsureTable(connection, type);
 				List<object> values = new List<object>();
 				string where = "";
@@ -186,39 +248,44 @@ namespace Welririx.Data
 					}
 				using (SqliteCommand command = Command(connection, "SELECT * FROM \"" + type.Name + "\"" + where + " ORDER BY 1", values))
 				using (SqliteDataReader reader = command.ExecuteReader())
-					while (reader.Read() && each(reader)) {}
+					while ((rows.Count == 0 || !firstOnly) && reader.Read())
+					{
+						Dictionary<string, object> row = new Dictionary<string, object>();
+						for (int i = 0; i < reader.FieldCount; i++) row[reader.GetName(i)] = reader.GetValue(i);
+						rows.Add(row);
+					}
 			}
+			return rows;
 		}
 
 		public static List<T> Find<T>(Type type, IList<KeyValuePair<string, object>> conditions) where T : class
 		{
 			List<T> found = new List<T>();
-			Read(type, conditions, delegate(SqliteDataReader reader)
+			foreach (Dictionary<string, object> row in Read(type, conditions, false))
 			{
 				object component = Activator.CreateInstance(type);
-				Fill(component, reader);
+				Fill(component, row);
 				found.Add((T)component);
-				return true;
-			});
+			}
 			return found;
 		}
 
 		/// <summary>Loads the first row that meets the conditions into the component.</summary>
 		private static Result LoadFirst(object component, IList<KeyValuePair<string, object>> conditions)
 		{
-			bool found = false;
-			Read(component.GetType(), conditions, delegate(SqliteDataReader reader)
-			{
-				Fill(component, reader);
-				found = true;
-				return false;
-			});
-			return found ? Result.Success : Result.NoDataFound;
+			List<Dictionary<string, object>> rows = Read(component.GetType(), conditions, true);
+			if (rows.Count == 0) return Result.NoDataFound;
+			Fill(component, rows[0]);
+			return Result.Success;
 		}
 
-		public static Result LoadWhere(object component, string property, object value)
+		/// <summary>Loads the first row whose columns have the values: pairs of a property name and its value.</summary>
+		public static Result LoadWhere(object component, params object[] namesAndValues)
 		{
-			return LoadFirst(component, new[] { new KeyValuePair<string, object>(property, value ?? "") });
+			List<KeyValuePair<string, object>> conditions = new List<KeyValuePair<string, object>>();
+			for (int i = 0; i + 1 < namesAndValues.Length; i += 2)
+				conditions.Add(new KeyValuePair<string, object>((string)namesAndValues[i], namesAndValues[i + 1] ?? ""));
+			return LoadFirst(component, conditions);
 		}
 
 		public static Result LoadByKey(object component)
@@ -234,22 +301,33 @@ namespace Welririx.Data
 		{
 			List<object> found = new List<object>();
 			foreach (object candidate in Find<object>(example.GetType(), null))
-				if (Matches(example, candidate)) found.Add(candidate);
+				if (Matches(example, candidate, false)) found.Add(candidate);
 			return found;
 		}
 
-		private static bool Matches(object example, object candidate)
+		/// <summary>Loads the first stored component whose values equal every non-empty value of the example.</summary>
+		public static Result LoadByExample(object example)
+		{
+			foreach (object candidate in Find<object>(example.GetType(), null))
+				if (Matches(example, candidate, true))
+					return Copy(candidate, example, true);
+			return Result.NoDataFound;
+		}
+
+		/// <summary>True when each non-empty value of the example matches the candidate's: a text at its start regardless of case, or whole when exact.</summary>
+		private static bool Matches(object example, object candidate, bool exact)
 		{
 			foreach (PropertyInfo p in StoredProperties(example.GetType()))
 			{
 				object wanted = p.GetValue(example, null), value = p.GetValue(candidate, null);
 				if (wanted is BusinessComponent)
 				{
-					if (!Matches(wanted, value)) return false;
+					if (KeyOf(wanted) > 0 ? KeyOf(wanted) != KeyOf(value) : !Matches(wanted, value, exact)) return false;
 				}
 				else if (wanted is string)
 				{
-					if (((string)wanted).Length > 0 && !Convert.ToString(value).StartsWith((string)wanted, StringComparison.OrdinalIgnoreCase)) return false;
+					string text = Convert.ToString(value);
+					if (((string)wanted).Length > 0 && !(exact ? text.Equals((string)wanted, StringComparison.OrdinalIgnoreCase) : text.StartsWith((string)wanted, StringComparison.OrdinalIgnoreCase))) return false;
 				}
 				else if (!IsEmpty(wanted) && !wanted.Equals(value))
 					return false;
@@ -282,7 +360,7 @@ namespace Welririx.Data
 			return Result.Success;
 		}
 
-		/// <summary>Inserts a component without a key and updates one with a key; referenced components first.</summary>
+		/// <summary>Inserts a component without a key and updates one with a key; the components it holds first, those it refers to by key only.</summary>
 		public static Result Save(object component)
 		{
 			Type type = component.GetType();
@@ -293,7 +371,7 @@ namespace Welririx.Data
 			{
 				object value = p.GetValue(component, null);
 				BusinessComponent child = value as BusinessComponent;
-				if (child != null && HasData(child))
+				if (child != null && HasData(child) && !p.IsDefined(typeof(ReferenceAttribute), true))
 				{
 					Result rc = child.Save();
 					if (!rc.IsSuccess) return rc;
@@ -301,8 +379,9 @@ namespace Welririx.Data
 				names.Add("\"" + p.Name + "\"");
 				values.Add(ToColumn(p, value));
 			}
-			using (SqliteConnection connection = Open())
+			using (Lease lease = new Lease())
 			{
+				SqliteConnection connection = lease.Connection;
 				EnsureTable(connection, type);
 				int key = KeyOf(component);
 				if (key > 0)
@@ -333,8 +412,9 @@ namespace Welririx.Data
 		{
 			int key = KeyOf(component);
 			if (key <= 0) return Result.Success;
-			using (SqliteConnection connection = Open())
+			using (Lease lease = new Lease())
 			{
+				SqliteConnection connection = lease.Connection;
 				EnsureTable(connection, component.GetType());
 				Execute(connection, "DELETE FROM \"" + component.GetType().Name + "\" WHERE \"" + KeyProperty(component.GetType()).Name + "\" = @p0", new object[] { key });
 			}

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using Welririx.Core;
+using Welririx.Core.Business;
 using Welririx.UI.Web;
 
 namespace Welririx.WorkManagement

@@ -16,7 +16,7 @@ namespace Welririx.AssetManagement.Street
 		public string BudgetNumber { get; set; }
 	}
 
-	public interface ILandscapeVegitation : IBusinessComponent
+	public interface ILandscapeVegitation : IComponent
 	{
 		Welririx.Core.Result CopyFrom(object source, bool withKeys);
 	}
@@ -30,7 +30,7 @@ namespace Welririx.AssetManagement.Street
 		public int Quantity { get; set; }
 	}
 
-	public interface ILandscapeIrrigationComponent : IBusinessComponent
+	public interface ILandscapeIrrigationComponent : IComponent
 	{
 		Welririx.Core.Result CopyFrom(object source, bool withKeys);
 	}
@@ -44,7 +44,7 @@ namespace Welririx.AssetManagement.Street
 		public int Quantity { get; set; }
 	}
 
-	public interface ILandscapeChemicalApplication : IBusinessComponent
+	public interface ILandscapeChemicalApplication : IComponent
 	{
 		Welririx.Core.Result CopyFrom(object source, bool withKeys);
 	}

@@ -9,24 +9,36 @@ namespace Welririx.Core.Business
 	[AttributeUsage(AttributeTargets.Property)]
 	public class KeyAttribute : Attribute {}
 
+	/// <summary>Marks a property that refers to a component stored on its own: only its key is stored with the owner.</summary>
+	[AttributeUsage(AttributeTargets.Property)]
+	public class ReferenceAttribute : Attribute {}
+
 	/// <summary>Marks a public property that is not stored.</summary>
 	[AttributeUsage(AttributeTargets.Property)]
 	public class NotStoredAttribute : Attribute {}
 
-	public interface IBusinessComponent
+	public interface IComponent
 	{
 		bool AutoLoad { get; set; }
 		bool ProcessCollectionsRecursively { get; set; }
 		Result LoadByKey();
 		Result LoadByID();
+		Result Load();
+		Result Load(Welririx.Core.Data.DBOperativeCollection conditions);
 		Result Save();
+		Result Add();
+		Result Update();
+		Result Delete();
+		Result BeginTransaction(string name = null);
+		Result CommitTransaction(string name = null);
+		Result RollBackTransaction(string name = null);
 	}
 
 	/// <summary>
 	/// Base of every stored component: the one mapper (<see cref="ComponentStore"/>) keeps it in a
 	/// table named after its class, a column per stored property.
 	/// </summary>
-	public abstract class BusinessComponent : IBusinessComponent
+	public abstract class BusinessComponent : IComponent
 	{
 		[NotStored] public bool AutoLoad { get; set; }
 		[NotStored] public bool ProcessCollectionsRecursively { get; set; }
@@ -39,8 +51,44 @@ namespace Welririx.Core.Business
 		public virtual Result LoadByID()
 		{ return ComponentStore.LoadWhere(this, "ID", ComponentStore.GetValue(this, "ID")); }
 
+		/// <summary>Loads by the key when it is set, else the first stored component whose values equal every value set here.</summary>
+		public virtual Result Load()
+		{ return ComponentStore.KeyProperty(GetType()).GetValue(this, null).Equals(0) ? ComponentStore.LoadByExample(this) : LoadByKey(); }
+
+		/// <summary>Loads the first stored component of this class that meets every condition.</summary>
+		public virtual Result Load(Welririx.Core.Data.DBOperativeCollection conditions)
+		{
+			foreach (object candidate in ComponentStore.Find<object>(GetType(), null))
+				if (conditions.TrueForAll(delegate(Welririx.Core.Data.IDOperative condition) { return condition.Matches(candidate); }))
+					return ComponentStore.Copy(candidate, this, true);
+			return Result.NoDataFound;
+		}
+
 		public virtual Result Save()
 		{ return ComponentStore.Save(this); }
+
+		/// <summary>Stores the component as a new one.</summary>
+		public virtual Result Add()
+		{
+			ComponentStore.KeyProperty(GetType()).SetValue(this, 0, null);
+			return Save();
+		}
+
+		public virtual Result Update()
+		{ return Save(); }
+
+		public virtual Result Delete()
+		{ return ComponentStore.Delete(this); }
+
+		/// <summary>What the component stores until the transaction ends is stored together, or not at all.</summary>
+		public Result BeginTransaction(string name = null)
+		{ return ComponentStore.BeginTransaction(); }
+
+		public Result CommitTransaction(string name = null)
+		{ return ComponentStore.EndTransaction(true); }
+
+		public Result RollBackTransaction(string name = null)
+		{ return ComponentStore.EndTransaction(false); }
 
 		/// <summary>Copies the stored values of another component of the same class, with or without the keys.</summary>
 		public virtual Result CopyFrom(object source, bool withKeys)

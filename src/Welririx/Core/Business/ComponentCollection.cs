@@ -6,11 +6,18 @@ using Welririx.Data;
 
 namespace Welririx.Core.Business
 {
+	/// <summary>What can be read again from the store.</summary>
+	public interface IReadOnlyComponent
+	{
+		Result Load();
+	}
+
 	/// <summary>
 	/// The components of one class that belong to an owner, each holding the owner's key in a
-	/// property of the same name; read from the store when first used and saved with the owner.
+	/// property (the key itself, or a reference to the owner); read from the store when first used
+	/// and saved with the owner.
 	/// </summary>
-	public class ComponentCollection : IEnumerable
+	public class ComponentCollection : IEnumerable, IReadOnlyComponent
 	{
 		private readonly string m_moniker;
 		private readonly string m_ownerKeyName;
@@ -58,6 +65,13 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
+		/// <summary>Reads the owner's components again.</summary>
+		public Result Load()
+		{
+			Reset();
+			return Count == 0 ? Result.NoDataFound : Result.Success;
+		}
+
 		/// <summary>Stores every component under the owner's key and deletes the removed ones.</summary>
 		public Result Save()
 		{
@@ -68,7 +82,12 @@ namespace Welririx.Core.Business
 			if (m_items == null) return rc;
 			foreach (BusinessComponent item in m_items)
 			{
-				item.GetType().GetProperty(m_ownerKeyName).SetValue(item, m_ownerKey(), null);
+				System.Reflection.PropertyInfo owner = item.GetType().GetProperty(m_ownerKeyName);
+				object reference = owner.GetValue(item, null);
+				if (reference is BusinessComponent)
+					ComponentStore.KeyProperty(reference.GetType()).SetValue(reference, m_ownerKey(), null);
+				else
+					owner.SetValue(item, m_ownerKey(), null);
 				rc += item.Save();
 			}
 			return rc;
@@ -79,6 +98,40 @@ namespace Welririx.Core.Business
 		{
 			m_items = null;
 			m_removed.Clear();
+		}
+	}
+
+	/// <summary>
+	/// The stored components of one class that meet the collection's filters: each public property
+	/// a subclass declares is a filter on the component's property of the same name (its key, for
+	/// a referenced component); a filter left at zero or empty filters nothing.
+	/// </summary>
+	public abstract class ComponentFilterCollection : IEnumerable, IReadOnlyComponent
+	{
+		private List<object> m_items = new List<object>();
+
+		/// <summary>The moniker of the components listed.</summary>
+		protected abstract string ItemMoniker { get; }
+
+		public int Count { get { return m_items.Count; } }
+		public object this[int index] { get { return m_items[index]; } }
+		public IEnumerator GetEnumerator() { return m_items.GetEnumerator(); }
+
+		public Result Load()
+		{
+			m_items = ComponentStore.Find<object>(ComponentFactory.FindType(ItemMoniker), null);
+			foreach (System.Reflection.PropertyInfo filter in GetType().GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly))
+			{
+				string wanted = Converter.ToText(filter.GetValue(this, null));
+				if (wanted.Length == 0 || wanted == "0") continue;
+				m_items.RemoveAll(delegate(object item)
+				{
+					object value = ComponentStore.GetValue(item, filter.Name);
+					if (value is BusinessComponent) value = ComponentStore.KeyProperty(value.GetType()).GetValue(value, null);
+					return Converter.ToText(value) != wanted;
+				});
+			}
+			return m_items.Count == 0 ? Result.NoDataFound : Result.Success;
 		}
 	}
 }

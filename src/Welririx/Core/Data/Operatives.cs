@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Welririx.Core.Data
 {
-	public enum ComparisonOperator { Equality, Like }
+	public enum ComparisonOperator { Equality, Equals, Like }
 
 	/// <summary>One condition of a search: a value and how a component's value compares with it.</summary>
 	public abstract class IDOperative
@@ -11,11 +11,13 @@ namespace Welririx.Core.Data
 		public ComparisonOperator Operator;
 		public object Value;
 
-		/// <summary>True when the candidate meets the condition: Equality matches the whole text, Like its start, both regardless of case.</summary>
+		/// <summary>True when the candidate meets the condition: Equality and Equals match the whole text (a referenced component by its key), Like its start, all regardless of case.</summary>
 		public abstract bool Matches(object candidate);
 
 		protected bool Compare(object value)
 		{
+			if (value is Welririx.Core.Business.BusinessComponent)
+				value = Welririx.Data.ComponentStore.KeyProperty(value.GetType()).GetValue(value, null);
 			string have = Converter.ToText(value), wanted = Converter.ToText(Value);
 			return Operator == ComparisonOperator.Like ? have.StartsWith(wanted, StringComparison.OrdinalIgnoreCase)
 				: string.Equals(have, wanted, StringComparison.OrdinalIgnoreCase);

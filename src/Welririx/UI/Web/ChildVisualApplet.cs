@@ -5,12 +5,10 @@ using System.Reflection;
 using System.Web;
 using Welririx.Core;
 using Welririx.Core.Business;
+using Welririx.UI.Web.Events;
 
 namespace Welririx.UI.Web
 {
-	/// <summary>Called with the values a child applet hands back when it closes.</summary>
-	public delegate Result EventDelegate(params object[] values);
-
 	/// <summary>What an applet knows of its view: its instance id, the session, the control that raised the current rule.</summary>
 	public class Context
 	{
@@ -19,41 +17,17 @@ namespace Welririx.UI.Web
 		public string SourceID = "";
 		public string CurrentUser = "user";
 		public Welririx.UI.Web.Controls.Page Page;
+		/// <summary>The values of the controls posted to the applet's pages, by their unique names; a grid's value is its GridState.</summary>
+		public readonly Hashtable ControlValues = new Hashtable();
 	}
 
-	/// <summary>The site's shared services: the site folder and the local strings file.</summary>
-	public static class ServerApplication
+	/// <summary>Messages shown on a page.</summary>
+	public static class VisualApplet
 	{
-		private static Hashtable m_strings;
-		private static string m_root;
-
-		/// <summary>The site folder (web/); the strings and data files lie under its Data folder.</summary>
-		public static string SiteRoot
+		public static Result OpenMessageBox(string title, string text, Welririx.UI.Web.Controls.Page page)
 		{
-			get { return m_root ?? AppDomain.CurrentDomain.BaseDirectory; }
-			set { m_root = value; m_strings = null; }
-		}
-
-		public static string DataFile(string name)
-		{ return Path.Combine(Path.Combine(SiteRoot, "Data"), name); }
-
-		/// <summary>Lines "key=value" of Data/Strings.txt.</summary>
-		public static Hashtable Strings
-		{
-			get
-			{
-				if (m_strings == null)
-				{
-					Hashtable strings = new Hashtable();
-					foreach (string line in File.ReadAllLines(DataFile("Strings.txt")))
-					{
-						int at = line.IndexOf('=');
-						if (at > 0 && !line.StartsWith("#")) strings[line.Substring(0, at).Trim()] = line.Substring(at + 1).Trim();
-					}
-					m_strings = strings;
-				}
-				return m_strings;
-			}
+			if (page != null && page.Applet != null) page.Applet.OpenMessageBox(title + ": " + text);
+			return Result.Success;
 		}
 	}
 
@@ -123,9 +97,8 @@ namespace Welririx.UI.Web
 		private string m_viewUrl;
 		private string m_viewControl;
 		private Context m_context;
+		private readonly Stack m_modalViews = new Stack();
 		public ComponentList CompList = new ComponentList();
-		public int Width = 800;
-		public int Height = 600;
 		public bool IsNewWindow;
 		public bool IsClean;
 		public string ViewTabTitle = "";
@@ -145,6 +118,9 @@ namespace Welririx.UI.Web
 			m_context.InstanceId = instanceId;
 			m_context.Session = host.Session;
 		}
+
+		protected virtual int Width { get { return 800; } }
+		protected virtual int Height { get { return 600; } }
 
 		#region Context
 		public Context VContext { get { return m_context; } }
@@ -180,19 +156,55 @@ namespace Welririx.UI.Web
 		/// <summary>What a page does when it first shows.</summary>
 		public Result RunInitialLoad() { return InitialLoad(); }
 
-		/// <summary>Calls the InitView overload that takes the arguments.</summary>
+		/// <summary>The class that first declares the method (an override counts as its base's).</summary>
+		private static Type Introduced(MethodInfo method)
+		{ return method.GetBaseDefinition().DeclaringType; }
+
+		/// <summary>
+		/// Calls the InitView overload that takes the arguments, as C# would choose it: one declared
+		/// by the most derived class wins; among those, one whose parameters take the arguments as
+		/// they are, before one that converts them, before one that takes them all as an array.
+		/// </summary>
 		internal Result RunInitView(object[] args)
 		{
+			MethodInfo best = null;
+			int bestScore = 0;
 			foreach (MethodInfo method in GetType().GetMethods())
 			{
 				if (method.Name != "InitView") continue;
 				ParameterInfo[] parameters = method.GetParameters();
+				int score = 0;
 				if (parameters.Length == 1 && parameters[0].ParameterType == typeof(object[]))
-					return (Result)method.Invoke(this, new object[] { args });
-				if (parameters.Length == args.Length)
-					return (Result)method.Invoke(this, args);
+					score = 1;
+				else if (parameters.Length == args.Length)
+				{
+					score = 3;
+					for (int i = 0; i < args.Length && score > 0; i++)
+					{
+						Type type = parameters[i].ParameterType;
+						if (args[i] == null ? type.IsValueType : !type.IsInstanceOfType(args[i]))
+							score = args[i] is string || args[i] is IConvertible ? 2 : 0;
+					}
+				}
+				if (score > 0 && (best == null || Introduced(method).IsSubclassOf(Introduced(best)) || (Introduced(method) == Introduced(best) && score > bestScore)))
+				{
+					best = method;
+					bestScore = score;
+				}
 			}
-			return new Result(-1, ResultSeverity.Error, GetType().Name + " has no InitView for " + args.Length + " arguments");
+			if (best == null)
+				return new Result(-1, ResultSeverity.Error, GetType().Name + " has no InitView for " + args.Length + " arguments");
+			ParameterInfo[] chosen = best.GetParameters();
+			object[] call = args;
+			if (bestScore == 1)
+				call = new object[] { args };
+			else
+			{
+				call = new object[args.Length];
+				for (int i = 0; i < args.Length; i++)
+					call[i] = Converter.ChangeType(args[i], chosen[i].ParameterType);
+			}
+			return (Result)best.Invoke(this, call);
 		}
 
 		protected virtual Result SetDefaultValues()
@@ -200,6 +212,13 @@ namespace Welririx.UI.Web
 
 		public virtual Result InitView()
 		{ return Result.Success; }
+
+		public virtual Result InitView(object key)
+		{ return Result.Success; }
+
+		/// <summary>Forgets what the applet kept in the session; runs when the applet closes.</summary>
+		protected virtual void CleanUpStateSettings()
+		{}
 
 		protected virtual Result InitialLoad()
 		{ return Result.Success; }
@@ -277,10 +296,29 @@ namespace Welririx.UI.Web
 			}
 		}
 
-		/// <summary>Closes this applet's view: the parent's page shows again and its delegate gets the values.</summary>
+		/// <summary>Opens another page of this applet over the one shown; CloseModalView goes back to it.</summary>
+		public Result OpenModalWindow(string url, int width, int height, string title = null)
+		{
+			if (m_viewUrl != null) m_modalViews.Push(m_viewUrl);
+			if (title != null) SetViewTabTitle(title);
+			return OpenWindow(url, width, height);
+		}
+
+		/// <summary>
+		/// Closes the page opened over another of this applet's pages, which shows again and runs the
+		/// rule the first value names, if any. The applet's only page closes the applet: the parent's
+		/// page shows again and its delegate gets the values.
+		/// </summary>
 		public Result CloseModalView(params object[] values)
 		{
 			Result rc = Result.Success;
+			if (m_modalViews.Count > 0)
+			{
+				OpenWindow((string)m_modalViews.Pop());
+				string rule = values != null && values.Length > 0 ? values[0] as string : null;
+				return rule != null && GetType().GetMethod(rule, BindingFlags.Public | BindingFlags.Instance) != null ? RunRule(rule, m_context.SourceID) : rc;
+			}
+			CleanUpStateSettings();
 			m_host.Remove(this);
 			if (m_parent != null && m_parent.m_viewUrl != null)
 				m_parent.OpenWindow(m_parent.m_viewUrl);
@@ -313,12 +351,14 @@ namespace Welririx.UI.Web
 
 		/// <summary>Puts the local string under key into text; text stays as it was when there is none.</summary>
 		public Result LoadLocalString(ref string text, string key)
+		{ return ServerApplication.Strings.LoadLocalString(ref text, null, key); }
+
+		/// <summary>The local string under key with the arguments put in its {0}, {1}, ...</summary>
+		public Result LoadLocalString(ref string text, string key, params object[] args)
 		{
-			string value = (string)ServerApplication.Strings[key];
-			if (value == null)
-				return new Result(-1, ResultSeverity.Warning, "No local string " + key);
-			text = value;
-			return Result.Success;
+			Result rc = LoadLocalString(ref text, key);
+			if (rc.IsSuccess && args.Length > 0) text = string.Format(text, args);
+			return rc;
 		}
 
 		public string GetLocalString(string key)
@@ -344,12 +384,100 @@ namespace Welririx.UI.Web
 			return Result.Success;
 		}
 
-		/// <summary>The value of the first control whose id contains the name.</summary>
+		/// <summary>The value of the first control whose name contains the name.</summary>
 		public object GetControlValueContaining(string name)
 		{
+			foreach (DictionaryEntry entry in m_context.ControlValues)
+				if (((string)entry.Key).Contains(name)) return entry.Value;
 			object value = Page == null ? null : Page.FindValueContaining(name);
 			return value ?? "";
 		}
+
+		/// <summary>The unique name of the control whose id is given, as its values are kept.</summary>
+		public string GetDecoratedName(string id)
+		{
+			foreach (DictionaryEntry entry in m_context.ControlValues)
+				if ((string)entry.Key == id || ((string)entry.Key).EndsWith("$" + id)) return (string)entry.Key;
+			System.Web.UI.Control control = FindControl(id);
+			return control == null ? id : control.UniqueID;
+		}
+
+		/// <summary>The value of a control by its unique name or id: its text, or a grid's GridState.</summary>
+		public object GetControlValue(string name)
+		{
+			object value = m_context.ControlValues[GetDecoratedName(name)];
+			if (value != null) return value;
+			System.Web.UI.Control control = FindControl(name);
+			if (control is Welririx.UI.Web.Controls.Grid) return ((Welririx.UI.Web.Controls.Grid)control).State;
+			return control is Welririx.UI.Web.Controls.IBoundControl ? ((Welririx.UI.Web.Controls.IBoundControl)control).Value : null;
+		}
+
+		/// <summary>The value of a bound path ("Bridge.BRLinkComponents") in the applet's components.</summary>
+		public object GetComponentProperty(string path)
+		{ return Welririx.UI.Web.Controls.Binder.GetValue(CompList, path); }
+
+		#region Grid rules
+		/// <summary>Carries out a grid's add, update or delete with the applet's own grid rules.</summary>
+		public Result RunGridCommand(Welririx.UI.Web.Controls.GridState state, string command, string sourceId)
+		{
+			m_context.SourceID = sourceId;
+			if (command == "add") return AddGridRows(state);
+			if (command == "update") return UpdateGridRows(state);
+			return command == "delete" ? DeleteGridRows(state) : Result.Success;
+		}
+
+		private ComponentCollection GridCollection(Welririx.UI.Web.Controls.GridState state, out Result rc)
+		{
+			ComponentCollection rows = GetComponentProperty(state.Bind) as ComponentCollection;
+			rc = rows == null ? new Result(30136, ResultSeverity.Error, "Could not find component collection " + state.Bind) : Result.Success;
+			return rows;
+		}
+
+		private static void WriteCells(object item, Welririx.UI.Web.Controls.GridState.GridRow row)
+		{
+			foreach (Welririx.UI.Web.Controls.GridState.GridCell cell in row.Cells)
+				if (!cell.Column.ReadOnly && !string.IsNullOrEmpty(cell.Column.Bind))
+					Welririx.UI.Web.Controls.Binder.SetPathValue(item, cell.Column.Bind, Converter.ToText(cell.Value));
+		}
+
+		/// <summary>Adds a component made of the added row's cells to the grid's bound collection.</summary>
+		protected virtual Result AddGridRows(Welririx.UI.Web.Controls.GridState grid)
+		{
+			Result rc;
+			ComponentCollection rows = GridCollection(grid, out rc);
+			if (rows == null) return rc;
+			foreach (Welririx.UI.Web.Controls.GridState.GridRow row in grid.AddedRows)
+			{
+				object item = rows.NewItem();
+				WriteCells(item, row);
+				rc += rows.Add(item);
+			}
+			return rc + grid.AcceptEdits();
+		}
+
+		/// <summary>Writes the updated rows' cells into their components.</summary>
+		protected virtual Result UpdateGridRows(Welririx.UI.Web.Controls.GridState grid)
+		{
+			Result rc;
+			ComponentCollection rows = GridCollection(grid, out rc);
+			if (rows == null) return rc;
+			foreach (Welririx.UI.Web.Controls.GridState.GridRow row in grid.UpdatedRows)
+				WriteCells(rows[row.Index], row);
+			return rc + grid.AcceptEdits();
+		}
+
+		/// <summary>Removes the rows with the deleted keys from the grid's bound collection.</summary>
+		protected virtual Result DeleteGridRows(Welririx.UI.Web.Controls.GridState grid)
+		{
+			Result rc;
+			ComponentCollection rows = GridCollection(grid, out rc);
+			if (rows == null) return rc;
+			for (int i = rows.Count - 1; i >= 0; i--)
+				if (grid.DeletedKeys.Contains(string.IsNullOrEmpty(grid.DataKey) ? i : Welririx.UI.Web.Controls.Binder.PathValue(rows[i], grid.DataKey)))
+					rc += rows.Remove(rows[i]);
+			return rc + grid.AcceptEdits();
+		}
+		#endregion
 
 		public T GetControlValContaining<T>(string name)
 		{ return (T)Converter.ChangeType(GetControlValueContaining(name), typeof(T)); }

@@ -125,6 +125,14 @@ namespace Welririx.UI.Web.Controls
 
 		public ChildVisualApplet Applet { get { return m_applet; } }
 
+		/// <summary>A title that the page gives itself, shown in place of the applet's.</summary>
+		public string HeaderTitle { get; set; }
+
+		public object CurrentUser { get { return m_applet == null ? null : m_applet.CurrentUser; } }
+
+		/// <summary>The path of the page shown ("~/AssetManagement/Street/...").</summary>
+		public string ViewPage { get { return AppRelativeVirtualPath ?? ""; } }
+
 		public void AddCommand(Command command)
 		{ m_commands.Add(command); }
 
@@ -187,7 +195,8 @@ namespace Welririx.UI.Web.Controls
 			else
 			{
 				Binder.Write(m_applet.CompList, FindAll<IBoundControl>());
-				foreach (Grid grid in FindAll<Grid>()) grid.ReadPostedRows(Request.Form);
+				foreach (IBoundControl control in FindAll<IBoundControl>())
+					m_applet.VContext.ControlValues[((Control)control).UniqueID] = control.Value;
 				rc = RunClickedRule();
 			}
 			if (!rc.IsSuccess && m_applet.MessageBoxText == null)
@@ -205,7 +214,12 @@ namespace Welririx.UI.Web.Controls
 			if (parts[0] == "__grid")
 			{
 				Grid grid = FindControl(parts[1]) as Grid;
-				return grid == null ? Result.Success : grid.RunCommand(parts[2], parts.Length > 3 ? parts[3] : null, Request.Form);
+				if (grid == null) return Result.Success;
+				object key;
+				string rule = grid.ReadCommand(parts[2], parts.Length > 3 ? parts[3] : null, Request.Form, out key);
+				if (rule == null)
+					return m_applet.RunGridCommand(grid.State, parts[2], parts[1]);
+				return key == null ? m_applet.RunRule(rule, parts[1]) : m_applet.RunRule(rule, parts[1], key);
 			}
 			if (parts[0] == "__tab")
 			{
@@ -253,7 +267,7 @@ namespace Welririx.UI.Web.Controls
 			}
 			m_applet.ValidationMessages.Clear();
 			foreach (Command command in m_commands) command.Apply(this);
-			m_header.Text = "<h2 class=\"title\">" + HttpUtility.HtmlEncode(m_applet.ViewTabTitle) + "</h2>";
+			m_header.Text = "<h2 class=\"title\">" + HttpUtility.HtmlEncode(HeaderTitle ?? m_applet.ViewTabTitle) + "</h2>";
 			if (m_applet.MessageBoxText != null)
 				m_header.Text += "<div class=\"message\" id=\"MessageBox\">" + HttpUtility.HtmlEncode(m_applet.MessageBoxText) + "</div>";
 			m_applet.MessageBoxText = null;
