@@ -14,25 +14,6 @@ namespace Enterprise.Tests
 		private const string Street = "Welririx.AssetManagement.Street.";
 		private readonly Site m_site = new Site();
 
-		private ChildVisualApplet Create(string kind, string asset, string unitId)
-		{
-			ChildVisualApplet applet = m_site.Start(Street + kind + "Applet");
-			Assert.True(applet.RunInitialLoad().IsSuccess);
-			Site.Enter(applet, asset + ".ID", unitId);
-			Site.Enter(applet, asset + ".Address.StreetName", "Elm Street");
-			Assert.True(applet.RunRule("OnNextFromCreateAsset", "BtnNext").IsSuccess);
-			Assert.True(applet.RunRule("FinishRule", "BtnFinish").IsSuccess);
-			return applet;
-		}
-
-		private static IAsset Stored(string componentMoniker, string unitId)
-		{
-			IAsset stored = (IAsset)ComponentFactory.NewComponent(componentMoniker, null);
-			stored.ID = unitId;
-			Assert.False(stored.LoadByID().IsNoDataFound);
-			return stored;
-		}
-
 		/// <summary>Opens the first asset that the kind's lookup finds on the street in its viewer.</summary>
 		private ChildVisualApplet OpenFromLookup(string kind, string asset)
 		{
@@ -52,11 +33,14 @@ namespace Enterprise.Tests
 		[InlineData("StreetLandscape", "Landscape", "Landscape", "EBUnitID", 14)]
 		[InlineData("StreetSupport", "Support", "Support", "EBUnitID", 112)]
 		[InlineData("StreetSign", "StreetSign", "Sign", "EBUnitID", 20)]
+		[InlineData("StreetBridge", "Bridge", "Bridge", "EBUnitID", 66)]
+		[InlineData("StreetSidewalk", "Sidewalk", "Sidewalk", "EBUnitID", 69)]
+		[InlineData("StreetIntersection", "Intersection", "Intersection", "EBUnitID", 13)]
 		public void CreateRefuseATakenIDLookUpAndUpdate(string kind, string asset, string folder, string unitIdBox, int assetType)
 		{
 			string component = Street + asset;
-			Create(kind, asset, "X-1");
-			Assert.Equal(assetType, Stored(component, "X-1").AssetType.AssetType);
+			m_site.Create(kind, asset, "X-1");
+			Assert.Equal(assetType, Site.Stored(component, "X-1").AssetType.AssetType);
 			Assert.EndsWith("/AssetManagementStatus.aspx?iid=A2", m_site.Host.TakePendingUrl());
 
 			ChildVisualApplet second = m_site.Start(Street + kind + "Applet");
@@ -70,7 +54,7 @@ namespace Enterprise.Tests
 			Assert.Equal("X-1", viewer.ViewTabTitle);
 			Site.Enter(viewer, asset + ".Description", "Changed");
 			Assert.True(viewer.RunRule("DefaultUpdateRule", "BtnSave").IsSuccess);
-			Assert.Equal("Changed", Stored(component, "X-1").Description);
+			Assert.Equal("Changed", Site.Stored(component, "X-1").Description);
 		}
 
 		private static List<LandscapeVegitation> Vegetation()
@@ -95,7 +79,7 @@ namespace Enterprise.Tests
 			List<LandscapeVegitation> rows = Vegetation();
 			Assert.Equal(2, rows.Count);
 			Assert.Equal("Boxwood", rows[1].Species);
-			Assert.Equal(Stored(Street + "Landscape", "L-2").AssetKey, rows[1].AssetKey);
+			Assert.Equal(Site.Stored(Street + "Landscape", "L-2").AssetKey, rows[1].AssetKey);
 
 			ChildVisualApplet viewer = m_site.Start(Street + "StreetLandscapeInfoViewerApplet", landscape.AssetKey);
 			ComponentCollection shown = ((ILandscape)viewer.CompList.GetByID("Landscape")).LandscapeVegitations;

@@ -35,5 +35,29 @@
   <li><a id="CreateStreetSign" href="Default.aspx?start=Welririx.AssetManagement.Street.StreetSignApplet">Create a sign</a></li>
   <li><a id="LookupStreetSign" href="Default.aspx?start=Welririx.AssetManagement.Street.LookupStreetSign">Look up signs</a> (open a found one to view, update or duplicate it)</li>
 </ul>
+<h2>Street bridges</h2>
+<ul>
+  <li><a id="CreateStreetBridge" href="Default.aspx?start=Welririx.AssetManagement.Street.StreetBridgeApplet">Create a bridge</a></li>
+  <li><a id="LookupStreetBridge" href="Default.aspx?start=Welririx.AssetManagement.Street.LookupStreetBridge">Look up bridges</a> (open a found one to view, update or duplicate it)</li>
+</ul>
+<h2>Street sidewalks</h2>
+<ul>
+  <li><a id="CreateStreetSidewalk" href="Default.aspx?start=Welririx.AssetManagement.Street.StreetSidewalkApplet">Create a sidewalk</a></li>
+  <li><a id="LookupStreetSidewalk" href="Default.aspx?start=Welririx.AssetManagement.Street.LookupStreetSidewalk">Look up sidewalks</a> (open a found one to view, update or duplicate it)</li>
+</ul>
+<h2>Street segments</h2>
+<ul>
+  <li><a id="CreateStreetSegment" href="Default.aspx?start=Welririx.AssetManagement.Street.StreetSegmentApplet">Create a street segment</a></li>
+  <li><a id="LookupStreetSegment" href="Default.aspx?start=Welririx.AssetManagement.Street.LookupStreetSegment">Look up street segments</a> (open a found one to view, update or duplicate it)</li>
+</ul>
+<h2>Street intersections</h2>
+<ul>
+  <li><a id="CreateStreetIntersection" href="Default.aspx?start=Welririx.AssetManagement.Street.StreetIntersectionApplet">Create an intersection</a></li>
+  <li><a id="LookupStreetIntersection" href="Default.aspx?start=Welririx.AssetManagement.Street.LookupStreetIntersection">Look up intersections</a> (open a found one to view, update or duplicate it)</li>
+</ul>
+<h2>Streets</h2>
+<ul>
+  <li><a id="StreetDefinitions" href="Default.aspx?start=Welririx.AssetManagement.Street.StreetDefnPopupApplet">Street definitions</a> (search, add, update and delete streets)</li>
+</ul>
 </body>
 </html>

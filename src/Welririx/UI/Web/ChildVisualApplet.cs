@@ -421,9 +421,17 @@ namespace Welririx.UI.Web
 		public Result RunGridCommand(Welririx.UI.Web.Controls.GridState state, string command, string sourceId)
 		{
 			m_context.SourceID = sourceId;
-			if (command == "add") return AddGridRows(state);
-			if (command == "update") return UpdateGridRows(state);
-			return command == "delete" ? DeleteGridRows(state) : Result.Success;
+			try
+			{
+				if (command == "add") return AddGridRows(state);
+				if (command == "update") return UpdateGridRows(state);
+				return command == "delete" ? DeleteGridRows(state) : Result.Success;
+			}
+			catch (Exception ex)
+			{
+				OpenErrorBox(ex);
+				return new Result(-1, ResultSeverity.Error, ex.Message);
+			}
 		}
 
 		private ComponentCollection GridCollection(Welririx.UI.Web.Controls.GridState state, out Result rc)
@@ -466,10 +474,19 @@ namespace Welririx.UI.Web
 			return rc + grid.AcceptEdits();
 		}
 
-		/// <summary>Removes the rows with the deleted keys from the grid's bound collection.</summary>
+		/// <summary>Removes the rows with the deleted keys from the grid's bound collection; a row of a list read from the store by filters is deleted from the store.</summary>
 		protected virtual Result DeleteGridRows(Welririx.UI.Web.Controls.GridState grid)
 		{
 			Result rc;
+			ComponentFilterCollection stored = GetComponentProperty(grid.Bind) as ComponentFilterCollection;
+			if (stored != null)
+			{
+				rc = Result.Success;
+				for (int i = 0; i < stored.Count; i++)
+					if (grid.DeletedKeys.Contains(string.IsNullOrEmpty(grid.DataKey) ? i : Welririx.UI.Web.Controls.Binder.PathValue(stored[i], grid.DataKey)))
+						rc += ((IComponent)stored[i]).Delete();
+				return rc + stored.Load() + grid.AcceptEdits();
+			}
 			ComponentCollection rows = GridCollection(grid, out rc);
 			if (rows == null) return rc;
 			for (int i = rows.Count - 1; i >= 0; i--)

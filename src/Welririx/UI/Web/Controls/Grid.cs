@@ -69,12 +69,9 @@ namespace Welririx.UI.Web.Controls
 			{ get { return Find(delegate(GridColumn c) { return c.ID == column || c.Bind == column; }); } }
 		}
 
-		/// <summary>The edits of the last post have been carried out.</summary>
+		/// <summary>The edits of the last post have been carried out: the new-row editor is emptied.</summary>
 		public Result AcceptEdits()
 		{
-			AddedRows.Clear();
-			UpdatedRows.Clear();
-			DeletedKeys.Clear();
 			EditorValues.Clear();
 			return Result.Success;
 		}
@@ -124,6 +121,8 @@ namespace Welririx.UI.Web.Controls
 		public string AddRule { get; set; }
 		public string UpdateRule { get; set; }
 		public string DeleteRule { get; set; }
+		/// <summary>Messages of the applet about the grid's cells (set under "grid!column").</summary>
+		public string ValidationMessage { get; set; }
 
 		private ChildVisualApplet Applet
 		{ get { Page page = Page as Page; return page == null ? null : page.Applet; } }
@@ -276,6 +275,8 @@ namespace Welririx.UI.Web.Controls
 				writer.Write("</tr>");
 			}
 			writer.Write("</table>");
+			if (!string.IsNullOrEmpty(ValidationMessage))
+				writer.Write("<span class=\"validation\" id=\"" + ClientID + "_msg\">" + HttpUtility.HtmlEncode(ValidationMessage) + "</span>");
 		}
 	}
 }

@@ -154,11 +154,11 @@ namespace Welririx.UI.Web.Controls
 			}
 		}
 
-		/// <summary>A control by its id anywhere on the page, user controls and tabs included.</summary>
+		/// <summary>A control by its id or unique name anywhere on the page, user controls and tabs included.</summary>
 		public Control FindBoundControl(string id)
 		{
 			foreach (Control control in FindAll<Control>())
-				if (control.ID == id) return control;
+				if (control.ID == id || (control.ID != null && control.UniqueID == id)) return control;
 			return null;
 		}
 
@@ -191,7 +191,7 @@ namespace Welririx.UI.Web.Controls
 
 			Result rc;
 			if (!IsPostBack)
-				rc = m_applet.RunInitialLoad();
+				rc = m_applet.RunInitialLoad() + RestoreTabs();
 			else
 			{
 				Binder.Write(m_applet.CompList, FindAll<IBoundControl>());
@@ -203,6 +203,21 @@ namespace Welririx.UI.Web.Controls
 				m_applet.OpenMessageBox(rc.Message);
 			string url = host.TakePendingUrl();
 			if (url != null) Leave(url);
+		}
+
+		/// <summary>Shows again the tabs that were current when the page was last shown, as when a popup returns to it.</summary>
+		private Result RestoreTabs()
+		{
+			Result rc = Result.Success;
+			foreach (TabPane pane in FindAll<TabPane>())
+			{
+				object index = m_applet.VContext.ControlValues[pane.UniqueID + "$tab"];
+				if (index == null || (int)index == pane.CurrentIndex) continue;
+				TabPage tab = pane.SetCurrent((int)index);
+				if (tab != null && !string.IsNullOrEmpty(tab.Method))
+					rc += m_applet.RunRule(tab.Method, pane.ID, tab.ID);
+			}
+			return rc;
 		}
 
 		/// <summary>The clicked button posts "__rule" as "Rule|SourceID|argument..."; a tab posts "__tab|pane|index", a grid "__grid|grid|command|row".</summary>
@@ -265,8 +280,14 @@ namespace Welririx.UI.Web.Controls
 				if (box.ValidationMessage == null && box.ClientID != null)
 					box.ValidationMessage = (string)m_applet.ValidationMessages[box.ClientID];
 			}
+			foreach (Grid grid in FindAll<Grid>())
+				foreach (System.Collections.DictionaryEntry message in m_applet.ValidationMessages)
+					if (((string)message.Key).StartsWith(grid.UniqueID + "!"))
+						grid.ValidationMessage = (grid.ValidationMessage == null ? "" : grid.ValidationMessage + " ") + message.Value;
 			m_applet.ValidationMessages.Clear();
 			foreach (Command command in m_commands) command.Apply(this);
+			foreach (TabPane pane in FindAll<TabPane>())
+				m_applet.VContext.ControlValues[pane.UniqueID + "$tab"] = pane.CurrentIndex;
 			m_header.Text = "<h2 class=\"title\">" + HttpUtility.HtmlEncode(HeaderTitle ?? m_applet.ViewTabTitle) + "</h2>";
 			if (m_applet.MessageBoxText != null)
 				m_header.Text += "<div class=\"message\" id=\"MessageBox\">" + HttpUtility.HtmlEncode(m_applet.MessageBoxText) + "</div>";

@@ -1,0 +1,9 @@
+<%@ Control Language="C#" %>
+<wx:GroupBox id="GBLaneMarkings" Caption="Lane markings" runat="server">
+  <wx:Grid id="gdLaneMarkings" Bind="Intersection.IntersectionLaneMarkings" Editable="true" runat="server">
+    <wx:GridColumn Bind="Description" Caption="Description" runat="server" />
+    <wx:GridColumn Bind="Color.Code" Caption="Color" runat="server" />
+    <wx:GridColumn Bind="Quantity" Caption="Quantity" runat="server" />
+    <wx:GridColumn Bind="Location" Caption="Location" runat="server" />
+  </wx:Grid>
+</wx:GroupBox>

@@ -1,0 +1,33 @@
+<%@ Page Language="C#" Inherits="Welririx.AssetManagement.Street.StreetIntersectionInfoViewer" %>
+<!DOCTYPE html>
+<html>
+<head><title>Street intersection</title><link rel="stylesheet" href="../../../Site.css" /></head>
+<body>
+<form id="Form1" runat="server">
+<wx:UCCBindOverride id="uccBindOverride1" runat="server" />
+<wx:GroupBox id="GroupBox1" Caption="Street intersection" runat="server">
+  <wx:EditBox id="EBUnitID" Caption="Unit ID" Bind="Intersection.ID" Required="true" runat="server" />
+  <wx:EditBox id="EBAssetDescription" Caption="Description" Bind="Intersection.Description" runat="server" />
+  <wxp:AddressControl id="uccAddress" Bind="Intersection.Address" runat="server" />
+</wx:GroupBox>
+<wx:TabPane id="TPViewer" runat="server">
+  <wx:TabPage id="Location" Title="Location" Method="Rule_swpLocation" runat="server" />
+  <wx:TabPage id="Associated" Title="Associated" Method="Rule_swpAssociated" runat="server" />
+  <wx:TabPage id="CrossStreets" Title="Cross streets" Method="Rule_swpCrossStreets" runat="server" />
+  <wx:TabPage id="LaneMarkings" Title="Lane markings" Method="Rule_swpLaneMarkings" runat="server" />
+  <wx:TabPage id="Legends" Title="Legends" Method="Rule_swpLegends" runat="server" />
+  <wx:TabPage id="CrossWalks" Title="Crosswalks" Method="Rule_swpCrossWalks" runat="server" />
+  <wx:TabPage id="ReflectiveMarkers" Title="Reflective markers" Method="Rule_swpReflectiveMarkers" runat="server" />
+  <wx:TabPage id="Attach" Title="Attachments" Method="Rule_swpAttach" runat="server" />
+  <wx:TabPage id="Comments" Title="Comments" Method="Rule_swpComments" runat="server" />
+</wx:TabPane>
+<wx:NavigationBar id="NavigationBar1" runat="server">
+  <wx:Button id="BtnPrevious" Text="Previous" Rule="InfoPreviousButtonClicked" runat="server" />
+  <wx:Button id="BtnNext" Text="Next" Rule="InfoNextButtonClicked" runat="server" />
+  <wx:Button id="BtnSave" Text="Save" Rule="DefaultUpdateRule" runat="server" />
+  <wx:Button id="BtnDuplicate" Text="Duplicate" Rule="DuplicateAsset" runat="server" />
+</wx:NavigationBar>
+<p><a href="../../../Default.aspx">Home</a></p>
+</form>
+</body>
+</html>
