@@ -4,7 +4,6 @@ using Welririx.Core.Security;
 using Welririx.UI.Web.Controls;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.ServerApplication;
 
 namespace Welririx.AssetManagement.Street
 {

@@ -18,7 +18,6 @@ namespace Welririx.AssetManagement.Street {
 	using Welririx.Log;
 	using Welririx.AssetManagement;
 	using System.Data.SqlClient;
-	using Welririx.AssetManagement.Asset.Controls;
 	using Welririx.Common;
 	using Welririx.Resources;
 

@@ -1555,7 +1555,7 @@ namespace Welririx.AssetManagement.Street
                 IStreetLight strLight = this.CompList.GetByID(m_STREETLIGHT) as IStreetLight;
                 if ( strLight != null )
                 {
-                    status = status + this.CallChildApplet("Welririx.AssetManagement.Street.BracketPopupApplet" 
+                    status = status + this.CallChildApplet("Welririx.Search.Street.BracketPopupApplet" 
                         , new EventDelegate(this.OnCloseBracketPopup), Converter.CastToString(obj),strLight.AssetKey);
                 }
             }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Data;
 using Welririx.UI.Web;

@@ -5,11 +5,16 @@ using Welririx.Property;
 
 namespace Welririx.AssetManagement
 {
-	/// <summary>A coded value of an asset's location: its area, sub-area, district or location.</summary>
+	/// <summary>A coded value: an asset's area, sub-area, district or location, or an entry of a code list (Data/ClassName.txt).</summary>
 	public class AssetCode : BusinessComponent
 	{
 		[Key] public int AssetCodeKey { get; set; }
 		public string Code { get; set; }
+		public string Description { get; set; }
+
+		/// <summary>A code is known by its code.</summary>
+		public override Result LoadByID()
+		{ return Welririx.Data.ComponentStore.LoadWhere(this, "Code", Code); }
 	}
 
 	/// <summary>The asset type of an asset, by its type number.</summary>
@@ -17,6 +22,7 @@ namespace Welririx.AssetManagement
 	{
 		[Key] public int AssetTypeKey { get; set; }
 		public int AssetType { get; set; }
+		public string ComponentTypeCode { get; set; }
 	}
 
 	/// <summary>The asset types the code names by name.</summary>
@@ -38,6 +44,9 @@ namespace Welririx.AssetManagement
 		ComponentCollection SegmentLegends { get; }
 		ComponentCollection SegmentLaneMarkings { get; }
 		ComponentCollection SidewalkElements { get; }
+		ComponentCollection LightBrackets { get; }
+		ComponentCollection LightLuminairs { get; }
+		ComponentCollection StreetSignalPoles { get; }
 	}
 
 	public interface IBaseAsset : IAssetBase
@@ -52,19 +61,32 @@ namespace Welririx.AssetManagement
 		string Description { get; set; }
 		Address Address { get; }
 		AssetTypeInfo AssetType { get; }
+		AssetCode Area { get; }
+		AssetCode SubArea { get; }
+		AssetCode District { get; }
+		AssetCode Location { get; }
+		string MapNumber { get; set; }
+		Parcel Parcel { get; }
+		double XCoordinate { get; set; }
+		double YCoordinate { get; set; }
+		double ZCoordinate { get; set; }
 		Result AddAsset();
 		Result LoadAssetByIDandType();
 	}
 
-	/// <summary>What every asset holds: its key, unit ID, description, address and location.</summary>
-	public abstract class Asset : BusinessComponent, IAsset
+	/// <summary>
+	/// What every asset holds: its key, unit ID, description, address and location. Each kind is
+	/// stored in its own table and takes its key from one sequence, so a plain Asset loads the
+	/// common part of whichever asset has the key.
+	/// </summary>
+	public class Asset : BusinessComponent, IAsset
 	{
 		private readonly Address m_address = new Address();
 		private readonly AssetTypeInfo m_assetType = new AssetTypeInfo();
 		private readonly AssetCode m_area = new AssetCode(), m_subArea = new AssetCode(), m_district = new AssetCode(), m_location = new AssetCode();
 		private readonly Parcel m_parcel = new Parcel();
 
-		[Key] public int AssetKey { get; set; }
+		[Key(Sequence = "Asset")] public int AssetKey { get; set; }
 		public string ID { get; set; }
 		public string Description { get; set; }
 		public Address Address { get { return m_address; } }
@@ -129,6 +151,15 @@ namespace Welririx.AssetManagement
 		public ComponentCollection SidewalkElements
 		{ get { return Collection("Welririx.AssetManagement.Street.SidewalkElement", "Sidewalk"); } }
 
+		public ComponentCollection LightBrackets
+		{ get { return Collection("Welririx.AssetManagement.Street.LightBracket", "StreetLight"); } }
+
+		public ComponentCollection LightLuminairs
+		{ get { return Collection("Welririx.AssetManagement.Street.LightLuminair", "StreetLight"); } }
+
+		public ComponentCollection StreetSignalPoles
+		{ get { return Collection("Welririx.AssetManagement.Street.StreetSignalPole", "Signal"); } }
+
 		/// <summary>Saves the asset, then its collections under its key.</summary>
 		public override Result Save()
 		{
@@ -138,10 +169,30 @@ namespace Welririx.AssetManagement
 			return rc;
 		}
 
+		/// <summary>The kinds of asset: the classes that derive from Asset.</summary>
+		public static System.Collections.Generic.List<Type> Kinds
+		{
+			get
+			{
+				System.Collections.Generic.List<Type> kinds = new System.Collections.Generic.List<Type>();
+				foreach (Type type in typeof(Asset).Assembly.GetTypes())
+					if (type.IsSubclassOf(typeof(Asset)) && !type.IsAbstract) kinds.Add(type);
+				return kinds;
+			}
+		}
+
 		public override Result LoadByKey()
 		{
 			foreach (ComponentCollection collection in m_collections.Values) collection.Reset();
-			return base.LoadByKey();
+			if (GetType() != typeof(Asset)) return base.LoadByKey();
+			foreach (Type kind in Kinds)
+			{
+				Asset asset = (Asset)Activator.CreateInstance(kind);
+				asset.AssetKey = AssetKey;
+				if (!asset.LoadByKey().IsNoDataFound)
+					return CopyFrom(asset, true);
+			}
+			return Result.NoDataFound;
 		}
 		#endregion
 

@@ -39,8 +39,7 @@ namespace Welririx.AssetManagement
 		protected override Result PerformSearch(DBOperativeCollection wheres, bool substitute)
 		{
 			List<object> rows = new List<object>();
-			foreach (Type type in typeof(Asset).Assembly.GetTypes())
-				if (typeof(Asset).IsAssignableFrom(type) && !type.IsAbstract)
+			foreach (Type type in Asset.Kinds)
 					foreach (IAsset asset in ComponentStore.Find<IAsset>(type, null))
 						if (asset.AssetType.AssetType == m_assetType
 							&& wheres.TrueForAll(delegate(IDOperative where) { return where.Matches(asset); })

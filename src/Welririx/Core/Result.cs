@@ -14,6 +14,14 @@ namespace Welririx.Core
 		Failure = 6
 	}
 
+	/// <summary>The values that stand for "none" in fields and keys.</summary>
+	public static class NullDefault
+	{
+		public const int IntDefault = 0;
+		public const string StringDefault = "";
+		public const bool BoolDefault = false;
+	}
+
 	/// <summary>
 	/// The outcome of an operation: a code, a severity and a message. Adding two results keeps the
 	/// worse severity, its code and both messages.
@@ -22,13 +30,16 @@ namespace Welririx.Core
 	{
 		public const int NoDataFoundCode = 100;
 
-		public int Code;
+		public long Code;
 		public ResultSeverity Severity;
 		public string Message;
 
 		public Result() : this(0, ResultSeverity.Information, "") {}
 
-		public Result(int code, ResultSeverity severity, string message)
+		/// <summary>A result raised by a source object, with a numeric code.</summary>
+		public Result(object source, long code, ResultSeverity severity, string message) : this(code, severity, message) {}
+
+		public Result(long code, ResultSeverity severity, string message)
 		{
 			Code = code;
 			Severity = severity;
@@ -43,6 +54,9 @@ namespace Welririx.Core
 
 		public bool IsSuccess
 		{ get { return Severity < ResultSeverity.Error; } }
+
+		public bool HasFailed
+		{ get { return !IsSuccess; } }
 
 		public bool IsNoDataFound
 		{ get { return Code == NoDataFoundCode; } }

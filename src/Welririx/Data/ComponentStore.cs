@@ -150,6 +150,18 @@ namespace Welririx.Data
 			return false;
 		}
 
+		/// <summary>The stored values of a component as one text, to see whether they changed.</summary>
+		public static string Snapshot(object component)
+		{
+			System.Text.StringBuilder text = new System.Text.StringBuilder();
+			foreach (PropertyInfo p in StoredProperties(component.GetType()))
+			{
+				object value = p.GetValue(component, null);
+				text.Append(value is BusinessComponent ? "{" + KeyOf(value) + ":" + Snapshot(value) + "}" : Converter.ToText(value)).Append('|');
+			}
+			return text.ToString();
+		}
+
 		private static object ToColumn(PropertyInfo p, object value)
 		{
 			if (value is BusinessComponent) return KeyOf(value);
@@ -184,6 +196,32 @@ namespace Welririx.Data
 					if (!columns.Contains(p.Name))
 						Execute(connection, "ALTER TABLE \"" + table + "\" ADD COLUMN \"" + p.Name + "\"", null);
 				m_ready[table] = true;
+				if (!exists) Seed(connection, type);
+			}
+		}
+
+		/// <summary>
+		/// A new table of a class that has a data file (Data/ClassName.txt: a line of property names,
+		/// then a line of values for each row, split by "|") starts with its rows.
+		/// </summary>
+		private static void Seed(SqliteConnection connection, Type type)
+		{
+			string file = ServerApplication.DataFile(type.Name + ".txt");
+			if (!File.Exists(file)) return;
+			string[] lines = File.ReadAllLines(file);
+			string[] names = lines[0].Split('|');
+			object[] values = new object[names.Length];
+			string marks = "";
+			for (int j = 0; j < names.Length; j++)
+				marks += (j == 0 ? "@p" : ", @p") + j;
+			string sql = "INSERT INTO \"" + type.Name + "\" (\"" + string.Join("\", \"", names) + "\") VALUES (" + marks + ")";
+			for (int i = 1; i < lines.Length; i++)
+			{
+				string[] row = lines[i].Split('|');
+				if (row.Length != names.Length) continue;
+				for (int j = 0; j < names.Length; j++)
+					values[j] = Converter.ChangeType(row[j], type.GetProperty(names[j]).PropertyType);
+				Execute(connection, sql, values);
 			}
 		}
 
@@ -376,6 +414,8 @@ namespace Welririx.Data
 					Result rc = child.Save();
 					if (!rc.IsSuccess) return rc;
 				}
+				else if (child != null && KeyOf(child) <= 0 && HasData(child))
+					child.Load();
 				names.Add("\"" + p.Name + "\"");
 				values.Add(ToColumn(p, value));
 			}
@@ -395,6 +435,12 @@ namespace Welririx.Data
 				}
 				else
 				{
+					string sequence = ((KeyAttribute)keyProperty.GetCustomAttributes(typeof(KeyAttribute), true)[0]).Sequence;
+					if (sequence != null)
+					{
+						names.Add("\"" + keyProperty.Name + "\"");
+						values.Add(NextKey(connection, sequence));
+					}
 					string marks = "";
 					for (int i = 0; i < names.Count; i++)
 						marks += (i == 0 ? "" : ", ") + "@p" + i;
@@ -405,6 +451,16 @@ namespace Welririx.Data
 				}
 			}
 			return Result.Success;
+		}
+
+		/// <summary>The next key of a sequence shared by several classes; like a table's, its keys start at 2.</summary>
+		private static int NextKey(SqliteConnection connection, string sequence)
+		{
+			Execute(connection, "CREATE TABLE IF NOT EXISTS \"KeySequence\" (\"Name\" TEXT PRIMARY KEY, \"Last\" INTEGER)", null);
+			Execute(connection, "INSERT OR IGNORE INTO \"KeySequence\" (\"Name\", \"Last\") VALUES (@p0, 1)", new object[] { sequence });
+			Execute(connection, "UPDATE \"KeySequence\" SET \"Last\" = \"Last\" + 1 WHERE \"Name\" = @p0", new object[] { sequence });
+			using (SqliteCommand command = Command(connection, "SELECT \"Last\" FROM \"KeySequence\" WHERE \"Name\" = @p0", new object[] { sequence }))
+				return Convert.ToInt32(command.ExecuteScalar());
 		}
 
 		/// <summary>Deletes the stored row of a component; one without a key has none.</summary>

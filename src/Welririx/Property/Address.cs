@@ -6,8 +6,13 @@ using Welririx.UI.Web.Controls;
 
 namespace Welririx.Property
 {
+	public interface IAddress : IComponent
+	{
+		int AddressKey { get; set; }
+	}
+
 	/// <summary>A street address, stored in its own table and referenced by its key.</summary>
-	public class Address : BusinessComponent
+	public class Address : BusinessComponent, IAddress
 	{
 		[Key] public int AddressKey { get; set; }
 		public string StreetNumber { get; set; }
@@ -26,7 +31,14 @@ namespace Welririx.Property
 		public string ParcelID { get; set; }
 	}
 
-	/// <summary>Edits the address that Bind names ("Tree.Address"): a box per address field.</summary>
+	/// <summary>Looks up the stored addresses; the chosen one goes back to the caller.</summary>
+	public class AddressLookupApplet : Welririx.Search.SearchApplet
+	{
+		protected override string SearchMoniker
+		{ get { return typeof(Address).FullName; } }
+	}
+
+	/// <summary>Edits the address that Bind names ("Tree.Address"): a box per address field, and a button that chooses a stored address.</summary>
 	public class AddressControl : WebControl, INamingContainer
 	{
 		private static readonly string[] m_fields = { "StreetNumber", "StreetName", "City", "PostalCode" };
@@ -56,6 +68,7 @@ namespace Welririx.Property
 		{
 			writer.Write("<fieldset class=\"address\" id=\"" + ClientID + "\"><legend>Address</legend>");
 			RenderChildren(writer);
+			writer.Write("<button type=\"submit\" name=\"__rule\" class=\"popup\" value=\"__address|" + UniqueID + "\">Choose address</button>");
 			writer.Write("</fieldset>");
 		}
 	}

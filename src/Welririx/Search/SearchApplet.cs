@@ -13,9 +13,10 @@ namespace Welririx.Search
 	/// <summary>
 	/// Base of the search popups: search fields bound to an example component ("Search"), its
 	/// results in "SearchResults", and a chosen row handed back to the caller as the result grid's
-	/// GridState with the grid's key name. The class searched is named by the applet: its name
-	/// without "Applet", "Popup" and "Defn", in the applet's namespace ("StreetDefnPopupApplet"
-	/// searches "Street").
+	/// GridState with the grid's key name. The class searched is the one the search's conditions
+	/// name ("LightBracket.StreetLight.AssetKey" of module "AssetManagement.Street"), else the one
+	/// the applet's name gives: its name without "Applet", "Popup" and "Defn", in its namespace
+	/// ("StreetDefnPopupApplet" searches "Street").
 	/// </summary>
 	public abstract class SearchApplet : ChildVisualApplet
 	{
@@ -29,10 +30,40 @@ namespace Welririx.Search
 		private string Module
 		{ get { return SearchMoniker.Substring("Welririx.".Length, SearchMoniker.LastIndexOf('.') - "Welririx.".Length); } }
 
+		private static Type TryFindType(string moniker)
+		{
+			try { return ComponentFactory.FindType(moniker); }
+			catch (TypeLoadException) { return null; }
+		}
+
+		/// <summary>The class the conditions name, else the example's, else the applet's; the example is made of it.</summary>
+		private Type SearchedType(DBOperativeCollection wheres)
+		{
+			object example = CompList.GetByID("Search");
+			Type type = null;
+			foreach (IDOperative where in wheres ?? new DBOperativeCollection())
+			{
+				IDOperativeByCommonID named = where as IDOperativeByCommonID;
+				if (named != null && type == null)
+					type = TryFindType("Welririx." + named.Module + "." + named.QualifiedCommonID.Split('.')[0]);
+			}
+			type = type ?? (example != null ? example.GetType() : TryFindType(SearchMoniker));
+			if (type != null && (example == null || example.GetType() != type))
+				CompList.Add(NewComponent(type.FullName), "Search");
+			return type;
+		}
+
 		protected override Result SetDefaultValues()
 		{
-			CompList.Add(NewComponent(SearchMoniker), "Search");
+			SearchedType(null);
 			return CompList.Add(new List<object>(), "SearchResults");
+		}
+
+		/// <summary>The title of the search view.</summary>
+		public string DefaultTitle
+		{
+			get { return ViewTabTitle; }
+			set { SetViewTabTitle(value); }
 		}
 
 		public Result InitView(bool modal, string controlUrl)
@@ -47,22 +78,13 @@ namespace Welririx.Search
 		public Result InitView(bool modal, bool search)
 		{ return InitView(modal, search, PageUrl); }
 
-		#region State values
-		public void SaveStateValue(string name, object value)
-		{ VContext.Session[VContext.InstanceId + name] = value; }
-
-		public object GetStateValue(string name)
-		{ return VContext.Session[VContext.InstanceId + name]; }
-
-		public void ClearStateValue(string name)
-		{ VContext.Session.Remove(VContext.InstanceId + name); }
-		#endregion
 
 		/// <summary>A condition for each text field of the example, in the order of its properties; an empty one matches all.</summary>
 		private DBOperativeCollection FieldConditions()
 		{
 			DBOperativeCollection conditions = new DBOperativeCollection();
 			object example = CompList.GetByID("Search");
+			if (example == null) return conditions;
 			foreach (PropertyInfo property in ComponentStore.StoredProperties(example.GetType()))
 				if (property.PropertyType == typeof(string))
 					conditions.Add(new IDOperativeByCommonID(Module, example.GetType().Name + "." + property.Name, ComparisonOperator.Like, property.GetValue(example, null) ?? ""));
@@ -83,7 +105,7 @@ namespace Welririx.Search
 		/// <summary>Lists the components of the searched class that meet every condition.</summary>
 		protected virtual Result PerformSearch(DBOperativeCollection wheres, bool substitute)
 		{
-			List<object> found = ComponentStore.Find<object>(ComponentFactory.FindType(SearchMoniker), null);
+			List<object> found = ComponentStore.Find<object>(SearchedType(wheres), null);
 			found.RemoveAll(delegate(object item) { return !wheres.TrueForAll(delegate(IDOperative where) { return where.Matches(item); }); });
 			return CompList.Add(found, "SearchResults");
 		}

@@ -1,15 +1,27 @@
 using System;
 using Welririx.AssetManagement;
+using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.Street
 {
 	public interface IStreetSign : IAsset
 	{
+		StreetLight StreetLight { get; }
+		AssetCode MountingType { get; }
+		AssetCode MountingMaterial { get; }
+		double MountingHeight { get; set; }
 	}
 
 	/// <summary>A street sign: the fields of the support it stands on, its face, and its legend.</summary>
 	public class StreetSign : Support, IStreetSign
 	{
+		private readonly StreetLight m_light = new StreetLight();
+		private readonly AssetCode m_mountingType = new AssetCode(), m_mountingMaterial = new AssetCode();
+
+		/// <summary>The light the sign is attached to, by its unit ID.</summary>
+		[Reference] public StreetLight StreetLight { get { return m_light; } }
+		public AssetCode MountingType { get { return m_mountingType; } }
+		public AssetCode MountingMaterial { get { return m_mountingMaterial; } }
 		public string ClassType { get; set; }
 		public string Size { get; set; }
 		public string SupportID { get; set; }
@@ -21,8 +33,6 @@ namespace Welririx.AssetManagement.Street
 		public string BulbType { get; set; }
 		public string ReflectiveCoating { get; set; }
 		public string ReflectiveRating { get; set; }
-		public string MountingType { get; set; }
-		public string MountingMaterial { get; set; }
 		public double MountingHeight { get; set; }
 		public string MountingHeightUOM { get; set; }
 		public string SignText { get; set; }

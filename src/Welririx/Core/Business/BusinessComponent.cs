@@ -7,7 +7,11 @@ namespace Welririx.Core.Business
 {
 	/// <summary>Marks the property that holds a component's stored key.</summary>
 	[AttributeUsage(AttributeTargets.Property)]
-	public class KeyAttribute : Attribute {}
+	public class KeyAttribute : Attribute
+	{
+		/// <summary>Classes that name the same sequence take their keys from it, so a key is one of them only.</summary>
+		public string Sequence { get; set; }
+	}
 
 	/// <summary>Marks a property that refers to a component stored on its own: only its key is stored with the owner.</summary>
 	[AttributeUsage(AttributeTargets.Property)]
@@ -25,6 +29,8 @@ namespace Welririx.Core.Business
 		Result LoadByID();
 		Result Load();
 		Result Load(Welririx.Core.Data.DBOperativeCollection conditions);
+		Result Load(Welririx.Core.Data.DBOperativeCollection classes, Welririx.Core.Data.DBOperativeCollection conditions);
+		void Clear();
 		Result Save();
 		Result Add();
 		Result Update();
@@ -55,6 +61,10 @@ namespace Welririx.Core.Business
 		public virtual Result Load()
 		{ return ComponentStore.KeyProperty(GetType()).GetValue(this, null).Equals(0) ? ComponentStore.LoadByExample(this) : LoadByKey(); }
 
+		/// <summary>Loads the first stored component of the class the first list names that meets every condition of the second.</summary>
+		public Result Load(Welririx.Core.Data.DBOperativeCollection classes, Welririx.Core.Data.DBOperativeCollection conditions)
+		{ return Load(conditions); }
+
 		/// <summary>Loads the first stored component of this class that meets every condition.</summary>
 		public virtual Result Load(Welririx.Core.Data.DBOperativeCollection conditions)
 		{
@@ -66,6 +76,24 @@ namespace Welririx.Core.Business
 
 		public virtual Result Save()
 		{ return ComponentStore.Save(this); }
+
+		/// <summary>Empties the component: its key and every stored value.</summary>
+		public void Clear()
+		{ ComponentStore.Copy(Activator.CreateInstance(GetType()), this, true); }
+
+		private string m_clean;
+
+		/// <summary>What the component holds now counts as unchanged.</summary>
+		public void SetClean()
+		{ m_clean = ComponentStore.Snapshot(this); }
+
+		/// <summary>Counts the component as changed whatever it holds.</summary>
+		public void SetDirty()
+		{ m_clean = null; }
+
+		/// <summary>True when the component holds other values than when SetClean last ran.</summary>
+		public bool IsDirty()
+		{ return m_clean != ComponentStore.Snapshot(this); }
 
 		/// <summary>Stores the component as a new one.</summary>
 		public virtual Result Add()

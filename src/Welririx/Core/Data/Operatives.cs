@@ -3,7 +3,8 @@ using System.Collections.Generic;
 
 namespace Welririx.Core.Data
 {
-	public enum ComparisonOperator { Equality, Equals, Like }
+	/// <summary>How a value compares: the several names of equality the code uses, not equal, and like (the start of a text).</summary>
+	public enum ComparisonOperator { Equality, Equals, EQUALS, EqualTo, Equal, NotEqual, Like }
 
 	/// <summary>One condition of a search: a value and how a component's value compares with it.</summary>
 	public abstract class IDOperative
@@ -19,8 +20,8 @@ namespace Welririx.Core.Data
 			if (value is Welririx.Core.Business.BusinessComponent)
 				value = Welririx.Data.ComponentStore.KeyProperty(value.GetType()).GetValue(value, null);
 			string have = Converter.ToText(value), wanted = Converter.ToText(Value);
-			return Operator == ComparisonOperator.Like ? have.StartsWith(wanted, StringComparison.OrdinalIgnoreCase)
-				: string.Equals(have, wanted, StringComparison.OrdinalIgnoreCase);
+			if (Operator == ComparisonOperator.Like) return have.StartsWith(wanted, StringComparison.OrdinalIgnoreCase);
+			return string.Equals(have, wanted, StringComparison.OrdinalIgnoreCase) != (Operator == ComparisonOperator.NotEqual);
 		}
 	}
 
@@ -29,6 +30,13 @@ namespace Welririx.Core.Data
 	{
 		public string Module;
 		public string QualifiedCommonID;
+
+		/// <summary>Names the class of a module without a condition on it.</summary>
+		public IDOperativeByCommonID(string module, string qualifiedCommonID)
+		{
+			Module = module;
+			QualifiedCommonID = qualifiedCommonID;
+		}
 
 		public IDOperativeByCommonID(string module, string qualifiedCommonID, ComparisonOperator comparison, object value)
 		{
@@ -42,6 +50,7 @@ namespace Welririx.Core.Data
 		public override bool Matches(object candidate)
 		{
 			int dot = QualifiedCommonID.IndexOf('.');
+			if (dot < 0) return true;
 			object value = Welririx.UI.Web.Controls.Binder.PathValue(candidate, QualifiedCommonID.Substring(dot + 1));
 			return Compare(value);
 		}

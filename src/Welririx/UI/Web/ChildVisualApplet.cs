@@ -216,9 +216,32 @@ namespace Welririx.UI.Web
 		public virtual Result InitView(object key)
 		{ return Result.Success; }
 
+		#region State values
+		/// <summary>Keeps what the applet needs between requests; runs when a request of its page ends.</summary>
+		protected virtual void SaveStateSettings(bool final)
+		{}
+
+		/// <summary>Reads back what SaveStateSettings kept; runs when a post back of its page starts.</summary>
+		protected virtual Result RetrieveStateSettings()
+		{ return Result.Success; }
+
 		/// <summary>Forgets what the applet kept in the session; runs when the applet closes.</summary>
 		protected virtual void CleanUpStateSettings()
 		{}
+
+		internal void RunSaveStateSettings() { SaveStateSettings(false); }
+		internal Result RunRetrieveStateSettings() { return RetrieveStateSettings(); }
+
+		public void SaveStateValue(string name, object value)
+		{ VContext.Session[VContext.InstanceId + name] = value; }
+
+		public object GetStateValue(string name)
+		{ return VContext.Session[VContext.InstanceId + name]; }
+
+		public void ClearStateValue(string name)
+		{ VContext.Session.Remove(VContext.InstanceId + name); }
+		#endregion
+
 
 		protected virtual Result InitialLoad()
 		{ return Result.Success; }
@@ -329,6 +352,10 @@ namespace Welririx.UI.Web
 			return rc;
 		}
 
+		/// <summary>Leaves the page without saving.</summary>
+		public virtual Result DefaultCancelRule()
+		{ return CloseModalView(); }
+
 		public Result ReturnToHomePage()
 		{
 			m_host.Navigate("~/Default.aspx");
@@ -359,6 +386,14 @@ namespace Welririx.UI.Web
 			Result rc = LoadLocalString(ref text, key);
 			if (rc.IsSuccess && args.Length > 0) text = string.Format(text, args);
 			return rc;
+		}
+
+		/// <summary>The local string under key, with the arguments put in; the key when there is none.</summary>
+		public string LoadLocalString(string key, Type owner, params object[] args)
+		{
+			string text = key;
+			LoadLocalString(ref text, key, args);
+			return text;
 		}
 
 		public string GetLocalString(string key)
@@ -495,6 +530,21 @@ namespace Welririx.UI.Web
 			return rc + grid.AcceptEdits();
 		}
 		#endregion
+
+		public object GetControlValContaining(string name)
+		{ return GetControlValueContaining(name); }
+
+		/// <summary>Sets the value of the first control whose name contains the name.</summary>
+		public Result SetControlValueContaining(string name, object value)
+		{
+			foreach (DictionaryEntry entry in m_context.ControlValues)
+				if (((string)entry.Key).Contains(name) && !(entry.Value is Welririx.UI.Web.Controls.GridState))
+					return SetControlValue((string)entry.Key, value);
+			return SetControlValue(name, value);
+		}
+
+		public T GetControlValueContaining<T>(string name)
+		{ return GetControlValContaining<T>(name); }
 
 		public T GetControlValContaining<T>(string name)
 		{ return (T)Converter.ChangeType(GetControlValueContaining(name), typeof(T)); }

@@ -17,8 +17,8 @@
   <wx:DropDownBox id="ddbDiameterUOM" Caption="Unit" Bind="StreetAppurtenance.DiameterUOM" runat="server" /><br />
   <wx:EditBox id="EBArea" Caption="Area" Bind="StreetAppurtenance.AreaSize" runat="server" />
   <wx:DropDownBox id="ddbAreaUOM" Caption="Unit" Bind="StreetAppurtenance.AreaUOM" runat="server" /><br />
-  <wx:EditBox id="EBMountingType" Caption="Mounting type" Bind="StreetAppurtenance.MountingType" runat="server" />
-  <wx:EditBox id="EBMountingMaterial" Caption="Mounting material" Bind="StreetAppurtenance.MountingMaterial" runat="server" /><br />
+  <wx:EditBox id="EBMountingType" Caption="Mounting type" Bind="StreetAppurtenance.MountingType.Code" runat="server" />
+  <wx:EditBox id="EBMountingMaterial" Caption="Mounting material" Bind="StreetAppurtenance.MountingMaterial.Code" runat="server" /><br />
   <wx:EditBox id="EBMountingHeight" Caption="Mounting height" Bind="StreetAppurtenance.MountingHeight" runat="server" />
   <wx:DropDownBox id="ddbMountingHeightUOM" Caption="Unit" Bind="StreetAppurtenance.MountingHeightUOM" runat="server" />
 </wx:GroupBox>

@@ -19,8 +19,8 @@
   <wx:EditBox id="EBBulbType" Caption="Bulb type" Bind="StreetSign.BulbType" runat="server" /><br />
   <wx:EditBox id="EBReflectiveCoating" Caption="Reflective coating" Bind="StreetSign.ReflectiveCoating" runat="server" />
   <wx:EditBox id="EBReflectiveRating" Caption="Reflective rating" Bind="StreetSign.ReflectiveRating" runat="server" /><br />
-  <wx:EditBox id="EBMountingType" Caption="Mounting type" Bind="StreetSign.MountingType" runat="server" />
-  <wx:EditBox id="EBMountingMaterial" Caption="Mounting material" Bind="StreetSign.MountingMaterial" runat="server" />
+  <wx:EditBox id="EBMountingType" Caption="Mounting type" Bind="StreetSign.MountingType.Code" runat="server" />
+  <wx:EditBox id="EBMountingMaterial" Caption="Mounting material" Bind="StreetSign.MountingMaterial.Code" runat="server" />
   <wx:EditBox id="EBMountingHeight" Caption="Mounting height" Bind="StreetSign.MountingHeight" runat="server" />
   <wx:DropDownBox id="ddbMountingHeightUOM" Caption="Unit" Bind="StreetSign.MountingHeightUOM" runat="server" />
 </wx:GroupBox>

@@ -279,3 +279,13 @@ namespace Welririx.UI.Web.Controls
 	/// <summary>References to a component's documents, one a line.</summary>
 	public class AttachmentsCtl : HTMLComments {}
 }
+
+namespace Welririx.UI.Web.Controls
+{
+	/// <summary>An area of a page that groups fields under a caption.</summary>
+	[ParseChildren(false), PersistChildren(true)]
+	public class GroupArea : GroupBox {}
+
+	/// <summary>A text of a page.</summary>
+	public class TextTemplate : System.Web.UI.WebControls.Literal {}
+}

@@ -7,6 +7,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Welririx.Core;
+using Welririx.Core.Business;
 
 namespace Welririx.UI.Web.Controls
 {
@@ -61,6 +62,10 @@ namespace Welririx.UI.Web.Controls
 		{
 			public GridCell this[string column]
 			{ get { return Find(delegate(GridCell cell) { return cell.Column.ID == column || cell.Column.Bind == column; }); } }
+
+			/// <summary>The cell of the column bound to the property path.</summary>
+			public GridCell GetByInternalColumnID(string bind)
+			{ return Find(delegate(GridCell cell) { return cell.Column.Bind == bind; }); }
 		}
 
 		public class GridColumnCollection : List<GridColumn>
@@ -91,6 +96,39 @@ namespace Welririx.UI.Web.Controls
 		{
 			if (Data == null || !append) Data = table.Copy();
 			else Data.Merge(table);
+		}
+
+		/// <summary>The column of supplied rows that holds their keys.</summary>
+		public const string RowKey = "_ROW_KEY_";
+
+		/// <summary>Adds a row of supplied data under the key; answers the row's key.</summary>
+		public string AddRow(object key)
+		{
+			if (Data == null)
+			{
+				Data = new DataTable();
+				foreach (GridColumn column in Columns)
+					if (column.ID != null) Data.Columns.Add(column.ID, typeof(object));
+			}
+			if (!Data.Columns.Contains(RowKey)) Data.Columns.Add(RowKey, typeof(object));
+			DataRow row = Data.NewRow();
+			row[RowKey] = key;
+			Data.Rows.Add(row);
+			return Convert.ToString(key);
+		}
+
+		/// <summary>Sets the cell of a supplied row (by its key) in the column with the id.</summary>
+		public Result SetCellData(string rowKey, string column, object value)
+		{
+			if (Data == null) return new Result(-1, ResultSeverity.Error, "No row " + rowKey);
+			if (!Data.Columns.Contains(column)) Data.Columns.Add(column, typeof(object));
+			foreach (DataRow row in Data.Rows)
+				if (Convert.ToString(row[RowKey]) == rowKey)
+				{
+					row[column] = value ?? DBNull.Value;
+					return Result.Success;
+				}
+			return new Result(-1, ResultSeverity.Error, "No row " + rowKey);
 		}
 
 		/// <summary>Sets a cell of the new-row editor (row "_EDITOR_RECORD_").</summary>
@@ -147,6 +185,19 @@ namespace Welririx.UI.Web.Controls
 			}
 		}
 
+		public string AddRow(object key)
+		{ return State.AddRow(key); }
+
+		public Result SetCellData(string rowKey, string column, object value)
+		{ return State.SetCellData(rowKey, column, value); }
+
+		/// <summary>Shows the rows of the table in place of the bound list.</summary>
+		public Result AddData(DataTable table)
+		{
+			State.AddData(table, false);
+			return Result.Success;
+		}
+
 		/// <summary>The rows shown: each a row of supplied data or an item of the bound list.</summary>
 		private ArrayList Rows(GridState state)
 		{
@@ -167,9 +218,10 @@ namespace Welririx.UI.Web.Controls
 
 		private object KeyOf(object row, int index)
 		{
-			if (string.IsNullOrEmpty(DataKey)) return index;
 			DataRow data = row as DataRow;
-			return data != null ? (data.Table.Columns.Contains(DataKey) ? data[DataKey] : index) : Binder.PathValue(row, DataKey);
+			if (data != null)
+				return data.Table.Columns.Contains(DataKey ?? "") ? data[DataKey] : data.Table.Columns.Contains(GridState.RowKey) ? data[GridState.RowKey] : index;
+			return string.IsNullOrEmpty(DataKey) ? index : Binder.PathValue(row, DataKey);
 		}
 
 		private string CellName(string row, int column)
@@ -225,10 +277,10 @@ namespace Welririx.UI.Web.Controls
 			return SelectRule;
 		}
 
-		private void RenderCell(HtmlTextWriter writer, string row, int index, GridColumn column, object value)
+		private void RenderCell(HtmlTextWriter writer, string row, int index, GridColumn column, object value, bool editable)
 		{
 			string text = HttpUtility.HtmlEncode(Converter.ToText(value));
-			writer.Write("<td>" + (Editable && !column.ReadOnly ? "<input type=\"text\" name=\"" + CellName(row, index) + "\" value=\"" + text + "\" />" : text) + "</td>");
+			writer.Write("<td>" + (editable && !column.ReadOnly ? "<input type=\"text\" name=\"" + CellName(row, index) + "\" value=\"" + text + "\" />" : text) + "</td>");
 		}
 
 		protected override void Render(HtmlTextWriter writer)
@@ -236,7 +288,11 @@ namespace Welririx.UI.Web.Controls
 			if (Applet == null) return;
 			GridState state = State;
 			ArrayList rows = Rows(state);
-			bool buttons = Editable || !string.IsNullOrEmpty(SelectRule);
+			object source = Binder.GetValue(Applet.CompList, Bind);
+			// Rows are updated and removed by the grid's rules, else where the bound list is the applet's own to change.
+			bool canUpdate = Editable && (!string.IsNullOrEmpty(UpdateRule) || source is ComponentCollection);
+			bool canDelete = Editable && (!string.IsNullOrEmpty(DeleteRule) || source is ComponentCollection || source is ComponentFilterCollection);
+			bool buttons = canUpdate || canDelete || !string.IsNullOrEmpty(SelectRule);
 			writer.Write("<table class=\"grid\" id=\"" + ClientID + "\"><tr>");
 			if (buttons) writer.Write("<th></th>");
 			foreach (GridColumn column in state.Columns)
@@ -250,15 +306,12 @@ namespace Welririx.UI.Web.Controls
 					writer.Write("<td>");
 					if (!string.IsNullOrEmpty(SelectRule))
 						RuleButton.Render(writer, "__grid", UniqueID, "select|" + i, SelectText ?? "Select", "select");
-					if (Editable)
-					{
-						RuleButton.Render(writer, "__grid", UniqueID, "update|" + i, "Update", "select");
-						RuleButton.Render(writer, "__grid", UniqueID, "delete|" + i, "Remove", "select");
-					}
+					if (canUpdate) RuleButton.Render(writer, "__grid", UniqueID, "update|" + i, "Update", "select");
+					if (canDelete) RuleButton.Render(writer, "__grid", UniqueID, "delete|" + i, "Remove", "select");
 					writer.Write("</td>");
 				}
 				for (int j = 0; j < state.Columns.Count; j++)
-					RenderCell(writer, i.ToString(), j, state.Columns[j], CellValue(rows[i], state.Columns[j]));
+					RenderCell(writer, i.ToString(), j, state.Columns[j], CellValue(rows[i], state.Columns[j]), canUpdate);
 				writer.Write("</tr>");
 			}
 			if (Editable)

@@ -93,6 +93,47 @@ namespace Welririx.UI.Web.Controls
 		public abstract void Apply(Page page);
 	}
 
+	/// <summary>Sets an attribute of a control ("Required").</summary>
+	public class CmdSetControlAttribute : Command
+	{
+		private readonly string m_control, m_attribute;
+		private readonly object m_value;
+
+		public CmdSetControlAttribute(string control, string attribute, object value)
+		{
+			m_control = control;
+			m_attribute = attribute;
+			m_value = value;
+		}
+
+		public override void Apply(Page page)
+		{
+			Control control = page.FindBoundControl(m_control);
+			PropertyInfo property = control == null ? null : control.GetType().GetProperty(m_attribute);
+			if (property != null) property.SetValue(control, Converter.ChangeType(m_value, property.PropertyType), null);
+		}
+	}
+
+	/// <summary>Shows a validation message on a control, or on a grid's cells ("grid!column").</summary>
+	public class CmdSetValidationMsg : Command
+	{
+		private readonly string m_control, m_message;
+
+		public CmdSetValidationMsg(string control, string message)
+		{
+			m_control = control;
+			m_message = message;
+		}
+
+		public override void Apply(Page page)
+		{
+			string name = m_control.Split('!')[0];
+			Control control = page.FindBoundControl(name);
+			if (control is EditBox) ((EditBox)control).ValidationMessage = m_message;
+			else if (control is Grid) ((Grid)control).ValidationMessage = m_message;
+		}
+	}
+
 	/// <summary>Makes a tab of a tab pane current; names may carry the old "_ctl0_" prefix.</summary>
 	public class CmdSetCurrentTab : Command
 	{
@@ -130,11 +171,14 @@ namespace Welririx.UI.Web.Controls
 
 		public object CurrentUser { get { return m_applet == null ? null : m_applet.CurrentUser; } }
 
-		/// <summary>The path of the page shown ("~/AssetManagement/Street/...").</summary>
-		public string ViewPage { get { return AppRelativeVirtualPath ?? ""; } }
+		/// <summary>The file name of the page shown ("StreetLightInfoViewer.aspx").</summary>
+		public string ViewPage { get { return System.IO.Path.GetFileName(AppRelativeVirtualPath ?? ""); } }
 
-		public void AddCommand(Command command)
-		{ m_commands.Add(command); }
+		public Result AddCommand(Command command)
+		{
+			m_commands.Add(command);
+			return Result.Success;
+		}
 
 		#region Finding controls
 		public List<T> FindAll<T>() where T : class
@@ -194,10 +238,11 @@ namespace Welririx.UI.Web.Controls
 				rc = m_applet.RunInitialLoad() + RestoreTabs();
 			else
 			{
+				rc = m_applet.RunRetrieveStateSettings();
 				Binder.Write(m_applet.CompList, FindAll<IBoundControl>());
 				foreach (IBoundControl control in FindAll<IBoundControl>())
 					m_applet.VContext.ControlValues[((Control)control).UniqueID] = control.Value;
-				rc = RunClickedRule();
+				rc += RunClickedRule();
 			}
 			if (!rc.IsSuccess && m_applet.MessageBoxText == null)
 				m_applet.OpenMessageBox(rc.Message);
@@ -226,6 +271,11 @@ namespace Welririx.UI.Web.Controls
 			string posted = Request.Form["__rule"];
 			if (string.IsNullOrEmpty(posted)) return Result.Success;
 			string[] parts = posted.Split('|');
+			if (parts[0] == "__address")
+			{
+				Welririx.Property.AddressControl address = FindControl(parts[1]) as Welririx.Property.AddressControl;
+				return address == null ? Result.Success : ChooseAddress(address.Bind, address.ID);
+			}
 			if (parts[0] == "__grid")
 			{
 				Grid grid = FindControl(parts[1]) as Grid;
@@ -248,6 +298,28 @@ namespace Welririx.UI.Web.Controls
 			return m_applet.RunRule(parts[0], parts.Length > 1 ? parts[1] : "", args);
 		}
 
+		/// <summary>
+		/// Opens the address look-up; the chosen address becomes the one the path names, and the
+		/// applet's OnAddressPopupClosed, where it has one, gets its key.
+		/// </summary>
+		private Result ChooseAddress(string bind, string sourceId)
+		{
+			ChildVisualApplet applet = m_applet;
+			return applet.CallChildApplet("Welririx.Property.AddressLookupApplet", delegate(object[] values)
+			{
+				GridState chosen = values.Length > 0 ? values[0] as GridState : null;
+				if (chosen == null || chosen.SelectedKey == null) return Result.Success;
+				Welririx.Property.Address address = new Welririx.Property.Address();
+				address.AddressKey = Converter.CastToInt(chosen.SelectedKey);
+				Result rc = address.LoadByKey();
+				Welririx.Property.Address target = Binder.GetValue(applet.CompList, bind) as Welririx.Property.Address;
+				if (target != null) rc += target.CopyFrom(address, true);
+				if (applet.GetType().GetMethod("OnAddressPopupClosed") != null)
+					rc += applet.RunRule("OnAddressPopupClosed", sourceId, address.AddressKey);
+				return rc;
+			});
+		}
+
 		private void Leave(string url)
 		{
 			m_leaving = true;
@@ -267,10 +339,11 @@ namespace Welririx.UI.Web.Controls
 			Binder.Read(m_applet.CompList, controls);
 			List<IBoundControl> pending = new List<IBoundControl>();
 			foreach (IBoundControl control in controls)
-				if (control.ID != null && m_applet.PendingControlValues.Contains(control.ID))
+				if (control.ID != null && (m_applet.PendingControlValues.Contains(control.ID) || m_applet.PendingControlValues.Contains(((Control)control).UniqueID)))
 				{
-					control.Value = (string)m_applet.PendingControlValues[control.ID];
-					m_applet.PendingControlValues.Remove(control.ID);
+					string name = m_applet.PendingControlValues.Contains(control.ID) ? control.ID : ((Control)control).UniqueID;
+					control.Value = (string)m_applet.PendingControlValues[name];
+					m_applet.PendingControlValues.Remove(name);
 					pending.Add(control);
 				}
 			Binder.Write(m_applet.CompList, pending);
@@ -296,6 +369,7 @@ namespace Welririx.UI.Web.Controls
 
 		protected override void OnUnload(EventArgs e)
 		{
+			if (m_applet != null && !m_leaving) m_applet.RunSaveStateSettings();
 			if (m_applet != null && m_applet.VContext.Page == this)
 				m_applet.VContext.Page = null;
 			base.OnUnload(e);

@@ -1,9 +1,9 @@
 using System;
 using System.Collections;
 using System.IO;
-using Welririx.Core;
+using Welririx.Core.Business;
 
-namespace Welririx.Core.Business
+namespace Welririx.Core
 {
 	/// <summary>The site's shared services: the site folder and the local strings file.</summary>
 	public static class ServerApplication
