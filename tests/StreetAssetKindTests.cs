@@ -36,6 +36,8 @@ namespace Enterprise.Tests
 		[InlineData("StreetBridge", "Bridge", "Bridge", "EBUnitID", 66)]
 		[InlineData("StreetSidewalk", "Sidewalk", "Sidewalk", "EBUnitID", 69)]
 		[InlineData("StreetIntersection", "Intersection", "Intersection", "EBUnitID", 13)]
+		[InlineData("StreetLight", "StreetLight", "Light", "EBUnitID", 73)]
+		[InlineData("StreetSignal", "StreetSignal", "Signal", "EBUnitID", 74)]
 		public void CreateRefuseATakenIDLookUpAndUpdate(string kind, string asset, string folder, string unitIdBox, int assetType)
 		{
 			string component = Street + asset;

@@ -59,5 +59,20 @@
 <ul>
   <li><a id="StreetDefinitions" href="Default.aspx?start=Welririx.AssetManagement.Street.StreetDefnPopupApplet">Street definitions</a> (search, add, update and delete streets)</li>
 </ul>
+<h2>Street lights</h2>
+<ul>
+  <li><a id="CreateStreetLight" href="Default.aspx?start=Welririx.AssetManagement.Street.StreetLightApplet">Create a street light</a></li>
+  <li><a id="LookupStreetLight" href="Default.aspx?start=Welririx.AssetManagement.Street.LookupStreetLight">Look up street lights</a> (open a found one to view, update or duplicate it)</li>
+  <li><a id="InstallStreetLight" href="Default.aspx?start=Welririx.AssetManagement.AssetInstallationApplet&amp;key=Light/InstallStreetLight.aspx">Install a street light</a></li>
+  <li><a id="RemoveStreetLight" href="Default.aspx?start=Welririx.AssetManagement.AssetInstallationApplet&amp;key=Light/RemoveStreetLight.aspx">Remove a street light</a></li>
+  <li><a id="ExchangeStreetLight" href="Default.aspx?start=Welririx.AssetManagement.AssetInstallationApplet&amp;key=Light/ExchangeStreetLight.aspx">Exchange street lights</a></li>
+</ul>
+<h2>Street signals</h2>
+<ul>
+  <li><a id="CreateStreetSignal" href="Default.aspx?start=Welririx.AssetManagement.Street.StreetSignalApplet">Create a street signal</a></li>
+  <li><a id="LookupStreetSignal" href="Default.aspx?start=Welririx.AssetManagement.Street.LookupStreetSignal">Look up street signals</a> (open a found one to view, update or duplicate it)</li>
+  <li><a id="InstallStreetSignal" href="Default.aspx?start=Welririx.AssetManagement.AssetInstallationApplet&amp;key=Signal/InstallStreetSignal.aspx">Install a street signal</a></li>
+  <li><a id="RemoveStreetSignal" href="Default.aspx?start=Welririx.AssetManagement.AssetInstallationApplet&amp;key=Signal/RemoveStreetSignal.aspx">Remove a street signal</a></li>
+</ul>
 </body>
 </html>

@@ -15,6 +15,14 @@ namespace Welririx.AssetManagement
 		/// <summary>A code is known by its code.</summary>
 		public override Result LoadByID()
 		{ return Welririx.Data.ComponentStore.LoadWhere(this, "Code", Code); }
+
+		/// <summary>A code referred to is the listed one with its code, whatever key it held.</summary>
+		public override Result ResolveReference()
+		{
+			if (string.IsNullOrEmpty(Code)) return Result.Success;
+			AssetCodeKey = 0;
+			return LoadByID();
+		}
 	}
 
 	/// <summary>The asset type of an asset, by its type number.</summary>
@@ -96,7 +104,7 @@ namespace Welririx.AssetManagement
 		public AssetCode District { get { return m_district; } }
 		public AssetCode Location { get { return m_location; } }
 		public string MapNumber { get; set; }
-		public Parcel Parcel { get { return m_parcel; } }
+		[Reference] public Parcel Parcel { get { return m_parcel; } }
 		public double XCoordinate { get; set; }
 		public double YCoordinate { get; set; }
 		public double ZCoordinate { get; set; }
@@ -195,6 +203,17 @@ namespace Welririx.AssetManagement
 			return Result.NoDataFound;
 		}
 		#endregion
+
+		/// <summary>An asset referred to by its unit ID is the stored one with that ID; one given by its key only stays.</summary>
+		public override Result ResolveReference()
+		{
+			if (string.IsNullOrEmpty(ID)) return Result.Success;
+			Asset found = (Asset)Activator.CreateInstance(GetType());
+			found.CopyFrom(this, false);
+			Result rc = found.LoadByID();
+			AssetKey = rc.IsNoDataFound ? 0 : found.AssetKey;
+			return rc;
+		}
 
 		/// <summary>Loads the asset with this ID; one of another asset type than the one set here is not found.</summary>
 		public Result LoadAssetByIDandType()

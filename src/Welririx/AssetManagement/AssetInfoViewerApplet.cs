@@ -124,6 +124,9 @@ namespace Welririx.AssetManagement
 			}
 			m_AssetKey = asset.AssetKey = keys[at];
 			Result rc = asset.LoadByKey();
+			// Rows a grid was given belong to the asset shown before.
+			foreach (object value in VContext.ControlValues.Values)
+				if (value is GridState) ((GridState)value).Refresh(true);
 			SetViewTabTitle(asset.ID);
 			return rc;
 		}

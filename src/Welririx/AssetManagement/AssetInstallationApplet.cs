@@ -48,6 +48,7 @@ namespace Welririx.AssetManagement
 		public Result InitView(string screen)
 		{
 			m_moniker = "Welririx.AssetManagement.Street." + (screen.Contains("Signal") ? "StreetSignal" : "StreetLight");
+			SetViewTabTitle(GetLocalString(System.IO.Path.GetFileNameWithoutExtension(screen)));
 			return OpenWindow(PagePath + "/Street/" + screen);
 		}
 
@@ -77,8 +78,8 @@ namespace Welririx.AssetManagement
 		public Result Install()
 		{
 			Installation screen = Screen;
-			EquipmentAsset asset = Find(screen.AssetId, "ebAssetId");
-			if (asset == null || !ValidatePageControls()) return Result.Success;
+			EquipmentAsset asset = ValidatePageControls() ? Find(screen.AssetId, "ebAssetId") : null;
+			if (asset == null) return Result.Success;
 			asset.InstalledDate = screen.InstalledDate;
 			asset.ServiceStatus = screen.ServiceStatus;
 			if (screen.Address.AddressKey > 1 || !string.IsNullOrEmpty(screen.Address.StreetName))
@@ -93,8 +94,8 @@ namespace Welririx.AssetManagement
 		public Result Remove()
 		{
 			Installation screen = Screen;
-			EquipmentAsset asset = Find(screen.AssetId, "ebAssetID");
-			if (asset == null || !ValidatePageControls()) return Result.Success;
+			EquipmentAsset asset = ValidatePageControls() ? Find(screen.AssetId, "ebAssetID") : null;
+			if (asset == null) return Result.Success;
 			asset.RemovalDate = screen.RemovalDate;
 			asset.ServiceStatus = screen.ServiceStatus;
 			asset.Position = 0;
@@ -108,9 +109,10 @@ namespace Welririx.AssetManagement
 		public Result Exchange()
 		{
 			Installation screen = Screen;
+			if (!ValidatePageControls()) return Result.Success;
 			EquipmentAsset removed = Find(screen.RemovableAssetId, "ebRemovableAssetId");
 			EquipmentAsset installed = Find(screen.InstallableAssetId, "ebInstallableAssetId");
-			if (removed == null || installed == null || !ValidatePageControls()) return Result.Success;
+			if (removed == null || installed == null) return Result.Success;
 			int position = removed.Position;
 			removed.RemovalDate = screen.ExchangeDate;
 			removed.ServiceStatus = screen.RemovableServiceStatus;

@@ -54,7 +54,11 @@ namespace Welririx.AssetManagement
 		{
 			m_AssetType = assetType;
 			IAsset asset = CompList.GetByID(m_ASSET) as IAsset;
-			if (asset != null) asset.AssetType.AssetType = assetType;
+			if (asset != null)
+			{
+				asset.AssetType.AssetType = assetType;
+				asset.AssetType.ComponentTypeCode = asset.GetType().Name;
+			}
 			return Result.Success;
 		}
 

@@ -326,8 +326,14 @@ namespace Welririx.Data
 			return LoadFirst(component, conditions);
 		}
 
+		/// <summary>Loads the row with the component's key; key 1 stands for "none", which loads as an empty component.</summary>
 		public static Result LoadByKey(object component)
 		{
+			if (KeyOf(component) == 1)
+			{
+				Copy(Activator.CreateInstance(component.GetType()), component, false);
+				return Result.Success;
+			}
 			return LoadWhere(component, KeyProperty(component.GetType()).Name, KeyOf(component));
 		}
 
@@ -414,8 +420,8 @@ namespace Welririx.Data
 					Result rc = child.Save();
 					if (!rc.IsSuccess) return rc;
 				}
-				else if (child != null && KeyOf(child) <= 0 && HasData(child))
-					child.Load();
+				else if (child != null && HasData(child))
+					child.ResolveReference();
 				names.Add("\"" + p.Name + "\"");
 				values.Add(ToColumn(p, value));
 			}

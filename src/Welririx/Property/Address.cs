@@ -24,11 +24,20 @@ namespace Welririx.Property
 		{ return (StreetNumber + " " + StreetName + (string.IsNullOrEmpty(City) ? "" : ", " + City)).Trim(); }
 	}
 
-	/// <summary>A parcel of land that an asset stands on.</summary>
+	/// <summary>A parcel of land that an asset stands on, known by its parcel ID.</summary>
 	public class Parcel : BusinessComponent
 	{
 		[Key] public int ParcelKey { get; set; }
 		public string ParcelID { get; set; }
+
+		/// <summary>An asset refers to the parcel with its parcel ID, kept as a new parcel if there is none; one given by its key only stays.</summary>
+		public override Welririx.Core.Result ResolveReference()
+		{
+			if (string.IsNullOrEmpty(ParcelID)) return Welririx.Core.Result.Success;
+			ParcelKey = 0;
+			Welririx.Core.Result rc = Welririx.Data.ComponentStore.LoadWhere(this, "ParcelID", ParcelID);
+			return rc.IsNoDataFound ? Add() : rc;
+		}
 	}
 
 	/// <summary>Looks up the stored addresses; the chosen one goes back to the caller.</summary>

@@ -66,6 +66,10 @@ namespace Welririx.Search
 			set { SetViewTabTitle(value); }
 		}
 
+		/// <summary>Without arguments the search view opens as it is.</summary>
+		public override Result InitView()
+		{ return InitView(true, false, PageUrl); }
+
 		public Result InitView(bool modal, string controlUrl)
 		{ return OpenUserControlView(controlUrl); }
 

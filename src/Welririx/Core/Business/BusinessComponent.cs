@@ -46,6 +46,14 @@ namespace Welririx.Core.Business
 	/// </summary>
 	public abstract class BusinessComponent : IComponent
 	{
+		/// <summary>A component's texts start empty, not null.</summary>
+		protected BusinessComponent()
+		{
+			foreach (System.Reflection.PropertyInfo p in GetType().GetProperties())
+				if (p.PropertyType == typeof(string) && p.CanWrite && p.GetIndexParameters().Length == 0)
+					p.SetValue(this, "", null);
+		}
+
 		[NotStored] public bool AutoLoad { get; set; }
 		[NotStored] public bool ProcessCollectionsRecursively { get; set; }
 		[NotStored] public object CurrentUser { get; set; }
@@ -76,6 +84,10 @@ namespace Welririx.Core.Business
 
 		public virtual Result Save()
 		{ return ComponentStore.Save(this); }
+
+		/// <summary>When another component refers to this one, finds its key: one given by its values only loads by them.</summary>
+		public virtual Result ResolveReference()
+		{ return ComponentStore.KeyProperty(GetType()).GetValue(this, null).Equals(0) ? Load() : Result.Success; }
 
 		/// <summary>Empties the component: its key and every stored value.</summary>
 		public void Clear()

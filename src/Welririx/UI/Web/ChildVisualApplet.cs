@@ -128,7 +128,12 @@ namespace Welririx.UI.Web
 		public string CurrentUser { get { return m_context.CurrentUser; } }
 		public AppletHost Host { get { return m_host; } }
 		public ChildVisualApplet Parent { get { return m_parent; } }
-		public Welririx.UI.Web.Controls.Page Page { get { return m_context.Page; } }
+		/// <summary>The page shown; while none is, one that keeps its commands for the next.</summary>
+		public Welririx.UI.Web.Controls.Page Page
+		{ get { return m_context.Page ?? (m_context.Page = Welririx.UI.Web.Controls.Page.StandIn(this)); } }
+
+		/// <summary>Commands added while no page of the applet was shown.</summary>
+		public readonly System.Collections.Generic.List<Welririx.UI.Web.Controls.Command> PendingCommands = new System.Collections.Generic.List<Welririx.UI.Web.Controls.Command>();
 		public string ViewUrl { get { return m_viewUrl; } }
 		/// <summary>The user control (.ascx) that the generic page hosts for this applet.</summary>
 		public string ViewControl { get { return m_viewControl; } }
@@ -495,7 +500,7 @@ namespace Welririx.UI.Web
 				WriteCells(item, row);
 				rc += rows.Add(item);
 			}
-			return rc + grid.AcceptEdits();
+			return rc + grid.AcceptEdits() + grid.Refresh(true);
 		}
 
 		/// <summary>Writes the updated rows' cells into their components.</summary>
@@ -506,7 +511,7 @@ namespace Welririx.UI.Web
 			if (rows == null) return rc;
 			foreach (Welririx.UI.Web.Controls.GridState.GridRow row in grid.UpdatedRows)
 				WriteCells(rows[row.Index], row);
-			return rc + grid.AcceptEdits();
+			return rc + grid.AcceptEdits() + grid.Refresh(true);
 		}
 
 		/// <summary>Removes the rows with the deleted keys from the grid's bound collection; a row of a list read from the store by filters is deleted from the store.</summary>

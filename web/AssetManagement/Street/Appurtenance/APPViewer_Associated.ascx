@@ -6,6 +6,7 @@
   <wx:EditBox id="EBServiceStatus" Caption="Service status" Bind="StreetAppurtenance.ServiceStatus" runat="server" />
   <wx:EditBox id="EBOwnership" Caption="Ownership" Bind="StreetAppurtenance.Ownership" runat="server" />
   <wx:EditBox id="EBAsBuilt" Caption="As built" Bind="StreetAppurtenance.AsBuilt" runat="server" />
+  <wx:AssetControl id="ACLight" Caption="Attached to light" Bind="StreetAppurtenance.StreetLight.ID" runat="server" />
   <wx:Grid id="gdSafetyMessage" Bind="SafetyMessages" runat="server">
     <wx:GridColumn Bind="Message" Caption="Safety message" runat="server" />
   </wx:Grid>

@@ -213,7 +213,7 @@ namespace Welririx.UI.Web.Controls
 			DataRow data = row as DataRow;
 			if (data != null)
 				return data.Table.Columns.Contains(column.ID ?? "") ? data[column.ID] : null;
-			return Binder.PathValue(row, column.Bind);
+			return string.IsNullOrEmpty(column.Bind) ? null : Binder.PathValue(row, column.Bind);
 		}
 
 		private object KeyOf(object row, int index)
@@ -222,6 +222,21 @@ namespace Welririx.UI.Web.Controls
 			if (data != null)
 				return data.Table.Columns.Contains(DataKey ?? "") ? data[DataKey] : data.Table.Columns.Contains(GridState.RowKey) ? data[GridState.RowKey] : index;
 			return string.IsNullOrEmpty(DataKey) ? index : Binder.PathValue(row, DataKey);
+		}
+
+		/// <summary>True unless the column is bound to a property of the grid's components that holds no text: an empty cell of such a column has no value.</summary>
+		private bool IsText(GridColumn column)
+		{
+			ComponentCollection rows = Binder.GetValue(Applet.CompList, Bind) as ComponentCollection;
+			if (rows == null || string.IsNullOrEmpty(column.Bind)) return true;
+			Type type = rows.NewItem().GetType();
+			foreach (string name in column.Bind.Split('.'))
+			{
+				System.Reflection.PropertyInfo property = type.GetProperty(name);
+				if (property == null) return true;
+				type = property.PropertyType;
+			}
+			return type == typeof(string);
 		}
 
 		private string CellName(string row, int column)
@@ -238,6 +253,7 @@ namespace Welririx.UI.Web.Controls
 				GridState.GridCell cell = new GridState.GridCell();
 				cell.Column = state.Columns[j];
 				cell.Value = source != null && (!Editable || cell.Column.ReadOnly) ? CellValue(source, cell.Column) : form[CellName(row, j)] ?? "";
+				if ("".Equals(cell.Value) && !IsText(cell.Column)) cell.Value = null;
 				posted.Cells.Add(cell);
 			}
 			return posted;

@@ -174,10 +174,23 @@ namespace Welririx.UI.Web.Controls
 		/// <summary>The file name of the page shown ("StreetLightInfoViewer.aspx").</summary>
 		public string ViewPage { get { return System.IO.Path.GetFileName(AppRelativeVirtualPath ?? ""); } }
 
+		/// <summary>Adds a change to make when the page renders; a page that stands in for an applet's absent page keeps it for the applet's next page.</summary>
 		public Result AddCommand(Command command)
 		{
-			m_commands.Add(command);
+			if (m_standIn) m_applet.PendingCommands.Add(command);
+			else m_commands.Add(command);
 			return Result.Success;
+		}
+
+		private bool m_standIn;
+
+		/// <summary>The page of an applet whose page is not being shown: its commands wait for the next one.</summary>
+		public static Page StandIn(ChildVisualApplet applet)
+		{
+			Page page = new Page();
+			page.m_applet = applet;
+			page.m_standIn = true;
+			return page;
 		}
 
 		#region Finding controls
@@ -235,7 +248,12 @@ namespace Welririx.UI.Web.Controls
 
 			Result rc;
 			if (!IsPostBack)
+			{
 				rc = m_applet.RunInitialLoad() + RestoreTabs();
+				// What InitialLoad put in bound controls goes into their components, which the page shows.
+				List<IBoundControl> filled = FindAll<IBoundControl>().FindAll(delegate(IBoundControl control) { return control.Value.Length > 0 && !(control is CheckBox); });
+				Binder.Write(m_applet.CompList, filled);
+			}
 			else
 			{
 				rc = m_applet.RunRetrieveStateSettings();
@@ -351,13 +369,15 @@ namespace Welririx.UI.Web.Controls
 			{
 				box.ValidationMessage = (string)m_applet.ValidationMessages[box.ID];
 				if (box.ValidationMessage == null && box.ClientID != null)
-					box.ValidationMessage = (string)m_applet.ValidationMessages[box.ClientID];
+					box.ValidationMessage = (string)(m_applet.ValidationMessages[box.ClientID] ?? m_applet.ValidationMessages[box.UniqueID]);
 			}
 			foreach (Grid grid in FindAll<Grid>())
 				foreach (System.Collections.DictionaryEntry message in m_applet.ValidationMessages)
 					if (((string)message.Key).StartsWith(grid.UniqueID + "!"))
 						grid.ValidationMessage = (grid.ValidationMessage == null ? "" : grid.ValidationMessage + " ") + message.Value;
 			m_applet.ValidationMessages.Clear();
+			m_commands.AddRange(m_applet.PendingCommands);
+			m_applet.PendingCommands.Clear();
 			foreach (Command command in m_commands) command.Apply(this);
 			foreach (TabPane pane in FindAll<TabPane>())
 				m_applet.VContext.ControlValues[pane.UniqueID + "$tab"] = pane.CurrentIndex;

@@ -1,0 +1,37 @@
+<%@ Page Language="C#" Inherits="Welririx.UI.Web.Controls.InfoViewerPage" %>
+<!DOCTYPE html>
+<html>
+<head><title>Street light</title><link rel="stylesheet" href="../../../Site.css" /></head>
+<body>
+<form id="Form1" runat="server">
+<wx:UCCBindOverride id="uccBindOverride1" runat="server" />
+<wx:GroupBox id="GroupBox1" Caption="Street light" runat="server">
+  <wx:EditBox id="EBUnitID" Caption="Unit ID" Bind="StreetLight.ID" Required="true" runat="server" />
+  <wx:EditBox id="EBAssetDescription" Caption="Description" Bind="StreetLight.Description" runat="server" />
+  <wxp:AddressControl id="uccAddress" Bind="StreetLight.Address" runat="server" />
+</wx:GroupBox>
+<%-- History shows values that Associated and Performance edit; it comes before them so that their edits are written last. --%>
+<wx:TabPane id="TPViewer" runat="server">
+  <wx:TabPage id="Location" Title="Location" Method="Rule_swpLocation" runat="server" />
+  <wx:TabPage id="Control" Title="Control" Method="Rule_swpControl" runat="server" />
+  <wx:TabPage id="Pole" Title="Pole" Method="Rule_swpPole" runat="server" />
+  <wx:TabPage id="Bracket" Title="Brackets" Method="Rule_swpBracket" runat="server" />
+  <wx:TabPage id="Luminair" Title="Luminaires" Method="Rule_swpLuminair" runat="server" />
+  <wx:TabPage id="AttachedAssets" Title="Attached assets" Method="Rule_swpAttachedAssets" runat="server" />
+  <wx:TabPage id="History" Title="History" Method="Rule_swpHistory" runat="server" />
+  <wx:TabPage id="Associated" Title="Associated" Method="Rule_swpAssociated" runat="server" />
+  <wx:TabPage id="NamePlate" Title="Name plate" Method="Rule_swpNamePlate" runat="server" />
+  <wx:TabPage id="PerfInds" Title="Performance" Method="Rule_swpPerfInds" runat="server" />
+  <wx:TabPage id="Attach" Title="Attachments" Method="Rule_swpAttach" runat="server" />
+  <wx:TabPage id="Comments" Title="Comments" Method="Rule_swpComments" runat="server" />
+</wx:TabPane>
+<wx:NavigationBar id="NavigationBar1" runat="server">
+  <wx:Button id="BtnPrevious" Text="Previous" Rule="InfoPreviousButtonClicked" runat="server" />
+  <wx:Button id="BtnNext" Text="Next" Rule="InfoNextButtonClicked" runat="server" />
+  <wx:Button id="BtnSave" Text="Save" Rule="PreUpdateRule" runat="server" />
+  <wx:Button id="BtnDuplicate" Text="Duplicate" Rule="DuplicateAsset" runat="server" />
+</wx:NavigationBar>
+<p><a href="../../../Default.aspx">Home</a></p>
+</form>
+</body>
+</html>
