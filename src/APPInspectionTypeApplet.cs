@@ -1,3 +1,4 @@
+using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 

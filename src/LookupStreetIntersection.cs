@@ -34,7 +34,7 @@ namespace Welririx.AssetManagement.Street
         {
             // Switches to the List tab before searching so the results are visible. The pane ID is
             // the rendered client ID and must match the page.
-            Page.AddCommand(new UI.Web.Controls.CmdSetCurrentTab("_ctl0_gdSearchTabPane", "List"));
+            Page.AddCommand(new Welririx.UI.Web.Controls.CmdSetCurrentTab("_ctl0_gdSearchTabPane", "List"));
             return base.PerformSearch();
         }
     }

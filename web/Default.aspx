@@ -74,5 +74,20 @@
   <li><a id="InstallStreetSignal" href="Default.aspx?start=Welririx.AssetManagement.AssetInstallationApplet&amp;key=Signal/InstallStreetSignal.aspx">Install a street signal</a></li>
   <li><a id="RemoveStreetSignal" href="Default.aspx?start=Welririx.AssetManagement.AssetInstallationApplet&amp;key=Signal/RemoveStreetSignal.aspx">Remove a street signal</a></li>
 </ul>
+<h2>Inspection types</h2>
+<ul>
+  <li><a id="APPInspectionTypes" href="Default.aspx?start=Welririx.AssetManagement.Street.APPInspectionTypeApplet">Inspection types of street appurtenances</a></li>
+  <li><a id="BRInspectionTypes" href="Default.aspx?start=Welririx.AssetManagement.Street.BRInspectionTypeApplet">Inspection types of bridges</a></li>
+  <li><a id="CULInspectionTypes" href="Default.aspx?start=Welririx.AssetManagement.Street.CULInspectionTypeApplet">Inspection types of culverts</a></li>
+  <li><a id="INInspectionTypes" href="Default.aspx?start=Welririx.AssetManagement.Street.INInspectionTypeApplet">Inspection types of intersections</a></li>
+  <li><a id="LANDInspectionTypes" href="Default.aspx?start=Welririx.AssetManagement.Street.LANDInspectionTypeApplet">Inspection types of landscapes</a></li>
+  <li><a id="LGHTInspectionTypes" href="Default.aspx?start=Welririx.AssetManagement.Street.LGHTInspectionTypeApplet">Inspection types of street lights</a></li>
+  <li><a id="SEGInspectionTypes" href="Default.aspx?start=Welririx.AssetManagement.Street.SEGInspectionTypeApplet">Inspection types of street segments</a></li>
+  <li><a id="SGNLInspectionTypes" href="Default.aspx?start=Welririx.AssetManagement.Street.SGNLInspectionTypeApplet">Inspection types of street signals</a></li>
+  <li><a id="SIGNInspectionTypes" href="Default.aspx?start=Welririx.AssetManagement.Street.SIGNInspectionTypeApplet">Inspection types of signs</a></li>
+  <li><a id="SUPInspectionTypes" href="Default.aspx?start=Welririx.AssetManagement.Street.SUPInspectionTypeApplet">Inspection types of supports</a></li>
+  <li><a id="SWInspectionTypes" href="Default.aspx?start=Welririx.AssetManagement.Street.SWInspectionTypeApplet">Inspection types of sidewalks</a></li>
+  <li><a id="TRInspectionTypes" href="Default.aspx?start=Welririx.AssetManagement.Street.TRInspectionTypeApplet">Inspection types of street trees</a></li>
+</ul>
 </body>
 </html>

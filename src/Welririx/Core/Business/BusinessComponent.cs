@@ -178,6 +178,10 @@ namespace Welririx.Core.Business
 	{
 		private readonly Hashtable m_items = new Hashtable();
 
+		/// <summary>Adds a new component of the class the moniker names.</summary>
+		public Result Add(string moniker, string id)
+		{ return Add(ComponentFactory.NewComponent(moniker, null), id); }
+
 		public Result Add(object component, string id)
 		{
 			m_items[id] = component;

@@ -21,16 +21,19 @@ namespace Welririx.Core.Business
 	{
 		private readonly string m_moniker;
 		private readonly string m_ownerKeyName;
-		private readonly Func<int> m_ownerKey;
+		private Func<int> m_ownerKey;
 		private List<object> m_items;
 		private readonly List<object> m_removed = new List<object>();
 
 		public ComponentCollection(string moniker, string ownerKeyName, Func<int> ownerKey)
 		{
-			m_moniker = moniker;
+			m_moniker = moniker ?? GetType().FullName.Substring(0, GetType().FullName.Length - "Collection".Length);
 			m_ownerKeyName = ownerKeyName;
 			m_ownerKey = ownerKey;
 		}
+
+		protected void SetOwner(Func<int> ownerKey)
+		{ m_ownerKey = ownerKey; }
 
 		private List<object> Items
 		{
@@ -102,6 +105,25 @@ namespace Welririx.Core.Business
 	}
 
 	/// <summary>
+	/// The components of one class that belong to an owner whose key the applet sets (OwnerKey);
+	/// the class is the collection's own name without "Collection".
+	/// </summary>
+	public abstract class OwnedComponentCollection : ComponentCollection
+	{
+		private int m_owner;
+
+		protected OwnedComponentCollection(string ownerKeyName) : base(null, ownerKeyName, null)
+		{ SetOwner(delegate { return m_owner; }); }
+
+		/// <summary>The owner's key; setting it reads the owner's components again.</summary>
+		public int OwnerKey
+		{
+			get { return m_owner; }
+			set { m_owner = value; Reset(); }
+		}
+	}
+
+	/// <summary>
 	/// The stored components of one class that meet the collection's filters: each public property
 	/// a subclass declares is a filter on the component's property of the same name (its key, for
 	/// a referenced component); a filter left at zero or empty filters nothing.
@@ -110,8 +132,9 @@ namespace Welririx.Core.Business
 	{
 		private List<object> m_items = new List<object>();
 
-		/// <summary>The moniker of the components listed.</summary>
-		protected abstract string ItemMoniker { get; }
+		/// <summary>The moniker of the components listed: the collection's own name without "Collection".</summary>
+		protected virtual string ItemMoniker
+		{ get { return GetType().FullName.Substring(0, GetType().FullName.Length - "Collection".Length); } }
 
 		public int Count { get { return m_items.Count; } }
 		public object this[int index] { get { return m_items[index]; } }
@@ -120,8 +143,9 @@ namespace Welririx.Core.Business
 		public Result Load()
 		{
 			m_items = ComponentStore.Find<object>(ComponentFactory.FindType(ItemMoniker), null);
-			foreach (System.Reflection.PropertyInfo filter in GetType().GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly))
+			foreach (System.Reflection.PropertyInfo filter in GetType().GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance))
 			{
+				if (filter.DeclaringType == typeof(ComponentFilterCollection)) continue;
 				string wanted = Converter.ToText(filter.GetValue(this, null));
 				if (wanted.Length == 0 || wanted == "0") continue;
 				m_items.RemoveAll(delegate(object item)
