@@ -46,9 +46,9 @@ namespace Welririx.AssetManagement.Street
 		protected Welririx.UI.Web.Controls.DropDownBox ddbWidthUOM;
 		protected Welririx.UI.Web.Controls.AttachmentsCtl AttachmentsCtl1;
 		
-		protected UI.Web.Controls.EditBox ebPlanKey;
-		protected UI.Web.Controls.GroupBox InspTypeGroupBox;
-		protected UI.Web.Controls.EditBox ebServiceRequest;
+		protected Welririx.UI.Web.Controls.EditBox ebPlanKey;
+		protected Welririx.UI.Web.Controls.GroupBox InspTypeGroupBox;
+		protected Welririx.UI.Web.Controls.EditBox ebServiceRequest;
 	
 	
 		/// <summary>

@@ -36,10 +36,10 @@ namespace Welririx.AssetManagement.Street
 		/// <summary>
 		/// Safety messages grid; the Safety tab is loaded by its own SwapRule.
 		/// </summary>
-		protected UI.Web.Controls.Grid gdSafetyMessage;
+		protected Welririx.UI.Web.Controls.Grid gdSafetyMessage;
 		 
-		protected UI.Web.Controls.EditBox ebPlanKey;
-		protected UI.Web.Controls.GroupBox CommentGroupBox;
+		protected Welririx.UI.Web.Controls.EditBox ebPlanKey;
+		protected Welririx.UI.Web.Controls.GroupBox CommentGroupBox;
 		
 		private void Page_Load(object sender, System.EventArgs e)
 		{

@@ -89,5 +89,20 @@
   <li><a id="SWInspectionTypes" href="Default.aspx?start=Welririx.AssetManagement.Street.SWInspectionTypeApplet">Inspection types of sidewalks</a></li>
   <li><a id="TRInspectionTypes" href="Default.aspx?start=Welririx.AssetManagement.Street.TRInspectionTypeApplet">Inspection types of street trees</a></li>
 </ul>
+<h2>Service inspections</h2>
+<ul>
+  <li>Street appurtenances: <a id="APPCreateServiceInsp" href="Default.aspx?start=Welririx.AssetManagement.Street.APPCreateServiceInspApplet">create an inspection</a>, <a id="APPLookupServiceInsp" href="Default.aspx?start=Welririx.AssetManagement.Street.APPLookupServiceInspApplet">look up inspections</a></li>
+  <li>Bridges: <a id="BRCreateServiceInsp" href="Default.aspx?start=Welririx.AssetManagement.Street.BRCreateServiceInspApplet">create an inspection</a>, <a id="BRLookupServiceInsp" href="Default.aspx?start=Welririx.AssetManagement.Street.BRLookupServiceInspApplet">look up inspections</a></li>
+  <li>Culverts: <a id="CULCreateServiceInsp" href="Default.aspx?start=Welririx.AssetManagement.Street.CULCreateServiceInspApplet">create an inspection</a>, <a id="CULLookupServiceInsp" href="Default.aspx?start=Welririx.AssetManagement.Street.CULLookupServiceInspApplet">look up inspections</a></li>
+  <li>Intersections: <a id="INCreateServiceInsp" href="Default.aspx?start=Welririx.AssetManagement.Street.INCreateServiceInspApplet">create an inspection</a>, <a id="INLookupServiceInsp" href="Default.aspx?start=Welririx.AssetManagement.Street.INLookupServiceInspApplet">look up inspections</a></li>
+  <li>Landscapes: <a id="LANDCreateServiceInsp" href="Default.aspx?start=Welririx.AssetManagement.Street.LANDCreateServiceInspApplet">create an inspection</a>, <a id="LANDLookupServiceInsp" href="Default.aspx?start=Welririx.AssetManagement.Street.LANDLookupServiceInspApplet">look up inspections</a></li>
+  <li>Street lights: <a id="LGHTCreateServiceInsp" href="Default.aspx?start=Welririx.AssetManagement.Street.LGHTCreateServiceInspApplet">create an inspection</a>, <a id="LGHTLookupServiceInsp" href="Default.aspx?start=Welririx.AssetManagement.Street.LGHTLookupServiceInspApplet">look up inspections</a></li>
+  <li>Street segments: <a id="SEGCreateServiceInsp" href="Default.aspx?start=Welririx.AssetManagement.Street.SEGCreateServiceInspApplet">create an inspection</a>, <a id="SEGLookupServiceInsp" href="Default.aspx?start=Welririx.AssetManagement.Street.SEGLookupServiceInspApplet">look up inspections</a></li>
+  <li>Street signals: <a id="SGNLCreateServiceInsp" href="Default.aspx?start=Welririx.AssetManagement.Street.SGNLCreateServiceInspApplet">create an inspection</a>, <a id="SGNLLookupServiceInsp" href="Default.aspx?start=Welririx.AssetManagement.Street.SGNLLookupServiceInspApplet">look up inspections</a></li>
+  <li>Signs: <a id="SIGNCreateServiceInsp" href="Default.aspx?start=Welririx.AssetManagement.Street.SIGNCreateServiceInspApplet">create an inspection</a>, <a id="SIGNLookupServiceInsp" href="Default.aspx?start=Welririx.AssetManagement.Street.SIGNLookupServiceInspApplet">look up inspections</a></li>
+  <li>Supports: <a id="SUPCreateServiceInsp" href="Default.aspx?start=Welririx.AssetManagement.Street.SUPCreateServiceInspApplet">create an inspection</a>, <a id="SUPLookupServiceInsp" href="Default.aspx?start=Welririx.AssetManagement.Street.SUPLookupServiceInspApplet">look up inspections</a></li>
+  <li>Sidewalks: <a id="SWCreateServiceInsp" href="Default.aspx?start=Welririx.AssetManagement.Street.SWCreateServiceInspApplet">create an inspection</a>, <a id="SWLookupServiceInsp" href="Default.aspx?start=Welririx.AssetManagement.Street.SWLookupServiceInspApplet">look up inspections</a></li>
+  <li>Street trees: <a id="TRCreateServiceInsp" href="Default.aspx?start=Welririx.AssetManagement.Street.TRCreateServiceInspApplet">create an inspection</a>, <a id="TRLookupServiceInsp" href="Default.aspx?start=Welririx.AssetManagement.Street.TRLookupServiceInspApplet">look up inspections</a></li>
+</ul>
 </body>
 </html>

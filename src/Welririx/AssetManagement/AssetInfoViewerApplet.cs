@@ -61,15 +61,6 @@ namespace Welririx.AssetManagement
 			return Result.Success;
 		}
 
-		/// <summary>Shows a user control in a tab of a tab pane and makes that tab current.</summary>
-		protected Result FillTab(string tabPaneId, string tabKey, string controlUrl)
-		{
-			TabPane pane = FindControl(tabPaneId) as TabPane;
-			if (pane == null)
-				return new Result(-1, ResultSeverity.Error, "Could not find tab pane " + tabPaneId);
-			return pane.SetCurrent(tabKey).LoadContent(controlUrl);
-		}
-
 		/// <summary>The safety messages of the shown asset, for the grid bound to "SafetyMessages".</summary>
 		protected Result LoadSafetyMessageCollection()
 		{
@@ -99,6 +90,10 @@ namespace Welririx.AssetManagement
 			}
 			return rc;
 		}
+
+		/// <summary>Opens the kind's create-inspection applet on the shown asset.</summary>
+		public Result CreateServiceInspection()
+		{ return CallChildApplet(m_APP_CREATESERVINSP, null, ShownAsset.AssetKey); }
 
 		/// <summary>Opens the create applet on a duplicate of the shown asset.</summary>
 		public Result DuplicateAsset()

@@ -62,22 +62,6 @@ namespace Welririx.AssetManagement
 			return Result.Success;
 		}
 
-		/// <summary>Fills a drop-down with the units of measure of one kind (LENGTH, AREA, ...) from Data/UnitsOfMeasure.txt.</summary>
-		/// <remarks>The items show when the control does, so a drop-down on a tab not yet loaded gets them too.</remarks>
-		protected Result LoadUOMDropDownBox(string controlId, string kind)
-		{
-			List<string[]> items = new List<string[]>();
-			items.Add(new string[] { "", "" });
-			foreach (string line in File.ReadAllLines(ServerApplication.DataFile("UnitsOfMeasure.txt")))
-			{
-				string[] parts = line.Split('|');
-				if (parts.Length == 3 && parts[0] == kind)
-					items.Add(new string[] { parts[1], parts[2] });
-			}
-			ListItems[controlId] = items;
-			return Result.Success;
-		}
-
 		/// <summary>Goes on from the general step of the create page to the asset's own step.</summary>
 		public virtual Result OnNextFromCreateAsset()
 		{

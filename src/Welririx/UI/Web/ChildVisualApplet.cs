@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Web;
@@ -365,6 +366,31 @@ namespace Welririx.UI.Web
 		{
 			m_host.Navigate("~/Default.aspx");
 			return Result.Success;
+		}
+
+		/// <summary>Fills a drop-down with the units of measure of one kind (LENGTH, AREA, ...) from Data/UnitsOfMeasure.txt.</summary>
+		/// <remarks>The items show when the control does, so a drop-down on a tab not yet loaded gets them too.</remarks>
+		protected Result LoadUOMDropDownBox(string controlId, string kind)
+		{
+			List<string[]> items = new List<string[]>();
+			items.Add(new string[] { "", "" });
+			foreach (string line in File.ReadAllLines(ServerApplication.DataFile("UnitsOfMeasure.txt")))
+			{
+				string[] parts = line.Split('|');
+				if (parts.Length == 3 && parts[0] == kind)
+					items.Add(new string[] { parts[1], parts[2] });
+			}
+			ListItems[controlId] = items;
+			return Result.Success;
+		}
+
+		/// <summary>Shows a user control in a tab of a tab pane and makes that tab current.</summary>
+		protected Result FillTab(string tabPaneId, string tabKey, string controlUrl)
+		{
+			Welririx.UI.Web.Controls.TabPane pane = FindControl(tabPaneId) as Welririx.UI.Web.Controls.TabPane;
+			if (pane == null)
+				return new Result(-1, ResultSeverity.Error, "Could not find tab pane " + tabPaneId);
+			return pane.SetCurrent(tabKey).LoadContent(controlUrl);
 		}
 
 		public void SetViewTabTitle(string title)

@@ -25,6 +25,7 @@
   <wx:Button id="BtnNext" Text="Next" Rule="InfoNextButtonClicked" runat="server" />
   <wx:Button id="BtnSave" Text="Save" Rule="DefaultUpdateRule" runat="server" />
   <wx:Button id="BtnDuplicate" Text="Duplicate" Rule="DuplicateAsset" runat="server" />
+  <wx:Button id="BtnCreateInspection" Text="Create an inspection" Rule="CreateServiceInspection" runat="server" />
 </wx:NavigationBar>
 <p><a href="../../../Default.aspx">Home</a></p>
 </form>

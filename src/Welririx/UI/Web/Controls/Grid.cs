@@ -330,7 +330,7 @@ namespace Welririx.UI.Web.Controls
 					RenderCell(writer, i.ToString(), j, state.Columns[j], CellValue(rows[i], state.Columns[j]), canUpdate);
 				writer.Write("</tr>");
 			}
-			if (Editable)
+			if (Editable && (!string.IsNullOrEmpty(AddRule) || source is ComponentCollection))
 			{
 				writer.Write("<tr class=\"new\"><td>");
 				RuleButton.Render(writer, "__grid", UniqueID, "add", "Add", "select");

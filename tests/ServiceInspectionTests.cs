@@ -1,0 +1,82 @@
+using System.Collections.Generic;
+using Welririx.AssetManagement;
+using Welririx.AssetManagement.Street;
+using Welririx.Data;
+using Welririx.UI.Web;
+using Welririx.UI.Web.Controls;
+using Xunit;
+
+namespace Enterprise.Tests
+{
+	/// <summary>Service inspections of an asset: created from its viewer, looked up, updated and deleted.</summary>
+	public class ServiceInspectionTests
+	{
+		private const string Street = "Welririx.AssetManagement.Street.";
+		private readonly Site m_site = new Site();
+
+		/// <summary>A tree with an inspection type of its kind, and the create applet opened from its viewer.</summary>
+		private ChildVisualApplet CreateFromViewer()
+		{
+			ChildVisualApplet types = m_site.Start(Street + "TRInspectionTypeApplet");
+			types.RunRule("AddType", "BtnAddType");
+			ChildVisualApplet info = m_site.Opened();
+			Site.Enter(info, "InspType.ID", "Annual");
+			info.RunRule("SaveType", "BtnSave");
+			m_site.Create("StreetTree", "Tree", "T-1");
+			ChildVisualApplet viewer = m_site.Start(Street + "StreetTreeInfoViewerApplet", Site.Stored(Street + "Tree", "T-1").AssetKey);
+			m_site.Host.TakePendingUrl();
+			viewer.RunRule("CreateServiceInspection", "BtnCreateInspection");
+			return m_site.Opened();
+		}
+
+		private static List<TRServiceInspection> Stored()
+		{ return ComponentStore.Find<TRServiceInspection>(typeof(TRServiceInspection), null); }
+
+		[Fact]
+		public void InspectionIsCreatedOnTheAssetOnlyWithATypeOfItsKind()
+		{
+			ChildVisualApplet create = CreateFromViewer();
+			Assert.Equal("T-1", ((ServiceInspection)create.CompList.GetByID("ServiceInsp")).AssetID);
+			Site.Enter(create, "ServiceInsp.InspTypeID", "Weekly");
+			create.RunRule("SaveInspection", "saveButton");
+			Assert.Equal("No inspection type of this kind has this name.", create.ValidationMessages["inspTypeEditBox"]);
+			Site.Enter(create, "ServiceInsp.InspTypeID", "Annual");
+			Site.Enter(create, "ServiceInsp.Crew", "Crew A");
+			create.RunRule("SaveInspection", "saveButton");
+			TRServiceInspection stored = Stored()[0];
+			Assert.Equal(Site.Stored(Street + "Tree", "T-1").AssetKey, stored.AssetKey);
+			Assert.Equal("Crew A", stored.Crew);
+			Assert.Contains("/AppletView.aspx", m_site.Host.TakePendingUrl());
+		}
+
+		[Fact]
+		public void InspectionIsLookedUpUpdatedAndDeleted()
+		{
+			ChildVisualApplet create = CreateFromViewer();
+			Site.Enter(create, "ServiceInsp.InspTypeID", "Annual");
+			create.RunRule("SaveInspection", "saveButton");
+			m_site.Host.TakePendingUrl();
+
+			ChildVisualApplet lookup = m_site.Start(Street + "TRLookupServiceInspApplet");
+			Site.Enter(lookup, "Search.AssetID", "T-1");
+			lookup.RunRule("PerformSearch", "BtnSearch");
+			Assert.Single((List<object>)lookup.CompList.GetByID("SearchResults"));
+			m_site.Host.TakePendingUrl();
+			lookup.RunRule("OpenInspection", "gLookupInsp", Stored()[0].InspectionNumber);
+			ChildVisualApplet update = m_site.Opened();
+			Site.Enter(update, "ServiceInsp.SafetyNotes", "Cones");
+			GridState readings = Site.Grid(update, "ctl00$GridIndexes", "IndexHistories", "gcIndexID:IndexID", "gcValue:Value");
+			readings.AddedRows.Add(Site.Row(readings, "HEALTH", "4"));
+			update.RunGridCommand(readings, "add", readings.ID);
+			update.RunRule("SaveInspection", "BtnSave");
+			Assert.Equal("Cones", Stored()[0].SafetyNotes);
+			Assert.Equal(4.0, ComponentStore.Find<TRIndexHistory>(typeof(TRIndexHistory), null)[0].Value);
+
+			GridState found = Site.Grid(lookup, "ctl00$gLookupInsp", "SearchResults");
+			found.DeletedKeys.Add(Stored()[0].InspectionNumber);
+			lookup.RunRule("OnDeleteInspection", found.ID);
+			Assert.Empty(Stored());
+			Assert.Empty(ComponentStore.Find<TRIndexHistory>(typeof(TRIndexHistory), null));
+		}
+	}
+}

@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="Welririx.AssetManagement.Street.APPUpdateServiceInsp_Attach" %>
+<wx:AttachmentsCtl id="AttachmentsCtl1" Caption="Documents, one a line" Bind="ServiceInsp.Attachments" runat="server" />

@@ -1,0 +1,2 @@
+<%@ Control Language="C#" %>
+<wx:HTMLComments id="HTMLComments1" Caption="Comments" Bind="ServiceInsp.Comments" runat="server" />
