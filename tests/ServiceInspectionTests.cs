@@ -14,19 +14,25 @@ namespace Enterprise.Tests
 		private const string Street = "Welririx.AssetManagement.Street.";
 		private readonly Site m_site = new Site();
 
-		/// <summary>A tree with an inspection type of its kind, and the create applet opened from its viewer.</summary>
-		private ChildVisualApplet CreateFromViewer()
+		/// <summary>An inspection type "Annual" of the kind, and the create applet opened from the asset's viewer.</summary>
+		private ChildVisualApplet CreateFromViewer(string prefix, string viewerApplet, int assetKey)
 		{
-			ChildVisualApplet types = m_site.Start(Street + "TRInspectionTypeApplet");
+			ChildVisualApplet types = m_site.Start(Street + prefix + "InspectionTypeApplet");
 			types.RunRule("AddType", "BtnAddType");
 			ChildVisualApplet info = m_site.Opened();
 			Site.Enter(info, "InspType.ID", "Annual");
 			info.RunRule("SaveType", "BtnSave");
-			m_site.Create("StreetTree", "Tree", "T-1");
-			ChildVisualApplet viewer = m_site.Start(Street + "StreetTreeInfoViewerApplet", Site.Stored(Street + "Tree", "T-1").AssetKey);
+			ChildVisualApplet viewer = m_site.Start(Street + viewerApplet, assetKey);
 			m_site.Host.TakePendingUrl();
 			viewer.RunRule("CreateServiceInspection", "BtnCreateInspection");
 			return m_site.Opened();
+		}
+
+		/// <summary>A tree with an inspection type of its kind, and the create applet opened from its viewer.</summary>
+		private ChildVisualApplet CreateFromViewer()
+		{
+			m_site.Create("StreetTree", "Tree", "T-1");
+			return CreateFromViewer("TR", "StreetTreeInfoViewerApplet", Site.Stored(Street + "Tree", "T-1").AssetKey);
 		}
 
 		private static List<TRServiceInspection> Stored()
@@ -77,6 +83,22 @@ namespace Enterprise.Tests
 			lookup.RunRule("OnDeleteInspection", found.ID);
 			Assert.Empty(Stored());
 			Assert.Empty(ComponentStore.Find<TRIndexHistory>(typeof(TRIndexHistory), null));
+		}
+
+		[Fact]
+		public void SegmentInspectionFromItsViewerIsStoredOnThatSegment()
+		{
+			ChildVisualApplet segment = m_site.Start(Street + "StreetSegmentApplet");
+			segment.RunInitialLoad();
+			Site.Enter(segment, "StreetSegment.ID", "MAIN");
+			Site.Enter(segment, "StreetSegment.ID2", "2");
+			segment.RunRule("OnNextFromCreateAsset", "BtnNext");
+			segment.RunRule("FinishRule", "BtnFinish");
+			int key = ComponentStore.Find<StreetSegment>(typeof(StreetSegment), null)[0].AssetKey;
+			ChildVisualApplet create = CreateFromViewer("SEG", "StreetSegmentInfoViewerApplet", key);
+			Site.Enter(create, "ServiceInsp.InspTypeID", "Annual");
+			create.RunRule("SaveInspection", "saveButton");
+			Assert.Equal(key, ComponentStore.Find<SEGServiceInspection>(typeof(SEGServiceInspection), null)[0].AssetKey);
 		}
 	}
 }

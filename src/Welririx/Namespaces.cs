@@ -13,6 +13,7 @@ namespace ElixirRM.MG.Interfaces.AssetControl {}
 namespace ElixirRM.Services.Unity {}
 namespace Historian.DataGizmoLib {}
 namespace Welririx.Addresses {}
+namespace Welririx.Admin {}
 namespace Welririx.Application {}
 namespace Welririx.Apps {}
 namespace Welririx.AssetManagement.AssetCommon {}
@@ -28,13 +29,18 @@ namespace Welririx.Assets {}
 namespace Welririx.Collections {}
 namespace Welririx.Common {}
 namespace Welririx.Common.Constants {}
+namespace Welririx.Common.Data {}
+namespace Welririx.Common.Query {}
+namespace Welririx.Common.Search {}
 namespace Welririx.Common.WhereClause {}
 namespace Welririx.Contract {}
 namespace Welririx.Core.AccessControl {}
 namespace Welririx.Core.Business.Collection {}
+namespace Welririx.Core.CollectionOperatives {}
 namespace Welririx.Core.Collections {}
 namespace Welririx.Core.Component {}
 namespace Welririx.Core.Connections {}
+namespace Welririx.Core.Context {}
 namespace Welririx.Core.Data.Access {}
 namespace Welririx.Core.Data.Data {}
 namespace Welririx.Core.DigitalSignature {}
@@ -67,6 +73,7 @@ namespace Welririx.Core.Sql {}
 namespace Welririx.Core.Style.Web {}
 namespace Welririx.Core.UOM {}
 namespace Welririx.Core.Uom {}
+namespace Welririx.Core.UserRoles {}
 namespace Welririx.Core.Util {}
 namespace Welririx.Core.Utilities {}
 namespace Welririx.Core.Utility {}
@@ -92,6 +99,7 @@ namespace Welririx.Log {}
 namespace Welririx.Logging {}
 namespace Welririx.Logging.Audit {}
 namespace Welririx.Messaging {}
+namespace Welririx.Navigation {}
 namespace Welririx.Organization {}
 namespace Welririx.Persistence {}
 namespace Welririx.Productivity {}
@@ -101,9 +109,11 @@ namespace Welririx.Relation {}
 namespace Welririx.Scheduling {}
 namespace Welririx.Search {}
 namespace Welririx.Search.SearchResultsCache {}
+namespace Welririx.Searching {}
 namespace Welririx.Security {}
 namespace Welririx.Security.Authentication {}
 namespace Welririx.Security.Authentication.Business {}
+namespace Welririx.Security.Business {}
 namespace Welririx.Security.Data {}
 namespace Welririx.Security.Passport {}
 namespace Welririx.Server.Controls {}

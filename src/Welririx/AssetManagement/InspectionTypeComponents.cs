@@ -93,6 +93,21 @@ namespace Welririx.AssetManagement
 		public string Description { get; set; }
 		public string Action { get; set; }
 		public string DetailID { get; set; }
+
+		/// <summary>The type the observation belongs to, as the searches name it ("InspectionType.InspectionType" is its key).</summary>
+		[NotStored] public InspectionTypeKey InspectionType
+		{ get { return new InspectionTypeKey(InspTypeKey); } }
+
+		/// <summary>The observation's code, as the searches name it.</summary>
+		[NotStored] public string ObservationCode
+		{ get { return ID; } }
+	}
+
+	/// <summary>An inspection type by its key.</summary>
+	public class InspectionTypeKey
+	{
+		public InspectionTypeKey(int key) { InspectionType = key; }
+		public int InspectionType { get; private set; }
 	}
 
 	/// <summary>A severity of an observation, ranked.</summary>
@@ -103,6 +118,19 @@ namespace Welririx.AssetManagement
 		public string ID { get; set; }
 		public string Description { get; set; }
 		public int Rank { get; set; }
+
+		/// <summary>The observation the severity belongs to: the kind's observation with the key.</summary>
+		[NotStored] public ServiceInspectionTypeObservation ObservationDefinitionKey
+		{
+			get
+			{
+				string name = GetType().FullName;
+				ServiceInspectionTypeObservation observation = (ServiceInspectionTypeObservation)ComponentFactory.NewComponent(name.Substring(0, name.Length - "ObSeverity".Length) + "Observation", null);
+				observation.ObservationKey = ObservationKey;
+				observation.LoadByKey();
+				return observation;
+			}
+		}
 	}
 
 	/// <summary>A component type an inspection of the type looks at.</summary>

@@ -17,14 +17,23 @@ namespace Welririx.AssetManagement
 		protected ServiceInspectionType InspectionType
 		{ get { return (ServiceInspectionType)CompList.GetByID("ServiceInspType"); } }
 
-		/// <summary>The stored asset with the unit ID whose asset type is the number; null when none.</summary>
-		protected static Asset FindAsset(string unitId, int assetType)
+		/// <summary>
+		/// The stored asset with the unit ID whose asset type is the number; null when none. The asset
+		/// with the key is taken while it still has that unit ID (a segment is not known by it alone).
+		/// </summary>
+		protected static Asset FindAsset(int assetKey, string unitId, int assetType)
 		{
 			foreach (Type kind in Asset.Kinds)
 			{
 				Asset asset = (Asset)Activator.CreateInstance(kind);
-				asset.ID = unitId;
-				if (!asset.LoadByID().IsNoDataFound && asset.AssetType.AssetType == assetType) return asset;
+				asset.AssetKey = assetKey;
+				if (assetKey == 0 || asset.LoadByKey().IsNoDataFound || asset.ID != unitId)
+				{
+					asset = (Asset)Activator.CreateInstance(kind);
+					asset.ID = unitId;
+					if (asset.LoadByID().IsNoDataFound) continue;
+				}
+				if (asset.AssetType.AssetType == assetType) return asset;
 			}
 			return null;
 		}
@@ -79,6 +88,7 @@ namespace Welririx.AssetManagement
 			Asset asset = new Asset();
 			asset.AssetKey = Converter.CastToInt(assetKey);
 			Result rc = asset.LoadByKey();
+			Inspection.AssetKey = asset.AssetKey;
 			Inspection.AssetID = asset.ID;
 			return rc + InitView();
 		}
@@ -110,7 +120,7 @@ namespace Welririx.AssetManagement
 			if (!ValidatePageControls()) return Result.Success;
 			ServiceInspectionType type = FindType();
 			if (type == null) return Result.Success;
-			Asset asset = FindAsset(Inspection.AssetID, type.AssetType);
+			Asset asset = FindAsset(Inspection.AssetKey, Inspection.AssetID, type.AssetType);
 			if (asset == null)
 			{
 				SetValidationMessage("ACAsset", GetLocalString("NoAssetWithID"));

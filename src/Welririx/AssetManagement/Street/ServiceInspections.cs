@@ -88,5 +88,25 @@ namespace Welririx.AssetManagement.Street
 	public class TRIndexHistoryCollection : IndexHistoryCollection {}
 	public class TRServiceInspectionObservation : ServiceInspectionObservation {}
 	public class TRServiceInspectionObservationCollection : ServiceInspectionObservationCollection {}
+	public class APPComponentType : AssetComponentType {}
+	public class APPLinkComponent : AssetLinkComponent<APPComponentType> {}
+	public class CULComponentType : AssetComponentType {}
+	public class CULLinkComponent : AssetLinkComponent<CULComponentType> {}
+	public class INComponentType : AssetComponentType {}
+	public class INLinkComponent : AssetLinkComponent<INComponentType> {}
+	public class LANDComponentType : AssetComponentType {}
+	public class LANDLinkComponent : AssetLinkComponent<LANDComponentType> {}
+	public class LGHTComponentType : AssetComponentType {}
+	public class LGHTLinkComponent : AssetLinkComponent<LGHTComponentType> {}
+	public class SGNLComponentType : AssetComponentType {}
+	public class SGNLLinkComponent : AssetLinkComponent<SGNLComponentType> {}
+	public class SIGNComponentType : AssetComponentType {}
+	public class SIGNLinkComponent : AssetLinkComponent<SIGNComponentType> {}
+	public class SUPComponentType : AssetComponentType {}
+	public class SUPLinkComponent : AssetLinkComponent<SUPComponentType> {}
+	public class SWComponentType : AssetComponentType {}
+	public class SWLinkComponent : AssetLinkComponent<SWComponentType> {}
+	public class TRComponentType : AssetComponentType {}
+	public class TRLinkComponent : AssetLinkComponent<TRComponentType> {}
 	public interface ILANDServiceInspectionBase : IServiceInspection {}
 }

@@ -38,6 +38,9 @@ namespace Welririx.Core.Data
 			QualifiedCommonID = qualifiedCommonID;
 		}
 
+		/// <summary>A condition that the value at the path equals the value.</summary>
+		public IDOperativeByCommonID(string module, string qualifiedCommonID, object value) : this(module, qualifiedCommonID, ComparisonOperator.Equality, value) {}
+
 		public IDOperativeByCommonID(string module, string qualifiedCommonID, ComparisonOperator comparison, object value)
 		{
 			Module = module;
