@@ -1,6 +1,7 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Business;
+using Welririx.Data;
 using Welririx.UI.Web;
 using Welririx.UI.Web.Controls;
 
@@ -77,10 +78,9 @@ namespace Welririx.AssetManagement
 		/// <summary>The type's observation with the ID; null, and a message, when the type has none.</summary>
 		private ServiceInspectionTypeObservation TypeObservation()
 		{
-			OwnedComponentCollection observations = (OwnedComponentCollection)NewComponent(m_MON_SERVINSPTYPEOBS + "Collection");
-			observations.OwnerKey = Inspection.InspTypeKey;
-			foreach (ServiceInspectionTypeObservation observation in observations)
-				if (observation.ID == Observation.ObservationID) return observation;
+			ServiceInspectionTypeObservation observation = (ServiceInspectionTypeObservation)NewComponent(m_MON_SERVINSPTYPEOBS);
+			if (!ComponentStore.LoadWhere(observation, "InspTypeKey", Inspection.InspTypeKey, "ID", Observation.ObservationID).IsNoDataFound)
+				return observation;
 			SetValidationMessage("EBObservation", GetLocalString("NoSuchObservation"));
 			return null;
 		}
@@ -91,18 +91,11 @@ namespace Welririx.AssetManagement
 			if (!ValidatePageControls()) return Result.Success;
 			ServiceInspectionTypeObservation observation = TypeObservation();
 			if (observation == null) return Result.Success;
-			if (!string.IsNullOrEmpty(Observation.SeverityID))
+			if (!string.IsNullOrEmpty(Observation.SeverityID) && ComponentStore.LoadWhere(NewComponent(m_MON_SERVINSPTYPESEV),
+				"ObservationKey", observation.ObservationKey, "ID", Observation.SeverityID).IsNoDataFound)
 			{
-				OwnedComponentCollection severities = (OwnedComponentCollection)NewComponent(m_MON_SERVINSPTYPESEV + "Collection");
-				severities.OwnerKey = observation.ObservationKey;
-				bool found = false;
-				foreach (ServiceInspectionTypeObSeverity severity in severities)
-					found |= severity.ID == Observation.SeverityID;
-				if (!found)
-				{
-					SetValidationMessage("EBSeverity", GetLocalString("NoSuchSeverity"));
-					return Result.Success;
-				}
+				SetValidationMessage("EBSeverity", GetLocalString("NoSuchSeverity"));
+				return Result.Success;
 			}
 			Result rc = Observation.Add();
 			return rc.IsSuccess ? rc + CloseModalView(true) : rc;

@@ -99,14 +99,7 @@ namespace Welririx.AssetManagement
 			ServiceInspectionType type = InspectionType;
 			type.InspTypeKey = 0;
 			type.ID = Inspection.InspTypeID;
-			ServiceInspectionTypeCollection types = (ServiceInspectionTypeCollection)NewComponent(m_MON_SERVINSPTYPE + "Collection");
-			types.Load();
-			foreach (ServiceInspectionType candidate in types)
-				if (candidate.ID == Inspection.InspTypeID)
-				{
-					type.CopyFrom(candidate, true);
-					return type;
-				}
+			if (!Welririx.Data.ComponentStore.LoadWhere(type, "ID", type.ID).IsNoDataFound) return type;
 			SetValidationMessage("inspTypeEditBox", GetLocalString("NoInspectionType"));
 			return null;
 		}
