@@ -57,6 +57,22 @@ namespace Enterprise.Tests
 			Site.Enter(viewer, asset + ".Description", "Changed");
 			Assert.True(viewer.RunRule("DefaultUpdateRule", "BtnSave").IsSuccess);
 			Assert.Equal("Changed", Site.Stored(component, "X-1").Description);
+			if (asset != "Culvert") return;
+
+			// The culvert lookup's Unit type box finds a culvert by the type its Type box holds.
+			Site.Enter(viewer, Bound("Culvert/CULViewer_Structural.ascx", "EBCulvertType"), "BOX");
+			viewer.RunRule("DefaultUpdateRule", "BtnSave");
+			ChildVisualApplet lookup = m_site.Start(Street + "LookupStreetCulvert");
+			Site.Enter(lookup, Bound("Culvert/StreetCulvertLookup.ascx", "EBUnitType"), "box");
+			lookup.RunRule("PerformSearch", "BtnSearch");
+			Assert.Single(((AssetLookupBaseApplet)lookup).ResultKeys);
+		}
+
+		/// <summary>The path that a control of the markup binds.</summary>
+		private static string Bound(string markup, string id)
+		{
+			string text = System.IO.File.ReadAllText(System.IO.Path.Combine(Welririx.Core.ServerApplication.SiteRoot, "AssetManagement/Street/" + markup));
+			return System.Text.RegularExpressions.Regex.Match(text, "id=\"" + id + "\"[^>]*Bind=\"([^\"]+)\"").Groups[1].Value;
 		}
 
 		private static List<LandscapeVegitation> Vegetation()

@@ -71,9 +71,19 @@ namespace Enterprise.Tests
 			viewer.RunRule("UpdateLuminair", grid.ID);
 			Assert.Equal("ACORN", StoredLuminaires()[0].LuminairType.Code);
 
+			// A duplicate holds its own copies; the original keeps exactly its own.
+			ChildVisualApplet copy = m_site.Start(Street + "StreetLightApplet", light.AssetKey);
+			Site.Enter(copy, "StreetLight.ID", "L-2");
+			Assert.True(copy.RunRule("PreSaveRule", "BtnFinish").IsSuccess);
+			foreach (StreetLight owner in new[] { light, (StreetLight)Site.Stored(Street + "StreetLight", "L-2") })
+			{
+				Assert.Single(ComponentStore.Find<LightBracket>(typeof(LightBracket), new[] { new KeyValuePair<string, object>("StreetLight", owner.AssetKey) }));
+				Assert.Single(ComponentStore.Find<LightLuminair>(typeof(LightLuminair), new[] { new KeyValuePair<string, object>("StreetLight", owner.AssetKey) }));
+			}
+
 			grid.DeletedKeys.Add(stored.LuminairKey);
 			viewer.RunRule("DeleteLuminair", grid.ID);
-			Assert.Empty(StoredLuminaires());
+			Assert.DoesNotContain(StoredLuminaires(), delegate(LightLuminair l) { return l.LuminairKey == stored.LuminairKey; });
 		}
 
 		[Fact]
@@ -164,8 +174,16 @@ namespace Enterprise.Tests
 			Site.Enter(install, "Installation.AssetId", "L-A");
 			Site.Enter(install, "Installation.InstalledDate", "2026-03-01");
 			Site.Enter(install, "Installation.ServiceStatus", "ACTIVE");
+			Site.Enter(install, "Installation.Address.StreetNumber", "100");
+			Site.Enter(install, "Installation.Address.StreetName", "Main Street");
+			Site.Enter(install, "Installation.Position", "3");
 			install.RunRule("Install", "BtnInstall");
-			Assert.Equal("ACTIVE", ((StreetLight)Site.Stored(Street + "StreetLight", "L-A")).ServiceStatus);
+			Assert.Equal("The position exceeds the address's positions.", install.ValidationMessages["ebPosition"]);
+			Site.Enter(install, "Installation.Position", "2");
+			install.RunRule("Install", "BtnInstall");
+			StreetLight installed = (StreetLight)Site.Stored(Street + "StreetLight", "L-A");
+			Assert.Equal("ACTIVE", installed.ServiceStatus);
+			Assert.Equal(2, installed.Position);
 
 			ChildVisualApplet remove = m_site.Start("Welririx.AssetManagement.AssetInstallationApplet", "Light/RemoveStreetLight.aspx");
 			Site.Enter(remove, "Installation.AssetId", "L-A");

@@ -76,6 +76,10 @@ namespace Enterprise.Tests
 			Site.Enter(viewer, "StreetSegment.Description", "Changed");
 			viewer.RunRule("DefaultUpdateRule", "BtnSave");
 			Assert.Equal("Changed", All<StreetSegment>()[1].Description);
+			Site.Enter(viewer, "StreetSegment.ID2", "1");
+			viewer.RunRule("DefaultUpdateRule", "BtnSave");
+			Assert.EndsWith("This unit ID already exists.", viewer.MessageBoxText);
+			Assert.Equal("2", All<StreetSegment>()[1].ID2);
 		}
 
 		[Fact]

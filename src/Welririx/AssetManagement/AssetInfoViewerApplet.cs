@@ -69,11 +69,11 @@ namespace Welririx.AssetManagement
 			return CompList.Add(ComponentStore.Find<SafetyMessage>(typeof(SafetyMessage), condition), "SafetyMessages");
 		}
 
-		/// <summary>True when another asset of the same class already has this asset's unit ID.</summary>
+		/// <summary>True when another asset of the same class already has this asset's unit ID (with whatever else the class finds it by).</summary>
 		protected bool IsDuplicateID(IAsset asset)
 		{
 			IAsset other = (IAsset)NewComponent(asset.GetType().FullName);
-			other.ID = asset.ID;
+			((BusinessComponent)other).CopyFrom(asset, false);
 			Result rc = other.LoadByID();
 			return rc.IsSuccess && !rc.IsNoDataFound && other.AssetKey != asset.AssetKey;
 		}

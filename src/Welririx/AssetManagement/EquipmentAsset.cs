@@ -64,12 +64,12 @@ namespace Welririx.AssetManagement
 		/// <summary>The parcel of the location, kept as parcels are.</summary>
 		[NotStored] public Parcel Parcel { get { return m_parcel; } }
 
-		/// <summary>Loads the location of the address (by its street number and name) for the asset type.</summary>
+		/// <summary>Loads the location of the address (by its street number and name, read by its key when it holds none) for the asset type.</summary>
 		public override Result Load()
 		{
 			Address address = new Address();
-			address.AddressKey = Address.AddressKey;
-			Result rc = address.LoadByKey();
+			address.CopyFrom(Address, true);
+			Result rc = string.IsNullOrEmpty(address.StreetName) ? address.LoadByKey() : Result.Success;
 			int assetType = AssetType.AssetType;
 			AssetLocationKey = 0;
 			if (rc.IsSuccess && !rc.IsNoDataFound)
@@ -122,10 +122,10 @@ namespace Welririx.AssetManagement
 		public DateTime RemovalDate { get; set; }
 
 		/// <summary>The location information of the address for this asset's type; null when there is none.</summary>
-		private AssetLocation LocationOf(int addressKey)
+		private AssetLocation LocationOf(IAddress address)
 		{
 			AssetLocation location = new AssetLocation();
-			location.Address.AddressKey = addressKey;
+			location.Address.CopyFrom(address, true);
 			location.AssetType.AssetType = AssetType.AssetType;
 			return location.Load().IsNoDataFound ? null : location;
 		}
@@ -133,7 +133,7 @@ namespace Welririx.AssetManagement
 		/// <summary>A position is required where the address has positions for this asset type.</summary>
 		public Result IsPositionRequired(IAddress address, ref bool required)
 		{
-			AssetLocation location = LocationOf(address.AddressKey);
+			AssetLocation location = LocationOf(address);
 			required = location != null && location.Position > 0;
 			return Result.Success;
 		}
@@ -143,7 +143,7 @@ namespace Welririx.AssetManagement
 		{
 			if (Position != 0)
 			{
-				AssetLocation location = Address.AddressKey > 1 ? LocationOf(Address.AddressKey) : null;
+				AssetLocation location = Address.AddressKey > 1 || !string.IsNullOrEmpty(Address.StreetName) ? LocationOf(Address) : null;
 				if (Position < 0)
 					return new Result(this, (long)AssetResultCode.PositionNotValid, ResultSeverity.Error, "The position is not valid.");
 				if (location == null || location.Position == 0)

@@ -75,7 +75,7 @@ namespace Welririx.Core.Business
 			return Count == 0 ? Result.NoDataFound : Result.Success;
 		}
 
-		/// <summary>Stores every component under the owner's key and deletes the removed ones.</summary>
+		/// <summary>Stores every component under the owner's key (a reference to the owner keeps only the key) and deletes the removed ones.</summary>
 		public Result Save()
 		{
 			Result rc = Result.Success;
@@ -88,7 +88,10 @@ namespace Welririx.Core.Business
 				System.Reflection.PropertyInfo owner = item.GetType().GetProperty(m_ownerKeyName);
 				object reference = owner.GetValue(item, null);
 				if (reference is BusinessComponent)
+				{
+					((BusinessComponent)reference).Clear();
 					ComponentStore.KeyProperty(reference.GetType()).SetValue(reference, m_ownerKey(), null);
+				}
 				else
 					owner.SetValue(item, m_ownerKey(), null);
 				rc += item.Save();

@@ -3,7 +3,7 @@
 <wx:TabPane id="gdSearchTabPane" runat="server">
   <wx:TabPage id="Search" Title="Search" runat="server">
     <wx:EditBox id="EBStreetID" Caption="Street ID" Bind="Culvert.StreetID" runat="server" />
-    <wx:EditBox id="EBUnitType" Caption="Unit type" Bind="Culvert.UnitType" runat="server" /><br />
+    <wx:EditBox id="EBUnitType" Caption="Unit type" Bind="Culvert.CulvertType" runat="server" /><br />
     <wx:EditBox id="EBArea" Caption="Area" Bind="Culvert.Area.Code" runat="server" />
     <wx:EditBox id="EBSubArea" Caption="Sub-area" Bind="Culvert.SubArea.Code" runat="server" />
     <wx:EditBox id="EBDistrict" Caption="District" Bind="Culvert.District.Code" runat="server" />
@@ -23,7 +23,7 @@
       <wx:GridColumn Bind="ID" Caption="Culvert ID" runat="server" />
       <wx:GridColumn Bind="Description" Caption="Description" runat="server" />
       <wx:GridColumn Bind="StreetID" Caption="Street ID" runat="server" />
-      <wx:GridColumn Bind="UnitType" Caption="Unit type" runat="server" />
+      <wx:GridColumn Bind="CulvertType" Caption="Unit type" runat="server" />
       <wx:GridColumn Bind="Address" Caption="Address" runat="server" />
       <wx:GridColumn Bind="Area.Code" Caption="Area" runat="server" />
       <wx:GridColumn Bind="District.Code" Caption="District" runat="server" />
