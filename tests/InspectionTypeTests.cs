@@ -64,6 +64,15 @@ namespace Enterprise.Tests
 			types.RunRule("Observations", "BtnObservations");
 			AddRow(m_site.Opened(), "InspTypeObservations", "SaveObservations", "ID", "CRACK");
 			types.RunRule("OpenObservation", "gdObservations", All<TRServiceInspectionTypeObservation>()[0].ObservationKey);
+			types.RunRule("ObservationDetail", "BtnObservationDetail");
+			ChildVisualApplet observation = m_site.Opened();
+			observation.Page.Controls.Add(new EditBox { ID = "EBObservationID", Required = true });
+			observation.RunRule("SaveObservation", "BtnSave");
+			Assert.Equal("A value is required.", observation.ValidationMessages["EBObservationID"]);
+			((EditBox)observation.Page.FindControl("EBObservationID")).Value = "CRACKS";
+			Site.Enter(observation, "InspTypeObs.ID", "CRACKS");
+			observation.RunRule("SaveObservation", "BtnSave");
+			Assert.Equal("CRACKS", ((ServiceInspectionTypeObservation)types.CompList.GetByID("ServInspTypeObs")).ID);
 			types.RunRule("Severities", "BtnSeverities");
 			AddRow(m_site.Opened(), "ObsSeverity", "SaveSeverities", "ID", "HIGH", "Rank", "3");
 			types.RunRule("Components", "BtnComponents");
@@ -113,6 +122,19 @@ namespace Enterprise.Tests
 			types.RunRule("OpenObservation", "gdObservations", All<TRServiceInspectionTypeObservation>()[0].ObservationKey);
 			types.RunRule("Severities", "BtnSeverities");
 			AddRow(m_site.Opened(), "ObsSeverity", "SaveSeverities", "ID", "HIGH");
+
+			// An observation removed in the grid takes its severities with it.
+			types.RunRule("Observations", "BtnObservations");
+			AddRow(m_site.Opened(), "InspTypeObservations", "SaveObservations", "ID", "SPLIT");
+			types.RunRule("OpenObservation", "gdObservations", All<TRServiceInspectionTypeObservation>()[1].ObservationKey);
+			types.RunRule("Severities", "BtnSeverities");
+			AddRow(m_site.Opened(), "ObsSeverity", "SaveSeverities", "ID", "LOW");
+			types.RunRule("Observations", "BtnObservations");
+			ChildVisualApplet observations = m_site.Opened();
+			ComponentCollection rows = (ComponentCollection)observations.CompList.GetByID("InspTypeObservations");
+			rows.Remove(rows[1]);
+			observations.RunRule("SaveObservations", "BtnSave");
+			Assert.Equal("HIGH", Assert.Single(All<TRServiceInspectionTypeObSeverity>()).ID);
 			types.RunRule("DeleteType", "BtnDeleteType");
 			Assert.Empty(All<TRServiceInspectionType>());
 			Assert.Empty(All<TRServiceInspectionTypeObservation>());

@@ -63,6 +63,17 @@ namespace Enterprise.Tests
 			create.RunRule("SaveInspection", "saveButton");
 			m_site.Host.TakePendingUrl();
 
+			// A sidewalk inspection has the same number and keeps its own usage and schedule rows.
+			m_site.Create("StreetSidewalk", "Sidewalk", "S-1");
+			ChildVisualApplet sidewalk = CreateFromViewer("SW", "StreetSidewalkInfoViewerApplet", Site.Stored(Street + "Sidewalk", "S-1").AssetKey);
+			Site.Enter(sidewalk, "ServiceInsp.InspTypeID", "Annual");
+			sidewalk.RunRule("SaveInspection", "saveButton");
+			ServiceInspection other = (ServiceInspection)sidewalk.CompList.GetByID("ServiceInsp");
+			Assert.Equal(Stored()[0].InspectionNumber, other.InspectionNumber);
+			other.ResourceUsages.Add(other.ResourceUsages.NewItem());
+			other.Schedules.Add(other.Schedules.NewItem());
+			other.Save();
+
 			ChildVisualApplet lookup = m_site.Start(Street + "TRLookupServiceInspApplet");
 			Site.Enter(lookup, "Search.AssetID", "T-1");
 			lookup.RunRule("PerformSearch", "BtnSearch");
@@ -74,6 +85,8 @@ namespace Enterprise.Tests
 			GridState readings = Site.Grid(update, "ctl00$GridIndexes", "IndexHistories", "gcIndexID:IndexID", "gcValue:Value");
 			readings.AddedRows.Add(Site.Row(readings, "HEALTH", "4"));
 			update.RunGridCommand(readings, "add", readings.ID);
+			Assert.Empty(((ServiceInspection)update.CompList.GetByID("ServiceInsp")).ResourceUsages);
+			Assert.Empty(((ServiceInspection)update.CompList.GetByID("ServiceInsp")).Schedules);
 			update.RunRule("SaveInspection", "BtnSave");
 			Assert.Equal("Cones", Stored()[0].SafetyNotes);
 			Assert.Equal(4.0, ComponentStore.Find<TRIndexHistory>(typeof(TRIndexHistory), null)[0].Value);
@@ -83,6 +96,9 @@ namespace Enterprise.Tests
 			lookup.RunRule("OnDeleteInspection", found.ID);
 			Assert.Empty(Stored());
 			Assert.Empty(ComponentStore.Find<TRIndexHistory>(typeof(TRIndexHistory), null));
+			other.LoadByKey();
+			Assert.Single(other.ResourceUsages);
+			Assert.Single(other.Schedules);
 		}
 
 		[Fact]

@@ -84,6 +84,7 @@ namespace Welririx.AssetManagement
 		protected override Result ChildClosed(params object[] values)
 		{
 			if (CurrentType.InspTypeKey > 1) CurrentType.LoadByKey();
+			if (CurrentObservation.ObservationKey > 1 && CurrentObservation.LoadByKey().IsNoDataFound) CurrentObservation.Clear();
 			return Refresh();
 		}
 
@@ -416,6 +417,7 @@ namespace Welririx.AssetManagement
 
 		public Result SaveObservation()
 		{
+			if (!ValidatePageControls()) return Result.Success;
 			Result rc = ((ServiceInspectionTypeObservation)CompList.GetByID("InspTypeObs")).Save();
 			return rc.IsSuccess ? rc + CloseModalView(true) : rc;
 		}

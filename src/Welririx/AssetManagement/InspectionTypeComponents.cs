@@ -101,6 +101,16 @@ namespace Welririx.AssetManagement
 		/// <summary>The observation's code, as the searches name it.</summary>
 		[NotStored] public string ObservationCode
 		{ get { return ID; } }
+
+		/// <summary>Deletes the observation with its severities (the kind's ServiceInspectionTypeObSeverity).</summary>
+		public override Result Delete()
+		{
+			Result rc = Result.Success;
+			OwnedComponentCollection severities = (OwnedComponentCollection)ComponentFactory.NewComponent(GetType().FullName.Replace("Observation", "ObSeverityCollection"), null);
+			severities.OwnerKey = ObservationKey;
+			foreach (BusinessComponent severity in severities) rc += severity.Delete();
+			return rc + base.Delete();
+		}
 	}
 
 	/// <summary>An inspection type by its key.</summary>

@@ -56,8 +56,8 @@ namespace Welririx.AssetManagement
 		{ get { return GetType().FullName.Substring(0, GetType().FullName.Length - "ServiceInspection".Length); } }
 
 		public ComponentCollection SampleUnits { get { return Collection(Kind + "InspectionSampleUnit"); } }
-		public ComponentCollection ResourceUsages { get { return Collection(typeof(InspectionResourceUsage).FullName); } }
-		public ComponentCollection Schedules { get { return Collection(typeof(InspectionSchedule).FullName); } }
+		public ComponentCollection ResourceUsages { get { return Collection(Kind + "InspectionResourceUsage"); } }
+		public ComponentCollection Schedules { get { return Collection(Kind + "InspectionSchedule"); } }
 
 		public override Result LoadByKey()
 		{

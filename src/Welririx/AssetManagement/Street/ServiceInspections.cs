@@ -7,6 +7,8 @@ namespace Welririx.AssetManagement.Street
 	public interface IAPPServiceInspection : IServiceInspection {}
 	public class APPServiceInspection : ServiceInspection, IAPPServiceInspection {}
 	public class APPInspectionSampleUnit : InspectionSampleUnit {}
+	public class APPInspectionResourceUsage : InspectionResourceUsage {}
+	public class APPInspectionSchedule : InspectionSchedule {}
 	public class APPIndexHistory : IndexHistory {}
 	public class APPIndexHistoryCollection : IndexHistoryCollection {}
 	public class APPServiceInspectionObservation : ServiceInspectionObservation {}
@@ -14,6 +16,8 @@ namespace Welririx.AssetManagement.Street
 	public interface IBRServiceInspection : IServiceInspection {}
 	public class BRServiceInspection : ServiceInspection, IBRServiceInspection {}
 	public class BRInspectionSampleUnit : InspectionSampleUnit {}
+	public class BRInspectionResourceUsage : InspectionResourceUsage {}
+	public class BRInspectionSchedule : InspectionSchedule {}
 	public class BRIndexHistory : IndexHistory {}
 	public class BRIndexHistoryCollection : IndexHistoryCollection {}
 	public class BRServiceInspectionObservation : ServiceInspectionObservation {}
@@ -21,6 +25,8 @@ namespace Welririx.AssetManagement.Street
 	public interface ICULServiceInspection : IServiceInspection {}
 	public class CULServiceInspection : ServiceInspection, ICULServiceInspection {}
 	public class CULInspectionSampleUnit : InspectionSampleUnit {}
+	public class CULInspectionResourceUsage : InspectionResourceUsage {}
+	public class CULInspectionSchedule : InspectionSchedule {}
 	public class CULIndexHistory : IndexHistory {}
 	public class CULIndexHistoryCollection : IndexHistoryCollection {}
 	public class CULServiceInspectionObservation : ServiceInspectionObservation {}
@@ -28,6 +34,8 @@ namespace Welririx.AssetManagement.Street
 	public interface IINServiceInspection : IServiceInspection {}
 	public class INServiceInspection : ServiceInspection, IINServiceInspection {}
 	public class INInspectionSampleUnit : InspectionSampleUnit {}
+	public class INInspectionResourceUsage : InspectionResourceUsage {}
+	public class INInspectionSchedule : InspectionSchedule {}
 	public class INIndexHistory : IndexHistory {}
 	public class INIndexHistoryCollection : IndexHistoryCollection {}
 	public class INServiceInspectionObservation : ServiceInspectionObservation {}
@@ -35,6 +43,8 @@ namespace Welririx.AssetManagement.Street
 	public interface ILANDServiceInspection : IServiceInspection {}
 	public class LANDServiceInspection : ServiceInspection, ILANDServiceInspection, ILANDServiceInspectionBase {}
 	public class LANDInspectionSampleUnit : InspectionSampleUnit {}
+	public class LANDInspectionResourceUsage : InspectionResourceUsage {}
+	public class LANDInspectionSchedule : InspectionSchedule {}
 	public class LANDIndexHistory : IndexHistory {}
 	public class LANDIndexHistoryCollection : IndexHistoryCollection {}
 	public class LANDServiceInspectionObservation : ServiceInspectionObservation {}
@@ -42,6 +52,8 @@ namespace Welririx.AssetManagement.Street
 	public interface ILGHTServiceInspection : IServiceInspection {}
 	public class LGHTServiceInspection : ServiceInspection, ILGHTServiceInspection {}
 	public class LGHTInspectionSampleUnit : InspectionSampleUnit {}
+	public class LGHTInspectionResourceUsage : InspectionResourceUsage {}
+	public class LGHTInspectionSchedule : InspectionSchedule {}
 	public class LGHTIndexHistory : IndexHistory {}
 	public class LGHTIndexHistoryCollection : IndexHistoryCollection {}
 	public class LGHTServiceInspectionObservation : ServiceInspectionObservation {}
@@ -49,6 +61,8 @@ namespace Welririx.AssetManagement.Street
 	public interface ISEGServiceInspection : IServiceInspection {}
 	public class SEGServiceInspection : ServiceInspection, ISEGServiceInspection {}
 	public class SEGInspectionSampleUnit : InspectionSampleUnit {}
+	public class SEGInspectionResourceUsage : InspectionResourceUsage {}
+	public class SEGInspectionSchedule : InspectionSchedule {}
 	public class SEGIndexHistory : IndexHistory {}
 	public class SEGIndexHistoryCollection : IndexHistoryCollection {}
 	public class SEGServiceInspectionObservation : ServiceInspectionObservation {}
@@ -56,6 +70,8 @@ namespace Welririx.AssetManagement.Street
 	public interface ISGNLServiceInspection : IServiceInspection {}
 	public class SGNLServiceInspection : ServiceInspection, ISGNLServiceInspection {}
 	public class SGNLInspectionSampleUnit : InspectionSampleUnit {}
+	public class SGNLInspectionResourceUsage : InspectionResourceUsage {}
+	public class SGNLInspectionSchedule : InspectionSchedule {}
 	public class SGNLIndexHistory : IndexHistory {}
 	public class SGNLIndexHistoryCollection : IndexHistoryCollection {}
 	public class SGNLServiceInspectionObservation : ServiceInspectionObservation {}
@@ -63,6 +79,8 @@ namespace Welririx.AssetManagement.Street
 	public interface ISIGNServiceInspection : IServiceInspection {}
 	public class SIGNServiceInspection : ServiceInspection, ISIGNServiceInspection {}
 	public class SIGNInspectionSampleUnit : InspectionSampleUnit {}
+	public class SIGNInspectionResourceUsage : InspectionResourceUsage {}
+	public class SIGNInspectionSchedule : InspectionSchedule {}
 	public class SIGNIndexHistory : IndexHistory {}
 	public class SIGNIndexHistoryCollection : IndexHistoryCollection {}
 	public class SIGNServiceInspectionObservation : ServiceInspectionObservation {}
@@ -70,6 +88,8 @@ namespace Welririx.AssetManagement.Street
 	public interface ISUPServiceInspection : IServiceInspection {}
 	public class SUPServiceInspection : ServiceInspection, ISUPServiceInspection {}
 	public class SUPInspectionSampleUnit : InspectionSampleUnit {}
+	public class SUPInspectionResourceUsage : InspectionResourceUsage {}
+	public class SUPInspectionSchedule : InspectionSchedule {}
 	public class SUPIndexHistory : IndexHistory {}
 	public class SUPIndexHistoryCollection : IndexHistoryCollection {}
 	public class SUPServiceInspectionObservation : ServiceInspectionObservation {}
@@ -77,6 +97,8 @@ namespace Welririx.AssetManagement.Street
 	public interface ISWServiceInspection : IServiceInspection {}
 	public class SWServiceInspection : ServiceInspection, ISWServiceInspection {}
 	public class SWInspectionSampleUnit : InspectionSampleUnit {}
+	public class SWInspectionResourceUsage : InspectionResourceUsage {}
+	public class SWInspectionSchedule : InspectionSchedule {}
 	public class SWIndexHistory : IndexHistory {}
 	public class SWIndexHistoryCollection : IndexHistoryCollection {}
 	public class SWServiceInspectionObservation : ServiceInspectionObservation {}
@@ -84,6 +106,8 @@ namespace Welririx.AssetManagement.Street
 	public interface ITRServiceInspection : IServiceInspection {}
 	public class TRServiceInspection : ServiceInspection, ITRServiceInspection {}
 	public class TRInspectionSampleUnit : InspectionSampleUnit {}
+	public class TRInspectionResourceUsage : InspectionResourceUsage {}
+	public class TRInspectionSchedule : InspectionSchedule {}
 	public class TRIndexHistory : IndexHistory {}
 	public class TRIndexHistoryCollection : IndexHistoryCollection {}
 	public class TRServiceInspectionObservation : ServiceInspectionObservation {}

@@ -79,8 +79,8 @@ namespace Welririx.Core.Business
 		public Result Save()
 		{
 			Result rc = Result.Success;
-			foreach (object item in m_removed)
-				rc += ComponentStore.Delete(item);
+			foreach (BusinessComponent item in m_removed)
+				rc += item.Delete();
 			m_removed.Clear();
 			if (m_items == null) return rc;
 			foreach (BusinessComponent item in m_items)
