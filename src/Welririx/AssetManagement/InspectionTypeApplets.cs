@@ -138,18 +138,13 @@ namespace Welririx.AssetManagement
 		public Result Severities()
 		{ return CurrentObservation.ObservationKey > 1 ? Open(m_APP_SERVINSPTYPESEVINFO, CurrentObservation.ObservationKey) : Result.Success; }
 
-		/// <summary>Deletes every component of the owner's collection (by its moniker).</summary>
-		private Result DeleteAll(string collectionMoniker, int owner, string severities)
+		/// <summary>Deletes every component of the owner's collection (by its moniker); an observation takes its severities with it.</summary>
+		private Result DeleteAll(string collectionMoniker, int owner)
 		{
 			Result rc = Result.Success;
 			OwnedComponentCollection items = (OwnedComponentCollection)NewComponent(collectionMoniker);
 			items.OwnerKey = owner;
-			foreach (BusinessComponent item in items)
-			{
-				if (severities != null)
-					rc += DeleteAll(severities, ((ServiceInspectionTypeObservation)item).ObservationKey, null);
-				rc += item.Delete();
-			}
+			foreach (BusinessComponent item in items) rc += item.Delete();
 			return rc;
 		}
 
@@ -159,9 +154,9 @@ namespace Welririx.AssetManagement
 			if (!TypeIsOpen()) return Result.Success;
 			ServiceInspectionType type = CurrentType;
 			Result rc = type.BeginTransaction();
-			rc += DeleteAll(m_MON_SERVINSPTYPENDX + "Collection", type.InspTypeKey, null);
-			rc += DeleteAll(m_MON_SERVINSPTYPEOBS + "Collection", type.InspTypeKey, m_MON_SERVINSPTYPESEV + "Collection");
-			rc += DeleteAll(m_MON_SERVINSPTYPE + "DetailCollection", type.InspTypeKey, null);
+			rc += DeleteAll(m_MON_SERVINSPTYPENDX + "Collection", type.InspTypeKey);
+			rc += DeleteAll(m_MON_SERVINSPTYPEOBS + "Collection", type.InspTypeKey);
+			rc += DeleteAll(m_MON_SERVINSPTYPE + "DetailCollection", type.InspTypeKey);
 			foreach (BusinessComponent comp in type.Comps) rc += comp.Delete();
 			rc += type.Delete();
 			rc += rc.IsSuccess ? type.CommitTransaction() : type.RollBackTransaction();
