@@ -71,14 +71,14 @@ namespace Enterprise.Tests
 			viewer.RunRule("UpdateLuminair", grid.ID);
 			Assert.Equal("ACORN", StoredLuminaires()[0].LuminairType.Code);
 
-			// A duplicate holds its own copies; the original keeps exactly its own.
+			// A duplicate holds its own copies, its luminaire on its own bracket; the original keeps exactly its own.
 			ChildVisualApplet copy = m_site.Start(Street + "StreetLightApplet", light.AssetKey);
 			Site.Enter(copy, "StreetLight.ID", "L-2");
 			Assert.True(copy.RunRule("PreSaveRule", "BtnFinish").IsSuccess);
 			foreach (StreetLight owner in new[] { light, (StreetLight)Site.Stored(Street + "StreetLight", "L-2") })
 			{
-				Assert.Single(ComponentStore.Find<LightBracket>(typeof(LightBracket), new[] { new KeyValuePair<string, object>("StreetLight", owner.AssetKey) }));
-				Assert.Single(ComponentStore.Find<LightLuminair>(typeof(LightLuminair), new[] { new KeyValuePair<string, object>("StreetLight", owner.AssetKey) }));
+				LightBracket own = Assert.Single(ComponentStore.Find<LightBracket>(typeof(LightBracket), new[] { new KeyValuePair<string, object>("StreetLight", owner.AssetKey) }));
+				Assert.Equal(own.LightBracketKey, Assert.Single(ComponentStore.Find<LightLuminair>(typeof(LightLuminair), new[] { new KeyValuePair<string, object>("StreetLight", owner.AssetKey) })).LightBracket.LightBracketKey);
 			}
 
 			grid.DeletedKeys.Add(stored.LuminairKey);

@@ -122,7 +122,7 @@ namespace Welririx.AssetManagement
 		public string SpecialInstructions { get; set; }
 
 		#region Collections
-		private readonly System.Collections.Hashtable m_collections = new System.Collections.Hashtable();
+		private readonly System.Collections.Specialized.OrderedDictionary m_collections = new System.Collections.Specialized.OrderedDictionary();
 
 		/// <summary>The components of the class that belong to this asset: their owner property (AssetKey by default) holds its key.</summary>
 		protected ComponentCollection Collection(string moniker, string owner = "AssetKey")
@@ -168,7 +168,7 @@ namespace Welririx.AssetManagement
 		public ComponentCollection StreetSignalPoles
 		{ get { return Collection("Welririx.AssetManagement.Street.StreetSignalPole", "Signal"); } }
 
-		/// <summary>Saves the asset, then its collections under its key.</summary>
+		/// <summary>Saves the asset, then its collections under its key, in the order they were first used (brackets before the luminaires on them).</summary>
 		public override Result Save()
 		{
 			Result rc = base.Save();

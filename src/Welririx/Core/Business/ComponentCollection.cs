@@ -75,7 +75,10 @@ namespace Welririx.Core.Business
 			return Count == 0 ? Result.NoDataFound : Result.Success;
 		}
 
-		/// <summary>Stores every component under the owner's key (a reference to the owner keeps only the key) and deletes the removed ones.</summary>
+		/// <summary>
+		/// Stores every component under the owner's key (a reference to the owner keeps only the key) and deletes the removed ones.
+		/// A component it refers to by values only that has the same owner (a luminaire's bracket) is looked up under this owner.
+		/// </summary>
 		public Result Save()
 		{
 			Result rc = Result.Success;
@@ -91,6 +94,14 @@ namespace Welririx.Core.Business
 				{
 					((BusinessComponent)reference).Clear();
 					ComponentStore.KeyProperty(reference.GetType()).SetValue(reference, m_ownerKey(), null);
+					foreach (System.Reflection.PropertyInfo p in ComponentStore.StoredProperties(item.GetType()))
+					{
+						System.Reflection.PropertyInfo sameOwner = p.PropertyType.GetProperty(m_ownerKeyName);
+						object target = p.GetValue(item, null);
+						if (p != owner && sameOwner != null && sameOwner.PropertyType == owner.PropertyType && target != null
+							&& ComponentStore.KeyProperty(p.PropertyType).GetValue(target, null).Equals(0))
+							ComponentStore.Copy(reference, sameOwner.GetValue(target, null), true);
+					}
 				}
 				else
 					owner.SetValue(item, m_ownerKey(), null);
