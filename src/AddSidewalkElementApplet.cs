@@ -108,10 +108,11 @@ namespace Welririx.AssetManagement.Street
 					else
 						sw_comp.RollBackTransaction("Add");
 				}
+				// Only a valid element that was saved closes the window and returns the sidewalk
+				// asset key to the parent's reload callback.
+				if(retObj.IsSuccess)
+					CloseModalView(false, ((Welririx.AssetManagement.IAssetBase)((ISidewalkElementBase)sw_comp).Sidewalk).AssetKey);
 			}
-			// Runs even when validation fails or the save fails, so the window always closes and
-			// returns the sidewalk asset key to the parent's reload callback.
-			CloseModalView(false, ((Welririx.AssetManagement.IAssetBase)((ISidewalkElementBase)sw_comp).Sidewalk).AssetKey);
 			return(retObj);
 		}
 	}

@@ -56,7 +56,7 @@ namespace Welririx.AssetManagement.Street
 
 
             // The base copy runs after the BR components are added.
-            oResult = base.DuplicateCollections(oDestAsset, oSrcAsset);
+            oResult += base.DuplicateCollections(oDestAsset, oSrcAsset);
             return oResult;
         }
 

@@ -217,9 +217,9 @@ namespace Welririx.AssetManagement.Street
 				// GetGridCellData then returns "".
 				oStreetUpd.StreetKey = Int32.Parse(GetGridCellData("StreetKey", "gStreetDefnPopup", m_nActionUpd).ToString());
 				result += oStreetUpd.LoadByKey();
-				// Only a no-data result stops the update here. Any other load failure still
-				// reaches BeginTransaction, which then decides.
-				if (!result.IsNoDataFound)
+				// A street that is not found or fails to load is not updated, so no transaction
+				// is left open.
+				if (result.IsSuccess && !result.IsNoDataFound)
 				{
 					// set the custom properties of street for update
 					oStreetUpd.ID =GetGridCellData("ID", "gStreetDefnPopup", m_nActionUpd).ToString();

@@ -165,9 +165,9 @@ namespace Welririx.AssetManagement.Street
             }
             catch (Exception exception)
             {
-                // Shows any exception in an error box. The result returned is whatever was set
-                // before the exception.
+                // Shows any exception in an error box and returns it as a failure.
                 OpenErrorBox(exception);
+                result = new Result(-1, ResultSeverity.Error, exception.Message);
             }
 
             return result;

@@ -423,8 +423,8 @@ namespace Welririx.AssetManagement.Street
 					}
 				}
 			}
-			// Always reports success to the popup caller, whatever the add or reload returned.
-			return Result.Success;
+			// Reports what the add and the reload returned to the popup caller.
+			return result;
 		}
 
 		/// <summary>

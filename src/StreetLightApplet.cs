@@ -88,11 +88,13 @@ namespace Welririx.AssetManagement.Street
 
         #region Asset Location Popup
         /// <summary>
-        /// Leaves both flags unchanged and runs FinishRule, which saves the light with the values
-        /// as entered unless a flag is still set from an earlier choice.
+        /// Clears the flag of an earlier choice and runs FinishRule, which saves the light with the
+        /// values as entered.
         /// </summary>
         public Result OnAssetLocationPopupNo()
         {
+            m_UseAssetLocInfo = false;
+
             return CloseModalView("FinishRule");
         }
 
@@ -282,7 +284,7 @@ namespace Welririx.AssetManagement.Street
 
 				// The second popup also shows the light's own values next to the record's, so the
 				// two can be compared.
-				result = this.LoadData();
+				result += this.LoadData();
 			}
 
 			return result;

@@ -128,14 +128,13 @@ namespace Welririx.AssetManagement.Street
                         // the light must be loaded before this.
                         assetLocation.Address.AddressKey = streetLight.Address.AddressKey;
                         assetLocation.AssetType.AssetType = streetLight.AssetType.AssetType;
-                        status = assetLocation.Load();
+                        status += assetLocation.Load();
                     }
                     #endregion
                 }
                 if (status.IsSuccess)
                 {
-                    // The viewer opens only if the last load succeeded; a failed location load
-                    // also blocks it.
+                    // The viewer opens only if the light and location loads succeeded.
                     status = OpenWindow(this.PagePath + "/Light/StreetLightInfoViewer.aspx", Width, Height);
                 }
                 else
@@ -1687,12 +1686,11 @@ namespace Welririx.AssetManagement.Street
                                             status = gsAttached.SetCellData(rowKey,"gcMountingType",strSign.MountingType.Code);
                                             status = gsAttached.SetCellData(rowKey,"gcMountingMaterial",strSign.MountingMaterial.Code);
                                             status = gsAttached.SetCellData(rowKey,"gcMountingHeight",strSign.MountingHeight);
+                                            status = gsAttached.SetCellData(rowKey,"gcAssetsKey",strSign.AssetKey);
                                         }
                                     }
                                 }
                             }
-                            // This path fills no gcAssetsKey cell for signs, unlike the control
-                            // path above, while appurtenances do get one.
                             AddAppurtenancesState(gsAttached);
                         }
                     }

@@ -67,9 +67,9 @@ namespace Welririx.AssetManagement.Street
 				result += oDestAsset.SEGLinkComponents.Add(comp);
 			}
 
-			// This assignment replaces the result gathered from the Add calls above, so a failed
-			// Add is not reported if the base copy succeeds.
-			result = base.DuplicateCollections(oDestAsset, oSrcAsset);
+			// The base copy's result is added to those of the Add calls above, so a failed Add is
+			// still reported.
+			result += base.DuplicateCollections(oDestAsset, oSrcAsset);
 			return result;
 		}
 		

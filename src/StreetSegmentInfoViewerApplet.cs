@@ -441,8 +441,9 @@ namespace Welririx.AssetManagement.Street
 
 				ISegmentLane lane = (ISegmentLane)this.NewComponent("Welririx.AssetManagement.Street.SegmentLane");
 				DBOperativeCollection ops = new DBOperativeCollection();
-				// Unlike the add path, this lane lookup filters by lane ID only.
+				// As in the add path, the lane is looked up by its ID within this segment only.
 				ops.Add(new IDOperativeByCommonID ("AssetManagement.Street","SegmentLane.ID",ComparisonOperator.Equals, laneId));
+				ops.Add(new IDOperativeByCommonID("AssetManagement.Street", "SegmentLane.StreetSegment", ComparisonOperator.Equals, ((IStreetSegment)CompList.GetByID(m_ASSET)).AssetKey));
 				result += lane.Load(ops);
 
 				comp.Lane.LaneKey = lane.LaneKey;

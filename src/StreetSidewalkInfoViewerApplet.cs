@@ -237,7 +237,7 @@ namespace Welririx.AssetManagement.Street
 
 		/// <summary>
 		/// keys[0] must be an element key as an int; the element is loaded before the child applet
-		/// opens it for editing.
+		/// opens it for editing, and one that does not load is not opened.
 		/// </summary>
 		public Result OnUpdateSidewalkElement(params object[] keys)
 		{
@@ -247,9 +247,10 @@ namespace Welririx.AssetManagement.Street
 			if(element != null && keys!=null && keys.Length>0)
 			{
 				((ISidewalkElementBase)element).SidewalkElementKey = (int)keys[0];
-				((Welririx.Core.Business.IComponent)element).LoadByKey();
+				retObj = ((Welririx.Core.Business.IComponent)element).LoadByKey();
 
-				retObj = CallChildApplet("Welririx.AssetManagement.Street.AddSidewalkElementApplet", new EventDelegate(OnReloadSidewalkElementGrid), element);
+				if (retObj.IsSuccess && !retObj.IsNoDataFound)
+					retObj = CallChildApplet("Welririx.AssetManagement.Street.AddSidewalkElementApplet", new EventDelegate(OnReloadSidewalkElementGrid), element);
 			}
 			return retObj;
 		}

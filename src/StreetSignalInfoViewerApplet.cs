@@ -281,9 +281,9 @@ namespace Welririx.AssetManagement.Street
                     {
                         location.Address.AddressKey = stSignal.Address.AddressKey;
                         location.AssetType.AssetType = stSignal.AssetType.AssetType;
-                        // The location result overwrites the signal load result, so the opening
-                        // decision rests on the location load.
-                        result = location.Load();
+                        // The location result is added to the signal load result, so a failed
+                        // signal load still keeps the viewer closed.
+                        result += location.Load();
                     }
                 }
                 if (result.IsSuccess)

@@ -131,6 +131,23 @@ namespace Enterprise.Tests
 			Assert.Equal("Duplicate Intersection", viewer.ValidationMessages[message]);
 			Assert.Equal("INT-1", All<SegmentIntersection>()[0].Intersection.ID);
 			Assert.Single(All<SegmentIntersection>());
+
+			// A reflective marker's lane ID names a lane of its own segment, when added and when updated.
+			CreateSegment("MAIN", "2");
+			ChildVisualApplet second = m_site.Start(Street + "StreetSegmentInfoViewerApplet", All<StreetSegment>()[1].AssetKey);
+			second.RunInitialLoad();
+			lanes = Site.Grid(second, "TPViewer$LanesContent$gdLanes", "StreetSegment.SegmentLanes", "gcID:ID", "gcLaneType:LaneType");
+			lanes.AddedRows.Add(Site.Row(lanes, "L1", "Through"));
+			second.RunGridCommand(lanes, "add", lanes.ID);
+			second.RunRule("DefaultUpdateRule", "BtnSave");
+			GridState markers = Site.Grid(second, "TPViewer$ReflectiveMarkersContent$gdReflectiveMarkers", "StreetSegment.SegmentReflectiveMaterials",
+				"gcReflectorType:ReflectorType.Code", "gcReflectorColor:Color.Code", "gcQuantity:Quantity", "gcLocation:Location", "gcLaneID:Lane.ID", "gcDetailKey:SegmentDetailKey");
+			markers.AddedRows.Add(Site.Row(markers, "RAISED", "WHITE", "4", "Centre", "L1", ""));
+			second.RunGridCommand(markers, "add", markers.ID);
+			markers.UpdatedRows.Add(Site.Row(markers, "RAISED", "WHITE", "5", "Centre", "L1", All<SegmentReflectiveMaterial>()[0].SegmentDetailKey));
+			second.RunGridCommand(markers, "update", markers.ID);
+			Assert.Equal(5, All<SegmentReflectiveMaterial>()[0].Quantity);
+			Assert.Equal(All<SegmentLane>()[1].LaneKey, All<SegmentReflectiveMaterial>()[0].Lane.LaneKey);
 		}
 
 		[Fact]
