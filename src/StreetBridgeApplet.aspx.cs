@@ -91,7 +91,7 @@ namespace Welririx.AssetManagement.Street
 
             // The unit lists are filled only if the base load succeeds. Each call's result is
             // added to oResult, so one failure shows in the total but does not skip the rest.
-            oResult = base.InitialLoad(66);
+            oResult = base.InitialLoad((int) HTEAssetClass.AssetType.Bridge);
 
             if (oResult.IsSuccess)
             {

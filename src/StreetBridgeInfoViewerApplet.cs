@@ -134,7 +134,7 @@ namespace Welririx.AssetManagement.Street
 			}
 			IBridge bridge = (IBridge)base.CompList.GetByID(m_ASSET);
 			if(bridge!=null)
-				result += base.InitialLoad(bridge.AssetKey,66);
+				result += base.InitialLoad(bridge.AssetKey, (int) HTEAssetClass.AssetType.Bridge);
 
 			return result;
 		}

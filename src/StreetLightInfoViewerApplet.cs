@@ -50,8 +50,8 @@ namespace Welririx.AssetManagement.Street
         /// </summary>
         public struct AppletResultCodes
         {
-            public const long NULLComponent		= 00L;
-            public const long CONTROLNotFound	= 01L;
+            public const long NULLComponent		= 0L;
+            public const long CONTROLNotFound	= 1L;
         }
         #endregion
 		protected override string m_APP_CREATESERVINSP
@@ -503,18 +503,18 @@ namespace Welririx.AssetManagement.Street
                             string messageKey = NullDefault.StringDefault;
                             string messageText = NullDefault.StringDefault;
 
-                            switch ((int)status.Code)
+                            switch (status.Code)
                             {
-                                case 4610006:
+                                case (long)AssetResultCode.PositionNotValid:
                                     messageKey = "PositionNotValid";
                                     break;
-                                case 4610003:
+                                case (long)AssetResultCode.NoPositionFound:
                                     messageKey = "NoPositionFound";
                                     break;
-                                case 4610004:
+                                case (long)AssetResultCode.PositionExceedsMax:
                                     messageKey = "PositionExceedsMax";
                                     break;
-                                case 4610005:
+                                case (long)AssetResultCode.PositionIsOccupied:
                                     messageKey = "PositionIsOccupied";
                                     break;
                             }

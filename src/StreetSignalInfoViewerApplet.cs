@@ -18,7 +18,7 @@ namespace Welririx.AssetManagement.Street
         private const string m_ASSET = "StreetSignal";
         private const string m_ASSETLOCATIONMoniker = "Welririx.AssetManagement.AssetLocation";
         private const string m_ASSETMoniker = "Welririx.AssetManagement.Asset";
-        private const int m_AssetType = 0x4a;
+        private const int m_AssetType = 74;
         private const string m_LOCATIONHISTORYMoniker = "Welririx.AssetManagement.LocationHistory";
         private const string m_STREETSIGNAL = "StreetSignal";
         private const string m_STREETSIGNALMoniker = "Welririx.AssetManagement.Street.StreetSignal";
@@ -66,34 +66,26 @@ namespace Welririx.AssetManagement.Street
                         {
                             string errorKey = NullDefault.StringDefault;
                             string positionErrors = NullDefault.StringDefault;
-                            long resultCode = result.Code;
-                            // Only result codes 4610003 to 4610006 are mapped to position
-                            // messages: 4610003 is no position found, 4610004 exceeds max, 4610005
-                            // occupied, 4610006 not valid. Any other failure code leaves errorKey
-                            // empty and the failed result is returned without a field message.
-                            if ((resultCode <= 4610006L) && (resultCode >= 4610003L))
+                            // Only the four position codes are mapped to position messages. Any
+                            // other failure code leaves errorKey empty and the failed result is
+                            // returned without a field message.
+                            switch (result.Code)
                             {
-                                // Subtracting the lower bound turns the code into a 0-based case
-                                // index, so the case order must follow the code order. A result
-                                // code of 4610005 gives index 2, which is PositionIsOccupied.
-                                switch (((int) (resultCode - 4610003L)))
-                                {
-                                    case 0:
-                                        errorKey = "NoPositionFound";
-                                        break;
+                                case (long)AssetResultCode.NoPositionFound:
+                                    errorKey = "NoPositionFound";
+                                    break;
 
-                                    case 1:
-                                        errorKey = "PositionExceedsMax";
-                                        break;
+                                case (long)AssetResultCode.PositionExceedsMax:
+                                    errorKey = "PositionExceedsMax";
+                                    break;
 
-                                    case 2:
-                                        errorKey = "PositionIsOccupied";
-                                        break;
+                                case (long)AssetResultCode.PositionIsOccupied:
+                                    errorKey = "PositionIsOccupied";
+                                    break;
 
-                                    case 3:
-                                        errorKey = "PositionNotValid";
-                                        break;
-                                }
+                                case (long)AssetResultCode.PositionNotValid:
+                                    errorKey = "PositionNotValid";
+                                    break;
                             }
                             if (errorKey != NullDefault.StringDefault)
                             {
@@ -178,7 +170,7 @@ namespace Welririx.AssetManagement.Street
             IStreetSignal stSgnl = (IStreetSignal) base.CompList.GetByID("StreetSignal");
             // The asset type is forced to the street signal type before IsPositionRequired, since
             // the position rule depends on it.
-            stSgnl.AssetType.AssetType = 0x4a;
+            stSgnl.AssetType.AssetType = m_AssetType;
             int newAddressKey = (int) addrKeys[0];
             IAddress address = (IAddress) ServerApplication.NewComponent("Welririx.Property.Address", base.CurrentUser);
             address.AddressKey = newAddressKey;
@@ -341,7 +333,7 @@ namespace Welririx.AssetManagement.Street
                     result = location.Load();
                     result += this.LoadData();
                 }
-                result += base.InitialLoad(stSgnl.AssetKey, 0x4a);
+                result += base.InitialLoad(stSgnl.AssetKey, m_AssetType);
             }
             return result;
         }
@@ -386,7 +378,7 @@ namespace Welririx.AssetManagement.Street
             // The location check runs only for an address key above 1, and only when the stored
             // asset's address differs from the one being saved. An unchanged address skips the
             // popups.
-            if ((component != null) && (component.Address.AddressKey > 0x1))
+            if ((component != null) && (component.Address.AddressKey > 1))
             {
                 IAsset asset = (IAsset) base.NewComponent("Welririx.AssetManagement.Asset");
                 if (asset != null)
@@ -415,7 +407,7 @@ namespace Welririx.AssetManagement.Street
                                 if ((((component.Area.Code == "") && (component.SubArea.Code == "")) && ((component.District.Code == "") && (component.Location.Code == ""))) && ((((component.MapNumber == "") && (component.Parcel.ParcelID == "")) && ((component.XCoordinate == 0.0) && (component.YCoordinate == 0.0))) && (component.ZCoordinate == 0.0)))
                                 {
                                     proceedWithUpdate = false;
-                                    result = base.OpenModalWindow(this.PagePath + "/../AssetManagementApplet/AssetLocationInfoPopup.aspx", 600, 0x204, "Asset Location InfoViewer");
+                                    result = base.OpenModalWindow(this.PagePath + "/../AssetManagementApplet/AssetLocationInfoPopup.aspx", 600, 516, "Asset Location InfoViewer");
                                 }
                                 else if ((((component.Area.Code == location.Area) && (component.SubArea.Code == location.SubArea)) && ((component.District.Code == location.District) && (component.Location.Code == location.Location))) && ((((component.MapNumber == location.MapNumber) && (component.Parcel.ParcelID == location.Parcel.ParcelID)) && ((component.XCoordinate == location.XCoordinate) && (component.YCoordinate == location.YCoordinate))) && (component.ZCoordinate == location.ZCoordinate)))
                                 {
@@ -424,7 +416,7 @@ namespace Welririx.AssetManagement.Street
                                 else
                                 {
                                     proceedWithUpdate = false;
-                                    result = base.OpenModalWindow(this.PagePath + "/../AssetManagementApplet/AssetLocationInfoPopup2.aspx", 530, 0x231, "Asset Location InfoViewer");
+                                    result = base.OpenModalWindow(this.PagePath + "/../AssetManagementApplet/AssetLocationInfoPopup2.aspx", 530, 561, "Asset Location InfoViewer");
                                 }
                             }
                         }

@@ -83,7 +83,7 @@ namespace Welririx.AssetManagement.Street
 
 			SetViewTabTitle( GetLocalString( "CreateAssetTitle" ) );
 			
-			result = base.InitialLoad(112);
+			result = base.InitialLoad((int)ASMParameterInfo.AssetTypeKeys.Support);
 
 			return result;
 		}

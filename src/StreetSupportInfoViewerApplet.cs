@@ -116,9 +116,9 @@ namespace Welririx.AssetManagement.Street
 
 			if (oSupport != null)
 			{
-				// The base load runs only when the Support component is registered. 112 is the
-				// same argument the create applet passes.
-				result += InitialLoad(oSupport.AssetKey, 112);
+				// The base load runs only when the Support component is registered, with the
+				// same asset type the create applet passes.
+				result += InitialLoad(oSupport.AssetKey, (int)ASMParameterInfo.AssetTypeKeys.Support);
 			}
 			return result;
 		}
