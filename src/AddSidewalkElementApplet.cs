@@ -34,19 +34,19 @@ namespace Welririx.AssetManagement.Street
 
 				if (key is ISidewalkElement)
 				{
-					int element_key = ((ISidewalkElementBase)(ISidewalkElement)key).SidewalkElementKey;
+					int element_key = ((ISidewalkElementBase)key).SidewalkElementKey;
 
 					// A key above 1 is treated as an existing element and reloaded from storage;
 					// otherwise only the parent sidewalk's asset key is copied, so the element
 					// saves as new.
 					if(element_key > 1)
 					{
-						((ISidewalkElementBase)sw_comp).SidewalkElementKey = ((ISidewalkElementBase)(ISidewalkElement)key).SidewalkElementKey;
-						((Welririx.Core.Business.IComponent)sw_comp).LoadByKey();
+						((ISidewalkElementBase)sw_comp).SidewalkElementKey = ((ISidewalkElementBase)key).SidewalkElementKey;
+						sw_comp.LoadByKey();
 					}
 					else
 					{
-						((Welririx.AssetManagement.IAssetBase)((ISidewalkElementBase)sw_comp).Sidewalk).AssetKey = ((Welririx.AssetManagement.IAssetBase)((ISidewalkElementBase)(ISidewalkElement)key).Sidewalk).AssetKey;
+						((ISidewalkElementBase)sw_comp).Sidewalk.AssetKey = ((ISidewalkElementBase)key).Sidewalk.AssetKey;
 					}
 				}
 				
@@ -111,7 +111,7 @@ namespace Welririx.AssetManagement.Street
 				// Only a valid element that was saved closes the window and returns the sidewalk
 				// asset key to the parent's reload callback.
 				if(retObj.IsSuccess)
-					CloseModalView(false, ((Welririx.AssetManagement.IAssetBase)((ISidewalkElementBase)sw_comp).Sidewalk).AssetKey);
+					CloseModalView(false, ((ISidewalkElementBase)sw_comp).Sidewalk.AssetKey);
 			}
 			return(retObj);
 		}

@@ -41,14 +41,14 @@ namespace Welririx.AssetManagement.Street
 			serviceinsp = ((ILANDServiceInspection)NewComponent(
 										"Welririx.AssetManagement.Street.LANDServiceInspection", this.CurrentUser));
 
-			((ILANDServiceInspectionBase)serviceinsp).InspectionNumber = InspKey;
+			serviceinsp.InspectionNumber = InspKey;
 			// Loading first makes Delete act on the stored record, not on an object that holds
 			// only the key.
-			res = ((IComponent)serviceinsp).LoadByKey();
+			res = serviceinsp.LoadByKey();
 			// A failed load or an empty result skips Delete.
 			if (res.IsSuccess && !res.IsNoDataFound)
 			{
-				res = ((IComponent)serviceinsp).Delete();
+				res = serviceinsp.Delete();
 			}
 			return res;
 		}

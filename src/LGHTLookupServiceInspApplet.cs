@@ -25,10 +25,10 @@ namespace Welririx.AssetManagement.Street
 			ILGHTServiceInspection LGHTServiceInsp = (ILGHTServiceInspection)NewComponent(LGHTMoniker.LGHTServiceInspection, CurrentUser);
 			// The key is set through InspectionNumber, which is the key LoadByKey uses.
 			LGHTServiceInsp.InspectionNumber = InspKey;
-			result = ((IComponent)LGHTServiceInsp).LoadByKey();
+			result = LGHTServiceInsp.LoadByKey();
 
 			if(result.IsSuccess && !result.IsNoDataFound) {
-				result = ((IComponent)LGHTServiceInsp).Delete();
+				result = LGHTServiceInsp.Delete();
 			}
 			return result;
 		}

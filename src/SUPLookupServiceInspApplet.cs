@@ -35,12 +35,12 @@ namespace Welririx.AssetManagement.Street
 			// deleted.
 			ISUPServiceInspection si = (ISUPServiceInspection)NewComponent("Welririx.AssetManagement.Street.SUPServiceInspection", CurrentUser);
 			si.InspectionNumber = InspKey;
-			result = ((IComponent)si).LoadByKey();
+			result = si.LoadByKey();
 
 			// Nothing is deleted when no record is found; the no-data result is returned as it is.
 			if ((result.IsSuccess) && (! result.IsNoDataFound))
 			{
-				result = ((IComponent)si).Delete();
+				result = si.Delete();
 			}
 			
 			return result;

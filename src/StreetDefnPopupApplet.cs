@@ -61,7 +61,7 @@ namespace Welririx.AssetManagement.Street
 			{
 				// The session key is prefixed with this applet instance's ID, so two open popups
 				// keep separate street IDs.
-				return( (Context) VContext ).InstanceId + "_STREETID";
+				return VContext.InstanceId + "_STREETID";
 			}
 		}
 
@@ -108,7 +108,7 @@ namespace Welririx.AssetManagement.Street
 
 				if ( ebStreetID != null )
 				{
-					( ebStreetID as System.Web.UI.WebControls.TextBox ).Text = strID ;
+					ebStreetID.Text = strID ;
 				}
 			}
 
@@ -120,7 +120,6 @@ namespace Welririx.AssetManagement.Street
 		protected override Result PerformSearch(DBXDBOperativeCollection wheres, bool substitute)
 		{
 			Result result = Result.Success;
-			string strStreetID  = (string) VContext.Session[ SessionStreetID ] ;
 
 			// Three cases: no criteria starts an empty list; a blank first criterion is dropped so
 			// it doesn't filter on ""; otherwise the first criterion is requalified to Street.ID.

@@ -92,7 +92,7 @@ namespace Welririx.AssetManagement.Street
                         // failed step.
                         result = Result.Success;
                         string Msg = "IDExists";
-                        result += LoadLocalString( ref Msg, "IDExists", new string [0] );
+                        result += LoadLocalString( ref Msg, "IDExists" );
                         SetValidationMessage("EBUnitID",Msg );
                     }
                     else
@@ -127,7 +127,7 @@ namespace Welririx.AssetManagement.Street
                             {
                                 result = Result.Success;
                                 string Msg = "IDExists";
-                                result += LoadLocalString( ref Msg, "IDExists", new string [0] );
+                                result += LoadLocalString( ref Msg, "IDExists" );
                                 OpenMessageBox( Msg ); 
                             }
                             else
@@ -145,7 +145,7 @@ namespace Welririx.AssetManagement.Street
                                     int intAssetKey = intersection.AssetKey;
                                     string AssetID = intersection.ID;
                                     string Msg = "SuccessAdded";
-                                    result += LoadLocalString( ref Msg, "SuccessAdded", new string [0] );
+                                    result += LoadLocalString( ref Msg, "SuccessAdded" );
                                     
                                     string AppletMoniker = "Welririx.AssetManagement.AssetManagementStatusApplet";
                                     // The status applet gets the success flag, the key, the

@@ -578,7 +578,7 @@ namespace Welririx.AssetManagement.Street
 											bOK = false;
 
 											string contractormessage = "InvalidContractor";
-											contractormessage = base.LoadLocalString(contractormessage, typeof(AssetManagementApplet), new string[]{});
+											contractormessage = base.LoadLocalString(contractormessage, typeof(AssetManagementApplet));
 											SetValidationMessage("EBContractor", contractormessage);
 										}
 									}

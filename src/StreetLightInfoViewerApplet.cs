@@ -419,7 +419,7 @@ namespace Welririx.AssetManagement.Street
             status += address.LoadByKey();
             if (status.IsSuccess)
             {
-                status += ((IEquipmentAsset)sl).IsPositionRequired(address, ref bPositionRequired);
+                status += sl.IsPositionRequired(address, ref bPositionRequired);
                 if (status.IsSuccess)
                 {
                     // Sets the client-side Required flag on the position box to match the address.
@@ -544,7 +544,7 @@ namespace Welririx.AssetManagement.Street
 		{
 			Result status = Result.Success;
 
-			status = FillTab((string)VContext.SourceID, (string)keys[0], this.PagePath + "/Light/LGHTViewer_Location.ascx");
+			status = FillTab(VContext.SourceID, (string)keys[0], this.PagePath + "/Light/LGHTViewer_Location.ascx");
 			return status;
 		}
 		#endregion
@@ -554,7 +554,7 @@ namespace Welririx.AssetManagement.Street
 		{
 			Result status = Result.Success;
 
-			status = FillTab((string)VContext.SourceID, (string)keys[0], this.PagePath + "/Light/LGHTViewer_Control.ascx");
+			status = FillTab(VContext.SourceID, (string)keys[0], this.PagePath + "/Light/LGHTViewer_Control.ascx");
 			return status;
 		}
 		#endregion
@@ -564,7 +564,7 @@ namespace Welririx.AssetManagement.Street
 		{
 			Result status = Result.Success;
 
-			status = FillTab((string)VContext.SourceID, (string)keys[0], this.PagePath + "/Light/LGHTViewer_Pole.ascx");
+			status = FillTab(VContext.SourceID, (string)keys[0], this.PagePath + "/Light/LGHTViewer_Pole.ascx");
 			return status;
 		}
 		#endregion
@@ -574,7 +574,7 @@ namespace Welririx.AssetManagement.Street
 		{
 			Result status = Result.Success;
 
-			status = FillTab((string)VContext.SourceID, (string)keys[0], this.PagePath + "/Light/LGHTViewer_Bracket.ascx");
+			status = FillTab(VContext.SourceID, (string)keys[0], this.PagePath + "/Light/LGHTViewer_Bracket.ascx");
 			return status;
 		}
 		#endregion
@@ -584,7 +584,7 @@ namespace Welririx.AssetManagement.Street
 		{
 			Result status = Result.Success;
 
-			status = FillTab((string)VContext.SourceID, (string)keys[0], this.PagePath + "/Light/LGHTViewer_Luminair.ascx");
+			status = FillTab(VContext.SourceID, (string)keys[0], this.PagePath + "/Light/LGHTViewer_Luminair.ascx");
 			return status;
 		}
 		#endregion
@@ -594,7 +594,7 @@ namespace Welririx.AssetManagement.Street
 		{
 			Result status = Result.Success;
 
-			status = FillTab((string)VContext.SourceID, (string)keys[0], this.PagePath + "/Light/LGHTViewer_AttachedAssets.ascx");
+			status = FillTab(VContext.SourceID, (string)keys[0], this.PagePath + "/Light/LGHTViewer_AttachedAssets.ascx");
 			// The attached-assets tab also rebuilds its grid each time it is filled.
 			status += LoadAttachedAssetsGrid();
 			return status;
@@ -606,7 +606,7 @@ namespace Welririx.AssetManagement.Street
 		{
 			Result status = Result.Success;
 
-			status = FillTab((string)VContext.SourceID, (string)keys[0], this.PagePath + "/Light/LGHTViewer_Associated.ascx");
+			status = FillTab(VContext.SourceID, (string)keys[0], this.PagePath + "/Light/LGHTViewer_Associated.ascx");
 			// The associated tab also loads the safety messages.
 			status += base.LoadSafetyMessageCollection();
 			return status;
@@ -618,7 +618,7 @@ namespace Welririx.AssetManagement.Street
 		{
 			Result status = Result.Success;
 
-			status = FillTab((string)VContext.SourceID, (string)keys[0], this.PagePath + "/Light/LGHTViewer_NamePlate.ascx");
+			status = FillTab(VContext.SourceID, (string)keys[0], this.PagePath + "/Light/LGHTViewer_NamePlate.ascx");
 			return status;
 		}
 		#endregion
@@ -628,7 +628,7 @@ namespace Welririx.AssetManagement.Street
 		{
 			Result status = Result.Success;
 
-			status = FillTab((string)VContext.SourceID, (string)keys[0], this.PagePath + "/Light/LGHTViewer_PerfInds.ascx");
+			status = FillTab(VContext.SourceID, (string)keys[0], this.PagePath + "/Light/LGHTViewer_PerfInds.ascx");
 			return status;
 		}
 		#endregion
@@ -638,7 +638,7 @@ namespace Welririx.AssetManagement.Street
 		{
 			Result status = Result.Success;
 
-			status = FillTab((string)VContext.SourceID, (string)keys[0], this.PagePath + "/Light/LGHTViewer_History.ascx");
+			status = FillTab(VContext.SourceID, (string)keys[0], this.PagePath + "/Light/LGHTViewer_History.ascx");
 			return status;
 		}
 		#endregion
@@ -648,7 +648,7 @@ namespace Welririx.AssetManagement.Street
 		{
 			Result status = Result.Success;
 
-			status = FillTab((string)VContext.SourceID, (string)keys[0], this.PagePath + "/Light/LGHTViewer_Attachment.ascx");
+			status = FillTab(VContext.SourceID, (string)keys[0], this.PagePath + "/Light/LGHTViewer_Attachment.ascx");
 			return status;
 		}
 		#endregion
@@ -658,7 +658,7 @@ namespace Welririx.AssetManagement.Street
 		{
 			Result status = Result.Success;
 
-			status = FillTab((string)VContext.SourceID, (string)keys[0], this.PagePath + "/Light/LGHTViewer_Comments.ascx");
+			status = FillTab(VContext.SourceID, (string)keys[0], this.PagePath + "/Light/LGHTViewer_Comments.ascx");
 			return status;
 		}
         #endregion
@@ -1548,7 +1548,7 @@ namespace Welririx.AssetManagement.Street
             Result status = Result.Success;
             // The control that raised the event supplies the bracket number passed to the popup,
             // together with the light's asset key.
-            object obj = this.GetControlValueContaining(VContext.SourceID.ToString());
+            object obj = this.GetControlValueContaining(VContext.SourceID);
             if ( obj != null )
             {
                 IStreetLight strLight = this.CompList.GetByID(m_STREETLIGHT) as IStreetLight;

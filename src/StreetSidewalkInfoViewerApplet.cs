@@ -211,7 +211,7 @@ namespace Welririx.AssetManagement.Street
 			ISidewalkElement element = (ISidewalkElement)NewComponent("Welririx.AssetManagement.Street.SidewalkElement");
 			if(element != null)
 			{
-				((Welririx.AssetManagement.IAssetBase)((ISidewalkElementBase)element).Sidewalk).AssetKey = ((Welririx.AssetManagement.IBaseAsset)sidewalk).AssetKey;
+				((ISidewalkElementBase)element).Sidewalk.AssetKey = sidewalk.AssetKey;
 				retObj = CallChildApplet("Welririx.AssetManagement.Street.AddSidewalkElementApplet", new EventDelegate(OnReloadSidewalkElementGrid), element);
 			}
 			return retObj;
@@ -229,7 +229,7 @@ namespace Welririx.AssetManagement.Street
 			if (gs != null && vals != null && vals.Length>0)
 			{
 				ISidewalk sidewalk = (ISidewalk)CompList.GetByID(m_ASSET);
-				((IReadOnlyComponent)((Welririx.AssetManagement.IAssetBase)((Welririx.AssetManagement.IBaseAsset)sidewalk).Asset).SidewalkElements).Load();
+				sidewalk.Asset.SidewalkElements.Load();
 				gs.Refresh(true);
 			}
 			return retObj;
@@ -247,7 +247,7 @@ namespace Welririx.AssetManagement.Street
 			if(element != null && keys!=null && keys.Length>0)
 			{
 				((ISidewalkElementBase)element).SidewalkElementKey = (int)keys[0];
-				retObj = ((Welririx.Core.Business.IComponent)element).LoadByKey();
+				retObj = element.LoadByKey();
 
 				if (retObj.IsSuccess && !retObj.IsNoDataFound)
 					retObj = CallChildApplet("Welririx.AssetManagement.Street.AddSidewalkElementApplet", new EventDelegate(OnReloadSidewalkElementGrid), element);

@@ -25,7 +25,7 @@ namespace Welririx.AssetManagement.Street
 
         public override Result DefaultCancelRule()
         {
-            return base.CloseModalView(false, new object[0]);
+            return base.CloseModalView(false);
         }
 
         public override Result DefaultUpdateRule()
@@ -45,7 +45,7 @@ namespace Welririx.AssetManagement.Street
                     {
                         result = Result.Success;
                         string msgCode = "IDExists";
-                        result += base.LoadLocalString(ref msgCode, "IDExists", new string[0]);
+                        result += base.LoadLocalString(ref msgCode, "IDExists");
                         base.SetValidationMessage("EBUnitID", msgCode);
                     }
                     else
@@ -89,7 +89,7 @@ namespace Welririx.AssetManagement.Street
                             }
                             if (errorKey != NullDefault.StringDefault)
                             {
-                                result = base.LoadLocalString(ref positionErrors, errorKey, new string[0]);
+                                result = base.LoadLocalString(ref positionErrors, errorKey);
                                 base.SetValidationMessage(base.GetDecoratedName("EBPosition"), positionErrors);
                             }
                         }
@@ -188,27 +188,27 @@ namespace Welririx.AssetManagement.Street
 
         public Result OnAssetLocationInfoPopup2Button1()
         {
-            return base.CloseModalView("UseEnteredLocationInformation", new object[0]);
+            return base.CloseModalView("UseEnteredLocationInformation");
         }
 
         public Result OnAssetLocationInfoPopup2Button2()
         {
-            return base.CloseModalView("UseDefaultLocationInformation", new object[0]);
+            return base.CloseModalView("UseDefaultLocationInformation");
         }
 
         public Result OnAssetLocationInfoPopup2Button3()
         {
-            return base.CloseModalView("DefaultUpdateRule", new object[0]);
+            return base.CloseModalView("DefaultUpdateRule");
         }
 
         public Result OnAssetLocationInfoPopupNo()
         {
-            return base.CloseModalView("DefaultUpdateRule", new object[0]);
+            return base.CloseModalView("DefaultUpdateRule");
         }
 
         public Result OnAssetLocationInfoPopupYes()
         {
-            return base.CloseModalView("UseDefaultLocationInformation", new object[0]);
+            return base.CloseModalView("UseDefaultLocationInformation");
         }
 
         public Result OnClickPolePopup()
@@ -532,7 +532,7 @@ namespace Welririx.AssetManagement.Street
             // The head count is taken per pole by reloading the collection, which costs one query
             // for each pole.
             int signalHeadCount = 0;
-            IStreetSignalHeadCollection heads = (IStreetSignalHeadCollection) base.NewComponent("Welririx.AssetManagement.Street.StreetSignalHeadCollection", new object[0]);
+            IStreetSignalHeadCollection heads = (IStreetSignalHeadCollection) base.NewComponent("Welririx.AssetManagement.Street.StreetSignalHeadCollection");
             IStreetSignal stSgnl = (IStreetSignal) base.CompList.GetByID("StreetSignal");
             if (stSgnl != null)
             {
@@ -654,7 +654,7 @@ namespace Welririx.AssetManagement.Street
             {
                 result = base.SetDefaultValues();
                 base.CompList.Add(base.NewComponent("Welririx.AssetManagement.Street.StreetSignal", base.Context.CurrentUser), "StreetSignal");
-                base.CompList.Add(base.NewComponent("Welririx.AssetManagement.AssetLocation", new object[0]), "AssetLocation");
+                base.CompList.Add(base.NewComponent("Welririx.AssetManagement.AssetLocation"), "AssetLocation");
             }
             catch (Exception e)
             {

@@ -165,7 +165,7 @@ namespace Welririx.AssetManagement.Street
 									if ( !IsNewWindow )
 										ReturnToHomePage();
 									int assetKey = oSupport.AssetKey;
-									String id = (String)oSupport.ID;
+									String id = oSupport.ID;
 									string msg = "SuccessAdded";
 									result += LoadLocalString(ref msg, "SuccessAdded");
 									// Opens the status applet with the new key, the message and

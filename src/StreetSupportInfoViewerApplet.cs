@@ -102,7 +102,7 @@ namespace Welririx.AssetManagement.Street
 					// Each tab page gets this applet's instance ID, so its content binds to this
 					// viewer. Only the location tab is loaded up front; the other tabs fill
 					// through their Rule_ methods.
-					oTabPage.AppletId = ( (Context) VContext ).InstanceId;
+					oTabPage.AppletId = VContext.InstanceId;
 					switch( oTabPage.Method )
 					{
 						case "Rule_swpLocation":

@@ -54,7 +54,7 @@ namespace Welririx.AssetManagement.Street
 				( "Welririx.AssetManagement.Street.TRServiceInspection", CurrentUser );
 
 			// The key is stored as the inspection number before loading by key.
-			newService.InspectionNumber = ( int )InspKey;
+			newService.InspectionNumber = InspKey;
 			
 			// Now load the componet
 			result = newService.LoadByKey();

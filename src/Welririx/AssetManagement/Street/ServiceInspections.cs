@@ -41,7 +41,7 @@ namespace Welririx.AssetManagement.Street
 	public class INServiceInspectionObservation : ServiceInspectionObservation {}
 	public class INServiceInspectionObservationCollection : ServiceInspectionObservationCollection {}
 	public interface ILANDServiceInspection : IServiceInspection {}
-	public class LANDServiceInspection : ServiceInspection, ILANDServiceInspection, ILANDServiceInspectionBase {}
+	public class LANDServiceInspection : ServiceInspection, ILANDServiceInspection {}
 	public class LANDInspectionSampleUnit : InspectionSampleUnit {}
 	public class LANDInspectionResourceUsage : InspectionResourceUsage {}
 	public class LANDInspectionSchedule : InspectionSchedule {}
@@ -132,5 +132,4 @@ namespace Welririx.AssetManagement.Street
 	public class SWLinkComponent : AssetLinkComponent<SWComponentType> {}
 	public class TRComponentType : AssetComponentType {}
 	public class TRLinkComponent : AssetLinkComponent<TRComponentType> {}
-	public interface ILANDServiceInspectionBase : IServiceInspection {}
 }
