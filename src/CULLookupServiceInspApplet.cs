@@ -17,7 +17,7 @@ using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.Street
 {
-  #region CUULookupServiceInspApplet
+  #region CULLookupServiceInspApplet
   /// <summary>
   /// Culvert lookup of service inspections; adds the asset type code and culvert-specific delete.
   /// </summary>

@@ -54,26 +54,26 @@ namespace Welririx.AssetManagement.Street
 
             // The controls are found by an id that contains this text, so renaming the segment
             // control in the markup breaks this lookup.
-            string sRouIDFrom = GetControlValContaining<string>("ACStreetSegment_ebSegmentID");
-            string sRouIDTo = GetControlValContaining<string>("ACStreetSegment_ebSegmentID2");
+            string sStreetID = GetControlValContaining<string>("ACStreetSegment_ebSegmentID");
+            string sSegmentID = GetControlValContaining<string>("ACStreetSegment_ebSegmentID2");
 
             DBOperativeCollection dbOps = new DBOperativeCollection();
 
             // A blank or whitespace segment id adds no filter, so with both ids blank the search
             // applies no segment restriction.
-            if (!String.IsNullOrWhiteSpace(sRouIDFrom))
+            if (!String.IsNullOrWhiteSpace(sStreetID))
             {
                 dbOps.Add(new IDOperativeByCommonID("AssetManagement.Street"
                                 , "StreetSign.StreetSegment.ID"
-                                , ComparisonOperator.Equality, sRouIDFrom));
+                                , ComparisonOperator.Equality, sStreetID));
             }
             // The second segment id is matched against ID2 separately; when both are given both
             // filters are added to the search.
-            if (!String.IsNullOrWhiteSpace(sRouIDTo))
+            if (!String.IsNullOrWhiteSpace(sSegmentID))
             {
                 dbOps.Add(new IDOperativeByCommonID("AssetManagement.Street"
                                 , "StreetSign.StreetSegment.ID2"
-                                , ComparisonOperator.Equality, sRouIDTo));
+                                , ComparisonOperator.Equality, sSegmentID));
             }
 
             // The second argument is passed as false to the base search.

@@ -228,22 +228,22 @@ namespace Welririx.AssetManagement.Street
 				return new Result(30135, ResultSeverity.Error, "Could not find grid " + VContext.SourceID);
 
 
-			Welririx.Core.Business.ComponentCollection grid =  GetComponentProperty(state.Bind) as Welririx.Core.Business.ComponentCollection;
-			if(grid == null)
+			Welririx.Core.Business.ComponentCollection collection =  GetComponentProperty(state.Bind) as Welririx.Core.Business.ComponentCollection;
+			if(collection == null)
 				return new Result(30136, ResultSeverity.Error,"Could not find component collection " + state.Bind);
 
 			// Only the first deleted key is handled, and it is compared with each row's
 			// ComponentType.Code. An empty DeletedKeys throws here.
-			object sampleKey = state.DeletedKeys[0];//First element in the persistent array
+			object deletedKey = state.DeletedKeys[0];//First element in the persistent array
 
-			foreach(Welririx.Core.Business.IComponent comp in grid)
+			foreach(Welririx.Core.Business.IComponent comp in collection)
 			{
 				IBRLinkComponent GridComp = comp as IBRLinkComponent;
 				// Rows that are not IBRLinkComponent make GridComp null, and the dereference then
 				// throws.
-				if(GridComp.ComponentType.Code == sampleKey.ToString())
+				if(GridComp.ComponentType.Code == deletedKey.ToString())
 				{
-					result = grid.Remove(comp);
+					result = collection.Remove(comp);
 					// The loop stops after the first row removed successfully. If a removal fails,
 					// the loop goes on, and a later match can overwrite that failed result.
 					if(result.IsSuccess)
@@ -262,7 +262,7 @@ namespace Welririx.AssetManagement.Street
 					if(linkComponent != null)
 					{
 						linkComponent.Asset = bridge.Asset;
-						linkComponent.ComponentType.Code = sampleKey.ToString();
+						linkComponent.ComponentType.Code = deletedKey.ToString();
 						result = linkComponent.Load();
 						// No data found counts as success, so a link that was never saved is only
 						// removed from the grid.

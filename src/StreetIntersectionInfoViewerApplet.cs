@@ -374,10 +374,10 @@ namespace Welririx.AssetManagement.Street
 
 					if( newStreetKey > 1 )
 					{
-						IIntersectionCrossStreetCollection svrgColl = 
+						IIntersectionCrossStreetCollection crossStreets = 
 							(IIntersectionCrossStreetCollection) NewComponent("Welririx.AssetManagement.Street.IntersectionCrossStreetCollection");
-						svrgColl.Intersection = m_AssetKey;
-						result += svrgColl.Load();
+						crossStreets.Intersection = m_AssetKey;
+						result += crossStreets.Load();
 						if( result.IsSuccess )
 						{
 							//we need to make sure that the selected street is not already shown on the
@@ -385,9 +385,9 @@ namespace Welririx.AssetManagement.Street
 							bool foundMatch = false;
 							// Checks the saved cross streets so the same street is not linked
 							// twice.
-							foreach( IIntersectionCrossStreet serviceProvider in svrgColl )
+							foreach( IIntersectionCrossStreet crossStreet in crossStreets )
 							{
-								if( serviceProvider.Street.StreetKey == newStreetKey )
+								if( crossStreet.Street.StreetKey == newStreetKey )
 								{
 									foundMatch = true;
 									break;
@@ -397,20 +397,20 @@ namespace Welririx.AssetManagement.Street
 							if( !foundMatch )
 							{
 								// add the selected elements to the intersection
-								IIntersectionCrossStreet intSrv = (IIntersectionCrossStreet) NewComponent("Welririx.AssetManagement.Street.IntersectionCrossStreet");
-								intSrv.Street.StreetKey = newStreetKey;
-								intSrv.Intersection.AssetKey = m_AssetKey;
+								IIntersectionCrossStreet newCrossStreet = (IIntersectionCrossStreet) NewComponent("Welririx.AssetManagement.Street.IntersectionCrossStreet");
+								newCrossStreet.Street.StreetKey = newStreetKey;
+								newCrossStreet.Intersection.AssetKey = m_AssetKey;
 								// The add runs in its own transaction and is rolled back if it
 								// fails, so no half-saved link stays behind.
-								result += intSrv.BeginTransaction();
-								result += intSrv.Add();
+								result += newCrossStreet.BeginTransaction();
+								result += newCrossStreet.Add();
 								if( result.IsSuccess )
 								{
-									result += intSrv.CommitTransaction();
+									result += newCrossStreet.CommitTransaction();
 								}
 								else
 								{
-									result += intSrv.RollBackTransaction();
+									result += newCrossStreet.RollBackTransaction();
 								}
 							
 								if( result.IsSuccess )
@@ -435,9 +435,9 @@ namespace Welririx.AssetManagement.Street
 		{
 			Result result = Result.Success;
 
-			IIntersectionCrossStreetCollection svrgColl = 
+			IIntersectionCrossStreetCollection crossStreets = 
 				(IIntersectionCrossStreetCollection) NewComponent("Welririx.AssetManagement.Street.IntersectionCrossStreetCollection");
-			if( svrgColl != null )
+			if( crossStreets != null )
 			{
 				string gridName = GetDecoratedName("gdCrossStreets");
 				if( gridName != null )
@@ -447,27 +447,27 @@ namespace Welririx.AssetManagement.Street
 						GetControlValue(gridName);
 					if( gridState != null )
 					{
-						svrgColl.Intersection = this.m_AssetKey;
-						result += svrgColl.Load();
-						if( svrgColl.Count > 0 )
+						crossStreets.Intersection = this.m_AssetKey;
+						result += crossStreets.Load();
+						if( crossStreets.Count > 0 )
 						{
 							//create a schema
-							System.Data.DataTable srvProvidersPageTable = new System.Data.DataTable();
+							System.Data.DataTable crossStreetTable = new System.Data.DataTable();
 							// Column names must match the grid column binds in
 							// INTViewer_CrossStreets.ascx.
-							srvProvidersPageTable.Columns.Add("gcStreetID", typeof(string));
-							srvProvidersPageTable.Columns.Add("gcDescription", typeof(string));
-							srvProvidersPageTable.Columns.Add("gcDetailKey", typeof(int));
+							crossStreetTable.Columns.Add("gcStreetID", typeof(string));
+							crossStreetTable.Columns.Add("gcDescription", typeof(string));
+							crossStreetTable.Columns.Add("gcDetailKey", typeof(int));
 
-							foreach( IIntersectionCrossStreet srv in svrgColl )
+							foreach( IIntersectionCrossStreet crossStreet in crossStreets )
 							{
-								srvProvidersPageTable.Rows.Add(new object[] {
-																			srv.Street.ID,
-																			srv.Street.Description,
-																			srv.DetailKey } );
+								crossStreetTable.Rows.Add(new object[] {
+																			crossStreet.Street.ID,
+																			crossStreet.Street.Description,
+																			crossStreet.DetailKey } );
 							}
 							gridState.ClearData();
-							gridState.AddData(srvProvidersPageTable, false);
+							gridState.AddData(crossStreetTable, false);
 						}
 					}
 				}

@@ -386,7 +386,7 @@ namespace Welririx.AssetManagement.Street
 										// Looks for an existing street light with the same
 										// position at the same address. Any row found means that
 										// position is taken.
-										IStreetLight oSameIDStreet = (IStreetLight)NewComponent(m_STREETLIGHTMoniker);
+										IStreetLight oSamePositionLight = (IStreetLight)NewComponent(m_STREETLIGHTMoniker);
 
 										DBOperativeCollection orLoadOpList = new DBOperativeCollection();
 										orLoadOpList.Add(new IDOperativeByCommonID("AssetManagement.Street", m_STREETLIGHT));
@@ -395,7 +395,7 @@ namespace Welririx.AssetManagement.Street
 										andConditionOpList.Add(new IDOperativeByCommonID("AssetManagement.Street", "StreetLight.Position", ComparisonOperator.EqualTo, oStreetLightAsset.Position));
 										andConditionOpList.Add(new IDOperativeByCommonID("AssetManagement.Street", "StreetLight.Address", ComparisonOperator.EqualTo, oStreetLightAsset.Address.AddressKey));
 
-										result = oSameIDStreet.Load(orLoadOpList, andConditionOpList);
+										result = oSamePositionLight.Load(orLoadOpList, andConditionOpList);
 										if (!result.IsNoDataFound)
 										{
 											bSuccess = false;

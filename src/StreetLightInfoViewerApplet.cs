@@ -1478,11 +1478,11 @@ namespace Welririx.AssetManagement.Street
             }
             else
             {
-                IStreetLuminaryBulbType slber = ServerApplication.NewComponent("Welririx.AssetManagement.Street.StreetLuminaryBulbType", base.CurrentUser) as IStreetLuminaryBulbType;
-                if ( slber != null )
+                IStreetLuminaryBulbType slbtype = ServerApplication.NewComponent("Welririx.AssetManagement.Street.StreetLuminaryBulbType", base.CurrentUser) as IStreetLuminaryBulbType;
+                if ( slbtype != null )
                 {
-                    slber.Code = p_sLampType;
-                    theResult += slber.LoadByID();
+                    slbtype.Code = p_sLampType;
+                    theResult += slbtype.LoadByID();
 
                     if (theResult.IsSuccess && !theResult.IsNoDataFound)
                     {

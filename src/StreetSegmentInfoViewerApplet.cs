@@ -225,7 +225,7 @@ namespace Welririx.AssetManagement.Street
 		{
 			Result				result = Result.Success;
 			GridState			grid   = GetControlValue(this.VContext.SourceID) as GridState;
-			bool				blockDeletion = true;
+			bool				commitAfterDelete = true;
 			if (grid != null)
 			{
 				ComponentCollection comps = GetComponentProperty(grid.Bind) as ComponentCollection;
@@ -272,9 +272,9 @@ namespace Welririx.AssetManagement.Street
 
 					if (result.IsSuccess) 
 					{
-						// blockDeletion is always true here, so grid edits are accepted whenever
+						// commitAfterDelete is always true here, so grid edits are accepted whenever
 						// the steps above succeed.
-						if (blockDeletion) 
+						if (commitAfterDelete) 
 						{
 							result = grid.AcceptEdits();
 						}

@@ -109,50 +109,50 @@ namespace Welririx.AssetManagement.Street
             IStreetSignal stSgnl = (IStreetSignal) base.CompList.GetByID("StreetSignal");
             if (stSgnl != null)
             {
-                EditBox Area = (EditBox) base.FindControl("EBEquipArea");
-                if (Area != null)
+                EditBox ebEquipArea = (EditBox) base.FindControl("EBEquipArea");
+                if (ebEquipArea != null)
                 {
-                    Area.Text = stSgnl.Area.Code;
+                    ebEquipArea.Text = stSgnl.Area.Code;
                 }
-                EditBox SubArea = (EditBox) base.FindControl("EBEquipSubArea");
-                if (SubArea != null)
+                EditBox ebEquipSubArea = (EditBox) base.FindControl("EBEquipSubArea");
+                if (ebEquipSubArea != null)
                 {
-                    SubArea.Text = stSgnl.SubArea.Code;
+                    ebEquipSubArea.Text = stSgnl.SubArea.Code;
                 }
-                EditBox District = (EditBox) base.FindControl("EBEquipDistrict");
-                if (District != null)
+                EditBox ebEquipDistrict = (EditBox) base.FindControl("EBEquipDistrict");
+                if (ebEquipDistrict != null)
                 {
-                    District.Text = stSgnl.District.Code;
+                    ebEquipDistrict.Text = stSgnl.District.Code;
                 }
-                EditBox Location = (EditBox) base.FindControl("EBEquipLocation");
-                if (Location != null)
+                EditBox ebEquipLocation = (EditBox) base.FindControl("EBEquipLocation");
+                if (ebEquipLocation != null)
                 {
-                    Location.Text = stSgnl.Location.Code;
+                    ebEquipLocation.Text = stSgnl.Location.Code;
                 }
-                EditBox MapNumber = (EditBox) base.FindControl("EBEquipMapNumber");
-                if (MapNumber != null)
+                EditBox ebEquipMapNumber = (EditBox) base.FindControl("EBEquipMapNumber");
+                if (ebEquipMapNumber != null)
                 {
-                    MapNumber.Text = stSgnl.MapNumber;
+                    ebEquipMapNumber.Text = stSgnl.MapNumber;
                 }
-                EditBox Parcel = (EditBox) base.FindControl("EBEquipParcel");
-                if (Parcel != null)
+                EditBox ebEquipParcel = (EditBox) base.FindControl("EBEquipParcel");
+                if (ebEquipParcel != null)
                 {
-                    Parcel.Text = stSgnl.Parcel.ParcelID;
+                    ebEquipParcel.Text = stSgnl.Parcel.ParcelID;
                 }
-                EditBox XCoord = (EditBox) base.FindControl("EBEquipXCoord");
-                if (XCoord != null)
+                EditBox ebEquipXCoord = (EditBox) base.FindControl("EBEquipXCoord");
+                if (ebEquipXCoord != null)
                 {
-                    XCoord.Text = stSgnl.XCoordinate.ToString();
+                    ebEquipXCoord.Text = stSgnl.XCoordinate.ToString();
                 }
-                EditBox YCoord = (EditBox) base.FindControl("EBEquipYCoord");
-                if (YCoord != null)
+                EditBox ebEquipYCoord = (EditBox) base.FindControl("EBEquipYCoord");
+                if (ebEquipYCoord != null)
                 {
-                    YCoord.Text = stSgnl.YCoordinate.ToString();
+                    ebEquipYCoord.Text = stSgnl.YCoordinate.ToString();
                 }
-                EditBox ZCoord = (EditBox) base.FindControl("EBEquipZCoord");
-                if (ZCoord != null)
+                EditBox ebEquipZCoord = (EditBox) base.FindControl("EBEquipZCoord");
+                if (ebEquipZCoord != null)
                 {
-                    ZCoord.Text = stSgnl.ZCoordinate.ToString();
+                    ebEquipZCoord.Text = stSgnl.ZCoordinate.ToString();
                 }
             }
             return result;

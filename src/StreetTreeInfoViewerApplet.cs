@@ -112,12 +112,12 @@ namespace Welririx.AssetManagement.Street
 				}
 			}
 
-            ITree tree1 = (ITree)CompList.GetByID(m_ASSET);
-            if (tree1 != null)
+            ITree tree = (ITree)CompList.GetByID(m_ASSET);
+            if (tree != null)
             {
                 // The base load runs only when a tree is registered, and its result is added to
                 // the tab load result.
-                rc += InitialLoad(tree1.AssetKey, 36);
+                rc += InitialLoad(tree.AssetKey, 36);
             }
 
 			return rc;
