@@ -16,11 +16,7 @@ namespace Welririx.AssetManagement.Street
 		/// Full page path, built on PagePath.
 		/// </summary>
 		protected	override	string	m_PAGE_CREATESERVINSP				{	get	{	return		PagePath + "/Appurtenance/APPCreateServiceInspection.aspx"	;	}	}
-		/// <summary>
-		/// Split on '/' at index 1 gives "APPCreateServiceInspection", so the result is
-		/// "APPCreateServiceInspection.aspx", the file name without the folder.
-		/// </summary>
-		protected	override	string	m_PAGE_CREATESERVINSPNAME			{	get	{	return				 "Appurtenance/APPCreateServiceInspection".Split ('/')														[1]	+	".aspx"	;	}	}
+		protected	override	string	m_PAGE_CREATESERVINSPNAME			{	get	{	return				 "APPCreateServiceInspection.aspx"	;	}	}
 		protected	override	string	m_ASSETNAME							{	get	{	return				 "Street Appurtenance"	;	}	}
 		/// <summary>
 		/// Lower-case asset type key, kept apart from the display name above.

@@ -14,11 +14,7 @@ namespace Welririx.AssetManagement.Street
 	{
 		protected override string PageUrl								{	get	{	return	PagePath + "/Appurtenance/APPUpdateServiceInsp.ascx";					}	}
 
-		/// <summary>
-		/// Split at index 1 gives "APPUpdateServiceInsp", so the result is
-		/// "APPUpdateServiceInsp.ascx".
-		/// </summary>
-		protected override string m_PAGE_UPDATESERVINSPNAME				{	get	{	return	"Appurtenance/APPUpdateServiceInsp".Split ('/')		   [1]	+	".ascx"	;	}	}
+		protected override string m_PAGE_UPDATESERVINSPNAME				{	get	{	return	"APPUpdateServiceInsp.ascx"	;	}	}
 		/// <summary>
 		/// Must match the access group path used by the create and type info applets.
 		/// </summary>

@@ -19,8 +19,6 @@ using Welririx.UI.Web.Styles;
 using Welririx.UI.Web.Tree;
 using Welririx.Core.Business;
 using Welririx.Core.Data.Access;
-using Welririx.Core.Query;
-using Welririx.Core.Query.Base;
 using Welririx.Core.Mapping;
 using Welririx.Core.Resources;
 

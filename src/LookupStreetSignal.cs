@@ -81,7 +81,7 @@ namespace Welririx.AssetManagement.Street
 			// List tab of the search tab pane; the id must match the rendered client id of that
 			// pane.
 			Page.AddCommand(new CmdSetCurrentTab("_ctl0_gdSearchTabPane", "List"));
-			return (base.PerformSearch());
+			return base.PerformSearch();
 		}
 
 	}

@@ -1116,48 +1116,48 @@ namespace Welririx.AssetManagement.Street
             theResult += this.ValidateLuminairNumber(Converter.CastToString(grRow.Cells["gcLuminair"].Value),Converter.CastToInt(grRow.Cells["gcLuminairKey"].Value),ref p_bValidInputs);
 
             // If valid, Check LuminairType value.
-            if (theResult.IsSuccess && p_bValidInputs != false)
+            if (theResult.IsSuccess && p_bValidInputs)
             {
                 theResult += this.ValidateLuminairType(Converter.CastToString(grRow.Cells["gcLuminairType"].Value),ref p_bValidInputs);
 
                 // If valid, Check BracketNumber value.
-                if (theResult.IsSuccess && p_bValidInputs != false)
+                if (theResult.IsSuccess && p_bValidInputs)
                 {
                     theResult += this.ValidateBracketType(Converter.CastToString(grRow.Cells["gcBracketNum"].Value),ref p_bValidInputs, ref p_iBracketKey);
 
                     // If valid, Check BallastType value.
-                    if (theResult.IsSuccess && p_bValidInputs != false)
+                    if (theResult.IsSuccess && p_bValidInputs)
                     {
                         theResult += this.ValidateBallastType(Converter.CastToString(grRow.Cells["gcBallast"].Value),ref p_bValidInputs);
 
                         // If valid, Check DistributionType value.
-                        if (theResult.IsSuccess && p_bValidInputs != false)
+                        if (theResult.IsSuccess && p_bValidInputs)
                         {
                             theResult += this.ValidateDistributionType(Converter.CastToString(grRow.Cells["gcDistributionType"].Value),ref p_bValidInputs);
 
                             // If valid, Check LuminairManufacturer value.
-                            if (theResult.IsSuccess && p_bValidInputs != false)
+                            if (theResult.IsSuccess && p_bValidInputs)
                             {
                                 theResult += this.ValidateManufacturer(Converter.CastToString(grRow.Cells["gcLuminairManufacturer"].Value),ref p_bValidInputs);
 
                                 // If valid, Check LampType value.
-                                if (theResult.IsSuccess && p_bValidInputs != false)
+                                if (theResult.IsSuccess && p_bValidInputs)
                                 {
                                     theResult += this.ValidateLampType(Converter.CastToString(grRow.Cells["gcLampType"].Value),ref p_bValidInputs);
 
                                     // If valid, Check LampManufacturer value.
-                                    if (theResult.IsSuccess && p_bValidInputs != false)
+                                    if (theResult.IsSuccess && p_bValidInputs)
                                     {
                                         theResult += this.ValidateManufacturer(Converter.CastToString(grRow.Cells["gcLampManufacturer"].Value),ref p_bValidInputs);
 
                                         // If valid, Check LampHolder value.
-                                        if (theResult.IsSuccess && p_bValidInputs != false)
+                                        if (theResult.IsSuccess && p_bValidInputs)
                                         {
                                             theResult += this.ValidateLampHolder(Converter.CastToString(grRow.Cells["gcLampHolder"].Value),ref p_bValidInputs);
                                             // The last check is tested here directly because it
                                             // has no following nested block whose else would
                                             // record the failure.
-                                            if (theResult.IsSuccess && p_bValidInputs == false)
+                                            if (theResult.IsSuccess && !p_bValidInputs)
                                             {
                                                 invalidInput = "InvalidHolderType";
                                                 invalidField = "gcLampHolder";
@@ -1212,7 +1212,7 @@ namespace Welririx.AssetManagement.Street
             }
 
             //if invalid input found - no error otherwise notify/prevent save
-            if (theResult.IsSuccess && p_bValidInputs == false)
+            if (theResult.IsSuccess && !p_bValidInputs)
             {
                 this.LoadLocalString(ref invalidInput, invalidInput);
                 theResult += this.Page.AddCommand(new CmdSetValidationMsg(this.GetDecoratedName("gdLuminair")+"!"+invalidField, invalidInput));
@@ -1554,7 +1554,7 @@ namespace Welririx.AssetManagement.Street
                 IStreetLight strLight = this.CompList.GetByID(m_STREETLIGHT) as IStreetLight;
                 if ( strLight != null )
                 {
-                    status = status + this.CallChildApplet("Welririx.Search.Street.BracketPopupApplet" 
+                    status += this.CallChildApplet("Welririx.Search.Street.BracketPopupApplet" 
                         , new EventDelegate(this.OnCloseBracketPopup), Converter.CastToString(obj),strLight.AssetKey);
                 }
             }

@@ -51,7 +51,7 @@ namespace Welririx.AssetManagement.Street
 			AssetComp.ID = UnitID;
 			AssetComp.ID2 = UnitID2;
 			result = AssetComp.LoadByID(); 
-			return (result.IsNoDataFound) ? false : true;
+			return !result.IsNoDataFound;
 		}
 		
 		protected override Result DuplicateCollections(IAsset oDestAsset, IAsset oSrcAsset)

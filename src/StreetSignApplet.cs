@@ -111,7 +111,7 @@ namespace Welririx.AssetManagement.Street {
                                     result += this.UpdateAssocAssets(aAsset.AssetKey);
                                 }
                                 if (result.IsSuccess) {
-                                    if (IsNewWindow == false) {
+                                    if (!IsNewWindow) {
                                         ReturnToHomePage();
                                     }
                                     // Key and ID are copied into locals before the status applet

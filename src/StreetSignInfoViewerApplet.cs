@@ -86,7 +86,7 @@ namespace Welririx.AssetManagement.Street {
             // rules when they are selected.
             TabPane infoTabs = (TabPane)FindControl("TPViewer");
             if (infoTabs != null) {
-                foreach (TabPage tp in (infoTabs.Controls)) {
+                foreach (TabPage tp in infoTabs.Controls) {
                     // Each tab gets the applet instance ID so that its events are sent back to
                     // this applet.
                     tp.AppletId = VContext.InstanceId;

@@ -2,7 +2,6 @@ namespace Welririx.AssetManagement.Street
 {
     using System;
     using System.Data;
-    using System.Runtime.CompilerServices;
     using Welririx.AssetManagement;
     using Welririx.Core;
     using Welririx.Core.Business;
@@ -36,7 +35,7 @@ namespace Welririx.AssetManagement.Street
             // success carrying a warning stops it here and returns that result.
             if (result.IsSuccess && (result.Severity == ResultSeverity.Information))
             {
-                IStreetSignal component = (IStreetSignal) base.CompList.GetByID("StreetSignal");
+                IStreetSignal component = (IStreetSignal) base.CompList.GetByID(m_STREETSIGNAL);
                 if (component != null)
                 {
                     // On a duplicate ID the result is reset to Success so the page shows the field
@@ -106,7 +105,7 @@ namespace Welririx.AssetManagement.Street
         private Result LoadData()
         {
             Result result = Result.Success;
-            IStreetSignal stSgnl = (IStreetSignal) base.CompList.GetByID("StreetSignal");
+            IStreetSignal stSgnl = (IStreetSignal) base.CompList.GetByID(m_STREETSIGNAL);
             if (stSgnl != null)
             {
                 EditBox ebEquipArea = (EditBox) base.FindControl("EBEquipArea");
@@ -167,12 +166,12 @@ namespace Welririx.AssetManagement.Street
         {
             Result result = Result.Success;
             bool positionReq = false;
-            IStreetSignal stSgnl = (IStreetSignal) base.CompList.GetByID("StreetSignal");
+            IStreetSignal stSgnl = (IStreetSignal) base.CompList.GetByID(m_STREETSIGNAL);
             // The asset type is forced to the street signal type before IsPositionRequired, since
             // the position rule depends on it.
             stSgnl.AssetType.AssetType = m_AssetType;
             int newAddressKey = (int) addrKeys[0];
-            IAddress address = (IAddress) ServerApplication.NewComponent("Welririx.Property.Address", base.CurrentUser);
+            IAddress address = (IAddress) ServerApplication.NewComponent(m_ADDRESSMoniker, base.CurrentUser);
             address.AddressKey = newAddressKey;
             result += address.LoadByKey();
             if (result.IsSuccess)
@@ -219,10 +218,10 @@ namespace Welririx.AssetManagement.Street
             string poleNumber = base.GetControlValueContaining<string>(base.VContext.SourceID);
             if (poleNumber != null)
             {
-                IStreetSignal stSgnl = base.CompList.GetByID("StreetSignal") as IStreetSignal;
+                IStreetSignal stSgnl = base.CompList.GetByID(m_STREETSIGNAL) as IStreetSignal;
                 if (stSgnl != null)
                 {
-                    result = result + base.CallChildApplet("Welririx.AssetManagement.Street.PolePopupApplet", new EventDelegate(this.OnClosePolePopup), new object[] { poleNumber, stSgnl.AssetKey });
+                    result += base.CallChildApplet("Welririx.AssetManagement.Street.PolePopupApplet", new EventDelegate(this.OnClosePolePopup), poleNumber, stSgnl.AssetKey);
                 }
             }
             return result;
@@ -261,9 +260,9 @@ namespace Welririx.AssetManagement.Street
             Result result = Result.Success;
             try
             {
-                base.InitInfoViewer(objKey, "StreetSignal");
+                base.InitInfoViewer(objKey, m_STREETSIGNAL);
                 int signalKey = Converter.CastToInt(objKey);
-                IStreetSignal stSignal = (IStreetSignal) base.CompList.GetByID("StreetSignal");
+                IStreetSignal stSignal = (IStreetSignal) base.CompList.GetByID(m_STREETSIGNAL);
                 if (stSignal != null)
                 {
                     stSignal.AssetKey = signalKey;
@@ -300,7 +299,7 @@ namespace Welririx.AssetManagement.Street
         protected override Result InitialLoad()
         {
             Result result = Result.Success;
-            IStreetSignal stSgnl = (IStreetSignal) base.CompList.GetByID("StreetSignal");
+            IStreetSignal stSgnl = (IStreetSignal) base.CompList.GetByID(m_STREETSIGNAL);
             if (stSgnl != null)
             {
                 TabPane TPViewer = (TabPane) base.FindControl("TPViewer");
@@ -311,8 +310,7 @@ namespace Welririx.AssetManagement.Street
                         // Tabs post back to this applet instance. The location tab's content is
                         // loaded eagerly rather than on first switch.
                         currTabPage.AppletId = base.VContext.InstanceId;
-                        string method = currTabPage.Method;
-                        if ((method != null) && (method == "Rule_swpLocation"))
+                        if (currTabPage.Method == "Rule_swpLocation")
                         {
                             result = currTabPage.LoadContent(base.PagePath + "/Signal/SGNLViewer_Location.ascx");
                         }
@@ -373,14 +371,14 @@ namespace Welririx.AssetManagement.Street
             {
                 return result;
             }
-            IStreetSignal component = (IStreetSignal) base.CompList.GetByID("StreetSignal");
+            IStreetSignal component = (IStreetSignal) base.CompList.GetByID(m_STREETSIGNAL);
 
             // The location check runs only for an address key above 1, and only when the stored
             // asset's address differs from the one being saved. An unchanged address skips the
             // popups.
             if ((component != null) && (component.Address.AddressKey > 1))
             {
-                IAsset asset = (IAsset) base.NewComponent("Welririx.AssetManagement.Asset");
+                IAsset asset = (IAsset) base.NewComponent(m_ASSETMoniker);
                 if (asset != null)
                 {
                     asset.AssetKey = component.AssetKey;
@@ -404,12 +402,18 @@ namespace Welririx.AssetManagement.Street
                                 // whether to apply the defaults for the new address. Its Yes and
                                 // No handlers lead to UseDefaultLocationInformation or
                                 // DefaultUpdateRule.
-                                if ((((component.Area.Code == "") && (component.SubArea.Code == "")) && ((component.District.Code == "") && (component.Location.Code == ""))) && ((((component.MapNumber == "") && (component.Parcel.ParcelID == "")) && ((component.XCoordinate == 0.0) && (component.YCoordinate == 0.0))) && (component.ZCoordinate == 0.0)))
+                                if (component.Area.Code == "" && component.SubArea.Code == "" && component.District.Code == "" && component.Location.Code == ""
+                                    && component.MapNumber == "" && component.Parcel.ParcelID == ""
+                                    && component.XCoordinate == 0.0 && component.YCoordinate == 0.0 && component.ZCoordinate == 0.0)
                                 {
                                     proceedWithUpdate = false;
                                     result = base.OpenModalWindow(this.PagePath + "/../AssetManagementApplet/AssetLocationInfoPopup.aspx", 600, 516, "Asset Location InfoViewer");
                                 }
-                                else if ((((component.Area.Code == location.Area) && (component.SubArea.Code == location.SubArea)) && ((component.District.Code == location.District) && (component.Location.Code == location.Location))) && ((((component.MapNumber == location.MapNumber) && (component.Parcel.ParcelID == location.Parcel.ParcelID)) && ((component.XCoordinate == location.XCoordinate) && (component.YCoordinate == location.YCoordinate))) && (component.ZCoordinate == location.ZCoordinate)))
+                                else if (component.Area.Code == location.Area && component.SubArea.Code == location.SubArea
+                                    && component.District.Code == location.District && component.Location.Code == location.Location
+                                    && component.MapNumber == location.MapNumber && component.Parcel.ParcelID == location.Parcel.ParcelID
+                                    && component.XCoordinate == location.XCoordinate && component.YCoordinate == location.YCoordinate
+                                    && component.ZCoordinate == location.ZCoordinate)
                                 {
                                     proceedWithUpdate = true;
                                 }
@@ -531,9 +535,8 @@ namespace Welririx.AssetManagement.Street
             dtPoles.Columns.Add("gcSignalHeads", typeof(int));
             // The head count is taken per pole by reloading the collection, which costs one query
             // for each pole.
-            int signalHeadCount = 0;
             IStreetSignalHeadCollection heads = (IStreetSignalHeadCollection) base.NewComponent("Welririx.AssetManagement.Street.StreetSignalHeadCollection");
-            IStreetSignal stSgnl = (IStreetSignal) base.CompList.GetByID("StreetSignal");
+            IStreetSignal stSgnl = (IStreetSignal) base.CompList.GetByID(m_STREETSIGNAL);
             if (stSgnl != null)
             {
                 // One shared head collection is reloaded per pole, so the count must be read right
@@ -542,8 +545,7 @@ namespace Welririx.AssetManagement.Street
                 {
                     heads.Pole = pole.DetailKey;
                     result += heads.Load();
-                    signalHeadCount = heads.Count;
-                    dtPoles.Rows.Add(pole.PoleNumber, pole.Shape.Code, pole.Material.Code, pole.ArmType.Code, pole.Length, pole.Height, pole.InstalledDate, pole.Foundation.Code, pole.StreetLightType.Code, pole.NumberOfCatenaries, pole.NumberOfTethers, pole.NumberOfSpans, signalHeadCount);
+                    dtPoles.Rows.Add(pole.PoleNumber, pole.Shape.Code, pole.Material.Code, pole.ArmType.Code, pole.Length, pole.Height, pole.InstalledDate, pole.Foundation.Code, pole.StreetLightType.Code, pole.NumberOfCatenaries, pole.NumberOfTethers, pole.NumberOfSpans, heads.Count);
                 }
             }
             Grid gPoles = (Grid) base.FindControl("gdPoles");
@@ -568,7 +570,7 @@ namespace Welririx.AssetManagement.Street
         public Result UseDefaultLocationInformation()
         {
             Result result = Result.Success;
-            IStreetSignal stSgnl = (IStreetSignal) base.CompList.GetByID("StreetSignal");
+            IStreetSignal stSgnl = (IStreetSignal) base.CompList.GetByID(m_STREETSIGNAL);
             IAssetLocation location = (IAssetLocation) base.CompList.GetByID("AssetLocation");
             if ((stSgnl != null) && (location != null))
             {
@@ -598,7 +600,7 @@ namespace Welririx.AssetManagement.Street
             IAssetLocation location = (IAssetLocation) base.CompList.GetByID("AssetLocation");
             if (location != null)
             {
-                IStreetSignal stSgnl = (IStreetSignal) base.CompList.GetByID("StreetSignal");
+                IStreetSignal stSgnl = (IStreetSignal) base.CompList.GetByID(m_STREETSIGNAL);
                 if (stSgnl != null)
                 {
                     if (stSgnl.Area.Code == "")
@@ -653,8 +655,8 @@ namespace Welririx.AssetManagement.Street
             try
             {
                 result = base.SetDefaultValues();
-                base.CompList.Add(base.NewComponent("Welririx.AssetManagement.Street.StreetSignal", base.Context.CurrentUser), "StreetSignal");
-                base.CompList.Add(base.NewComponent("Welririx.AssetManagement.AssetLocation"), "AssetLocation");
+                base.CompList.Add(base.NewComponent(m_STREETSIGNALMoniker, base.Context.CurrentUser), m_STREETSIGNAL);
+                base.CompList.Add(base.NewComponent(m_ASSETLOCATIONMoniker), "AssetLocation");
             }
             catch (Exception e)
             {
@@ -683,7 +685,7 @@ namespace Welririx.AssetManagement.Street
         {
             get
             {
-                return (base.PagePath + "/Signal/StreetSignalInfoViewer.aspx");
+                return base.PagePath + "/Signal/StreetSignalInfoViewer.aspx";
             }
         }
     }

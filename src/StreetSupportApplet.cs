@@ -94,10 +94,7 @@ namespace Welririx.AssetManagement.Street
 
 			// When the page controls fail validation, the result stays Success and no duplicate
 			// check or navigation happens.
-			if ( !this.ValidatePageControls() )
-			{
-			}
-			else
+			if ( this.ValidatePageControls() )
 			{
 				ISupport oSupport = (ISupport) this.CompList.GetByID( m_ASSET );
 				if ( oSupport != null )
