@@ -1,4 +1,4 @@
-// Namespaces that the first commit's files name in using lines and that hold no type they use.
+// Namespaces that the Street module's files name in using lines and that hold no type they use.
 namespace AutoCompleteLib {}
 namespace DataGizmoLib.Framework.Utilities.Strings {}
 namespace DataGizmoLib.RemoteAutomation.UI {}

@@ -62,7 +62,7 @@ namespace Welririx.Core.Data
 	/// <summary>The conditions of a search, all of which a result meets.</summary>
 	public class DBOperativeCollection : List<IDOperative> {}
 
-	// Types that the first commit's files name only in using aliases; no job uses them.
+	// Types that the Street module's files name only in using aliases; no code uses them.
 	public class DBCaseStatementCollection {}
 	public class DBFunctionCollection {}
 	public class DBQueryableOperativeCollection {}
